@@ -1,0 +1,204 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace DORDARIO
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// アプリスレッドから画面を描画させるための移譲メソッド
+        /// </summary>
+        private void SetChartDelegate(int XValue, double[] Y1Value, bool ck_find_peak = false, int pk_x = 0 )
+        {
+            // BeginInvoke returns at once, and the lambda runs later on the UI thread. Y1Value is
+            // read when the lambda runs, not when it is queued.
+            BeginInvoke((Action)(() =>
+            {
+                // Any exception, such as a peak index beyond the point count, is dropped, and the
+                // rest of that update is skipped.
+                try
+                {
+                    if (XValue == audioAnalyzer.AA_LEFT_DATA)
+                    {
+                        // オーディオ左データ
+                        CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(Y1Value);
+                    }
+                    else if (XValue == audioAnalyzer.AA_RIGHT_DATA)
+                    {
+                        // オーディオ右データ
+                        CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(Y1Value);
+                    }
+                    else if (XValue == audioAnalyzer.AA_SPEC_DATA)
+                    {
+                        // オーディオスペクトラムデータ
+                        double min = 0;
+                        double max = 20000;
+                        double[] x = new double[Y1Value.Length];
+
+                        if (CK_LOG_AUDIO.Checked)
+                        {
+                            // A logarithmic axis cannot place 0, so the first bin starts at 1 Hz.
+                            // This moves every bin's x value slightly, not just the first.
+                            min = 1;  // ここの値を変更した場合の影響範囲は広いので注意。できればこのままで。
+                        }
+
+                        for (int i = 0; i < Y1Value.Length; ++i)
+                        {
+                            // With one point the divisor is 0, giving NaN positions. For 1025
+                            // points the step is 20000/1024 ≈ 19.53 Hz, and i = 512 lands on 10000
+                            // Hz.
+                            double a = (double)i / (double)(Y1Value.Length - 1);
+                            x[i] = min + a * (max - min);
+                        }
+                        CHR_AUDIO_SPEC.Series[0].Points.DataBindXY(x, Y1Value);
+                        // Max hold表示を消す場合の処理
+                        if (!CK_SA_MAX_HOLD.Checked && CHR_AUDIO_SPEC.Series[1].Points.Count > 0)
+                        {
+                            // Turning max hold off clears the held trace on the next spectrum
+                            // update, not at the moment the box is unchecked.
+                            CHR_AUDIO_SPEC.Series[1].Points.Clear();
+                        }
+
+                        if (ck_find_peak)
+                        {
+                            // A negative pk_x means no peak was found, and the marker is left
+                            // unchanged.
+                            if (pk_x >= 0)
+                            {
+                                CHR_AUDIO_SPEC.Series[0].MarkerStyle = MarkerStyle.Diamond;
+                                // pk_x indexes the points just bound, so it must be below
+                                // Y1Value.Length.
+                                CHR_AUDIO_SPEC.Series[0].Points[pk_x].MarkerSize = 10;
+                                CHR_AUDIO_SPEC.Series[0].Points[pk_x].MarkerColor = Color.LightBlue;
+                            }
+                        }
+                        else
+                        {
+                            // With peak search off, the whole series loses its markers, including
+                            // any left on earlier points.
+                            CHR_AUDIO_SPEC.Series[0].MarkerStyle = MarkerStyle.None;
+                        }
+                    }
+                    else if ((XValue == audioAnalyzer.AA_SPEC_MAX) && CK_SA_MAX_HOLD.Checked)
+                    {
+                        // オーディオスペクトラムデータ
+                        double min = 0;
+                        double max = 20000;
+                        double[] x = new double[Y1Value.Length];
+
+                        if (CK_LOG_AUDIO.Checked)
+                        {
+                            min = 1;  // ここの値を変更した場合の影響範囲は広いので注意。できればこのままで。
+                        }
+
+                        for (int i = 0; i < Y1Value.Length; ++i)
+                        {
+                            double a = (double)i / (double)(Y1Value.Length - 1);
+                            x[i] = min + a * (max - min);
+                            if (CK_FIND_SPTR_PEAK.Checked)
+                            {
+                                // Only a larger value replaces the stored peak. The peak therefore
+                                // persists across calls until peak search is turned off.
+                                if (audioAnalyzer.sptr_max_peak_y < Y1Value[i])
+                                {
+                                    audioAnalyzer.sptr_max_peak_y = Y1Value[i];
+                                    // This stores the bin's frequency in Hz, truncated to an int,
+                                    // not the point index.
+                                    audioAnalyzer.sptr_max_peak_x = (int)x[i];
+                                }
+                            }
+                            else
+                            {
+                                // These reset values let the next search start fresh: any real
+                                // level above -1000 replaces them.
+                                audioAnalyzer.sptr_max_peak_y = -1000;
+                                audioAnalyzer.sptr_max_peak_x = 1;
+                            }
+                        }
+                        
+                        // Binding happens after the loop, so x is fully filled before the chart
+                        // reads it.
+                        CHR_AUDIO_SPEC.Series[1].Points.DataBindXY(x, Y1Value);
+                        if (ck_find_peak)
+                        {
+                            if (pk_x >= 0)
+                            {
+                                CHR_AUDIO_SPEC.Series[1].MarkerStyle = MarkerStyle.Diamond;
+                                CHR_AUDIO_SPEC.Series[1].Points[audioAnalyzer.sptr_max_peak_x].MarkerSize = 10;
+                                CHR_AUDIO_SPEC.Series[1].Points[audioAnalyzer.sptr_max_peak_x].MarkerColor = Color.LightGreen;
+                            }
+                        }
+                        else
+                        {
+                            CHR_AUDIO_SPEC.Series[1].MarkerStyle = MarkerStyle.None;
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // 想定外の例外
+                }
+                return;
+            }));
+
+            return;
+        }
+
+        /// <summary>
+        /// アプリスレッドから画面を描画させるための移譲メソッド
+        /// </summary>
+        private void SetChartDelegate(int XValue, double[] Y1Value)
+        {
+            // Same dispatch as the other overload, but the spectrum is bound by index only and no
+            // peak markers are drawn.
+            BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    // While hold_update_chart is set, every update queued here is discarded rather
+                    // than deferred.
+                    if (!hold_update_chart)
+                    {
+                        if (XValue == audioAnalyzer.AA_LEFT_DATA)
+                        {
+                            // オーディオ左データ
+                            CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(Y1Value);
+                        }
+                        else if (XValue == audioAnalyzer.AA_RIGHT_DATA)
+                        {
+                            // オーディオ右データ
+                            CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(Y1Value);
+                        }
+                        else if (XValue == audioAnalyzer.AA_SPEC_DATA)
+                        {
+                            // オーディオスペクトラムデータ
+                            CHR_AUDIO_SPEC.Series[0].Points.DataBindY(Y1Value);
+
+                            // Max hold表示を消す場合の処理
+                            if (!CK_SA_MAX_HOLD.Checked && CHR_AUDIO_SPEC.Series[1].Points.Count > 0)
+                            {
+                                // This overload also clears the held trace when max hold is off.
+                                CHR_AUDIO_SPEC.Series[1].Points.Clear();
+                            }
+                        }
+                        else if ((XValue == audioAnalyzer.AA_SPEC_MAX) && CK_SA_MAX_HOLD.Checked)
+                        {
+                            // オーディオスペクトラムデータ
+                            CHR_AUDIO_SPEC.Series[1].Points.DataBindY(Y1Value);
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // 想定外の例外
+                }
+                return;
+            }));
+
+            return;
+        }
+        //================================================================
+    }
+}
