@@ -29,7 +29,6 @@ using MathNet.Numerics.Distributions;
 using NAudio.CoreAudioApi;
 using NAudio.Wave;
 using Newtonsoft.Json;
-using static GlobalUsbC;
 
 namespace DORDARIO
 {

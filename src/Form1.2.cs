@@ -8,7 +8,6 @@ using NAudio.Wave;
 using MathNet.Numerics;
 using MathNet.Numerics.LinearAlgebra.Double;
 using MathNet.Numerics.Interpolation;
-using OsuRandomCS;
 using Newtonsoft.Json.Linq;
 
 namespace DORDARIO

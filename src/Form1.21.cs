@@ -9,7 +9,6 @@ using NAudio.Wave;
 using NAudio.Dsp;
 using MathNet.Numerics;
 using Exocortex.DSP;
-using Exocortex.Imaging;
 using NAudio.Wave.SampleProviders;
 using Newtonsoft.Json;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Timers;
-using JL_file;
 
 
 

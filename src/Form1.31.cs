@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MathNet.Numerics.Distributions;
 using MathNet.Numerics.IntegralTransforms;
 using MathNet.Numerics;
-using DORDARIO.Classes;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -11,7 +11,6 @@ using System.Drawing.Text;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using DORDARIO.RDS;
 
 namespace DORDARIO
 {

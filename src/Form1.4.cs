@@ -9,11 +9,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Exocortex.DSP;
 using System.Security.Cryptography;
 
-using DORDARIO.Modul_Ctrl_Rx;
 using DORDARIO.Modul_Rmt;
-using DORDARIO.Modul_Dorribex;
-using DORDARIO.Modul_Dorribex.Item_To_Rs;
-using DORDARIO.Modul_Dorribex.ItemRs_To_Dorribex;
 using NAudio.Wave;
 
 

@@ -80,13 +80,6 @@ namespace DORDARIO
         /// <param name="line_num"></param>
         private delegate void SetRtbLines_Delegate(RichTextBox ctrl, int line_num);
 
-        /// <summary>
-        /// 입력한 컨트롤에 배경색 및 글씨색 및 입력할 텍스트를 받아서 로그에 쓰레드 안전하게 기입하는 아주유용한 메서드
-        /// </summary>
-        /// <param name="ctrl"></param>
-        /// <param name="c"></param>
-        /// <param name="s"></param>
-        private delegate void SetTextDelegate(Control ctrl, Color c, string s);
 
         #endregion
     }

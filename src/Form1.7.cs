@@ -8,7 +8,6 @@ using System.Net.NetworkInformation;
 using System.Management;
 using Newtonsoft.Json;
 using NAudio.Wave;
-using rwApp.MyClasses;
 
 
 namespace DORDARIO
