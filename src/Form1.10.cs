@@ -150,9 +150,8 @@ namespace DORDARIO
                 {
                     rmt.query_remote_cmd(CMD_RDS_CONF_RT_MODE + ch + "RT+");//RT_MODE
                 }
-                // The RT payload and highlight are taken from the RDS2_* text fields.
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_HEX + ch + RDS2_RT_TEXT_HEX_t.Replace(" ", ""));    //RT_HEX
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_HL_HEX + ch + RDS2_RT_HL_HEX_t.Replace(" ", ""));   //RT_HL_HEX
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_HEX + ch + RDS3_RT_TEXT_HEX_t.Replace(" ", ""));    //RT_HEX
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_HL_HEX + ch + RDS3_RT_HL_HEX_t.Replace(" ", ""));   //RT_HL_HEX
             }
             if (RB_RDS3_eRT_OFF.Checked)
             {
@@ -168,9 +167,8 @@ namespace DORDARIO
                 {
                     rmt.query_remote_cmd(CMD_RDS_CONF_ERT_MODE + ch + "eRT+");  //ERT_MODE
                 }
-                // The eRT payloads are also read from the RDS2_* text fields.
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_HEX + ch + RDS2_eRT_TEXT_HEX_t.Replace(" ", ""));  //ERT_HEX
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_HL_HEX + ch + RDS2_eRT_HL_HEX_t.Replace(" ", ""));  //ERT_HL_HEX
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_HEX + ch + RDS3_eRT_TEXT_HEX_t.Replace(" ", ""));  //ERT_HEX
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_HL_HEX + ch + RDS3_eRT_HL_HEX_t.Replace(" ", ""));  //ERT_HL_HEX
             }
             rmt.query_remote_cmd(CMD_RDS_CONF_TP + ch + CB_RDS3_EON_TP.Text); //TP
             rmt.query_remote_cmd(CMD_RDS_CONF_TA + ch + CB_RDS3_EON_TA.Text); //TA

@@ -303,6 +303,7 @@ namespace DORDARIO
 
 
             TAB_MAIN_MENU.SelectedTab = TAB_FM_TXMR;
+            gFormReady = 1;
         }
 
 
@@ -688,8 +689,10 @@ namespace DORDARIO
                     sf.Alignment = StringAlignment.Center;
 
                     // Each draw sets the font on the combo box, so the combo always uses Calibri
-                    // 9.
-                    cmb.Font = new Font("Calibri", 9);
+                    // 9. Only a different font is set: Mono relayouts and repaints the combo on
+                    // every Font assignment, which would draw again without end.
+                    Font cmb_font = new Font("Calibri", 9);
+                    if (!cmb.Font.Equals(cmb_font)) cmb.Font = cmb_font;
 
                     e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 

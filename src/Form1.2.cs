@@ -397,8 +397,8 @@ namespace DORDARIO
             fm3_rds_sw = BT_RDS3_EON_SW.Text;
 
             //AM3_AUDIO_ANALOG
-            am3_freq = NUM_AM1_FREQ.Value;
-            am3_idx = NUM_AM1_INDEX.Value;
+            am3_freq = NUM_AM3_FREQ.Value;
+            am3_idx = NUM_AM3_INDEX.Value;
             // AM3 takes its power and unit from its own label and box.
             if (LB_AM3_POW_UNIT.Text.Contains("dBm"))
             {

@@ -7,6 +7,36 @@ namespace DORDARIO
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+
+            // Arrays over designer controls, filled once the controls exist.
+            myTmcTable = new DataGridView[] { DGRID_TMC_1, DGRID_TMC_2, DGRID_TMC_3 };
+            pn_AdoLevel = new Panel[,] {
+                { PN_FM1_EXT_AUDIO_LEVEL_VAL0, PN_FM1_EXT_AUDIO_LEVEL_VAL1, PN_FM1_EXT_AUDIO_LEVEL_VAL2 },
+                { PN_FM2_EXT_AUDIO_LEVEL_VAL0, PN_FM2_EXT_AUDIO_LEVEL_VAL1, PN_FM2_EXT_AUDIO_LEVEL_VAL2 },
+                { PN_FM3_EXT_AUDIO_LEVEL_VAL0, PN_FM3_EXT_AUDIO_LEVEL_VAL1, PN_FM3_EXT_AUDIO_LEVEL_VAL2 },
+                { PN_AM1_EXT_AUDIO_LEVEL_VAL0, PN_AM1_EXT_AUDIO_LEVEL_VAL1, PN_AM1_EXT_AUDIO_LEVEL_VAL2 },
+                { PN_AM2_EXT_AUDIO_LEVEL_VAL0, PN_AM2_EXT_AUDIO_LEVEL_VAL1, PN_AM2_EXT_AUDIO_LEVEL_VAL2 },
+                { PN_AM3_EXT_AUDIO_LEVEL_VAL0, PN_AM3_EXT_AUDIO_LEVEL_VAL1, PN_AM3_EXT_AUDIO_LEVEL_VAL2 } };
+            fmRdsRx.init(PN_RSSI_IMG, rssi_0_img, rssi_1_img, rssi_2_img, rssi_3_img);
+
+            load_cbox_default_str();
+            init_aa_chart();
+            init_rds_afs();
+            add_tmc_default(0);
+            add_tmc_default(1);
+            add_tmc_default(2);
+            load_cmds();
+            // Factory values for "Load default" are the designer's, taken before any ini is read.
+            save_default_val();
+
+            // The settings files live under the user's documents folder, which nothing else creates.
+            System.IO.Directory.CreateDirectory(dir_saved);
+            open_ini_util();
+        }
+
         /// <summary>
         /// アプリスレッドから画面を描画させるための移譲メソッド
         /// </summary>
