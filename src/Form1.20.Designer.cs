@@ -820,7 +820,7 @@ namespace DORDARIO
             this.CK_WAVE_AT_SAME.BackColor = System.Drawing.Color.Transparent;
             this.CK_WAVE_AT_SAME.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_WAVE_AT_SAME.ForeColor = System.Drawing.Color.White;
-            this.CK_WAVE_AT_SAME.Location = new System.Drawing.Point(72, 61);
+            this.CK_WAVE_AT_SAME.Location = new System.Drawing.Point(80, 61);
             this.CK_WAVE_AT_SAME.Name = "CK_WAVE_AT_SAME";
             this.CK_WAVE_AT_SAME.Size = new System.Drawing.Size(68, 18);
             this.CK_WAVE_AT_SAME.TabIndex = 1;
@@ -877,7 +877,7 @@ namespace DORDARIO
             this.CK_AUTO_SCALE.BackColor = System.Drawing.Color.Transparent;
             this.CK_AUTO_SCALE.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_AUTO_SCALE.ForeColor = System.Drawing.Color.White;
-            this.CK_AUTO_SCALE.Location = new System.Drawing.Point(142, 61);
+            this.CK_AUTO_SCALE.Location = new System.Drawing.Point(165, 61);
             this.CK_AUTO_SCALE.Name = "CK_AUTO_SCALE";
             this.CK_AUTO_SCALE.Size = new System.Drawing.Size(52, 18);
             this.CK_AUTO_SCALE.TabIndex = 2;
@@ -905,7 +905,7 @@ namespace DORDARIO
             this.CK_FIND_SPTR_PEAK.BackColor = System.Drawing.Color.Transparent;
             this.CK_FIND_SPTR_PEAK.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_FIND_SPTR_PEAK.ForeColor = System.Drawing.Color.White;
-            this.CK_FIND_SPTR_PEAK.Location = new System.Drawing.Point(72, 138);
+            this.CK_FIND_SPTR_PEAK.Location = new System.Drawing.Point(75, 138);
             this.CK_FIND_SPTR_PEAK.Name = "CK_FIND_SPTR_PEAK";
             this.CK_FIND_SPTR_PEAK.Size = new System.Drawing.Size(49, 18);
             this.CK_FIND_SPTR_PEAK.TabIndex = 4;
@@ -919,7 +919,7 @@ namespace DORDARIO
             this.CK_SA_MAX_HOLD.BackColor = System.Drawing.Color.Transparent;
             this.CK_SA_MAX_HOLD.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_SA_MAX_HOLD.ForeColor = System.Drawing.Color.White;
-            this.CK_SA_MAX_HOLD.Location = new System.Drawing.Point(7, 157);
+            this.CK_SA_MAX_HOLD.Location = new System.Drawing.Point(140, 138);
             this.CK_SA_MAX_HOLD.Name = "CK_SA_MAX_HOLD";
             this.CK_SA_MAX_HOLD.Size = new System.Drawing.Size(73, 18);
             this.CK_SA_MAX_HOLD.TabIndex = 5;
@@ -947,7 +947,7 @@ namespace DORDARIO
             this.CK_LOG_AUDIO.BackColor = System.Drawing.Color.Transparent;
             this.CK_LOG_AUDIO.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_LOG_AUDIO.ForeColor = System.Drawing.Color.White;
-            this.CK_LOG_AUDIO.Location = new System.Drawing.Point(142, 138);
+            this.CK_LOG_AUDIO.Location = new System.Drawing.Point(7, 157);
             this.CK_LOG_AUDIO.Name = "CK_LOG_AUDIO";
             this.CK_LOG_AUDIO.Size = new System.Drawing.Size(43, 18);
             this.CK_LOG_AUDIO.TabIndex = 7;
@@ -960,9 +960,9 @@ namespace DORDARIO
             this.panel53.Controls.Add(this.RB_BOTH_ADO);
             this.panel53.Controls.Add(this.RB_RIGHT_ADO);
             this.panel53.Controls.Add(this.RB_LEFT_ADO);
-            this.panel53.Location = new System.Drawing.Point(80, 155);
+            this.panel53.Location = new System.Drawing.Point(70, 155);
             this.panel53.Name = "panel53";
-            this.panel53.Size = new System.Drawing.Size(170, 22);
+            this.panel53.Size = new System.Drawing.Size(185, 22);
             this.panel53.TabIndex = 8;
             // 
             // RB_BOTH_ADO
@@ -972,7 +972,7 @@ namespace DORDARIO
             this.RB_BOTH_ADO.Checked = true;
             this.RB_BOTH_ADO.Font = new System.Drawing.Font("Calibri", 9F);
             this.RB_BOTH_ADO.ForeColor = System.Drawing.Color.LightGreen;
-            this.RB_BOTH_ADO.Location = new System.Drawing.Point(112, 2);
+            this.RB_BOTH_ADO.Location = new System.Drawing.Point(125, 2);
             this.RB_BOTH_ADO.Name = "RB_BOTH_ADO";
             this.RB_BOTH_ADO.Size = new System.Drawing.Size(53, 18);
             this.RB_BOTH_ADO.TabIndex = 6;
@@ -988,7 +988,7 @@ namespace DORDARIO
             this.RB_RIGHT_ADO.BackColor = System.Drawing.Color.Transparent;
             this.RB_RIGHT_ADO.Font = new System.Drawing.Font("Calibri", 9F);
             this.RB_RIGHT_ADO.ForeColor = System.Drawing.Color.Orange;
-            this.RB_RIGHT_ADO.Location = new System.Drawing.Point(54, 2);
+            this.RB_RIGHT_ADO.Location = new System.Drawing.Point(60, 2);
             this.RB_RIGHT_ADO.Name = "RB_RIGHT_ADO";
             this.RB_RIGHT_ADO.Size = new System.Drawing.Size(55, 18);
             this.RB_RIGHT_ADO.TabIndex = 6;
@@ -1018,9 +1018,9 @@ namespace DORDARIO
             this.BT_RESET_SPTR_LEVEL.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.BT_RESET_SPTR_LEVEL.Font = new System.Drawing.Font("Calibri", 9F);
             this.BT_RESET_SPTR_LEVEL.ForeColor = System.Drawing.Color.Yellow;
-            this.BT_RESET_SPTR_LEVEL.Location = new System.Drawing.Point(200, 137);
+            this.BT_RESET_SPTR_LEVEL.Location = new System.Drawing.Point(205, 96);
             this.BT_RESET_SPTR_LEVEL.Name = "BT_RESET_SPTR_LEVEL";
-            this.BT_RESET_SPTR_LEVEL.Size = new System.Drawing.Size(50, 20);
+            this.BT_RESET_SPTR_LEVEL.Size = new System.Drawing.Size(48, 20);
             this.BT_RESET_SPTR_LEVEL.TabIndex = 9;
             this.BT_RESET_SPTR_LEVEL.TabStop = false;
             this.BT_RESET_SPTR_LEVEL.Text = "RESET";
@@ -1032,9 +1032,9 @@ namespace DORDARIO
             this.BT_RESET_WAVE_LEVEL.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.BT_RESET_WAVE_LEVEL.Font = new System.Drawing.Font("Calibri", 9F);
             this.BT_RESET_WAVE_LEVEL.ForeColor = System.Drawing.Color.Yellow;
-            this.BT_RESET_WAVE_LEVEL.Location = new System.Drawing.Point(200, 60);
+            this.BT_RESET_WAVE_LEVEL.Location = new System.Drawing.Point(205, 17);
             this.BT_RESET_WAVE_LEVEL.Name = "BT_RESET_WAVE_LEVEL";
-            this.BT_RESET_WAVE_LEVEL.Size = new System.Drawing.Size(50, 20);
+            this.BT_RESET_WAVE_LEVEL.Size = new System.Drawing.Size(48, 20);
             this.BT_RESET_WAVE_LEVEL.TabIndex = 10;
             this.BT_RESET_WAVE_LEVEL.TabStop = false;
             this.BT_RESET_WAVE_LEVEL.Text = "RESET";
