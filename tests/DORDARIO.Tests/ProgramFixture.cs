@@ -20,6 +20,10 @@ namespace DORDARIO.Tests
         public Form1 Form;
         readonly Thread ui;
 
+        /// <summary>Message boxes the program showed, caption and text; each is answered with Answer.</summary>
+        public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+        public DialogResult Answer = DialogResult.OK;
+
         public App(bool grantOptions = true)
         {
             using (UdpClient u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
@@ -33,12 +37,38 @@ namespace DORDARIO.Tests
             {
                 Form = new Form1();
                 Form.Shown += (s, e) => shown.Set();
+                // Message boxes are modal; a timer on the UI thread (it ticks in the modal loop too)
+                // notes and answers them, as a user would.
+                System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 100 };
+                boxes.Tick += (s, e) => AnswerMessageBoxes();
+                boxes.Start();
                 Application.Run(Form);
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
             Assert.True(shown.WaitOne(60000), "Form1 did not show");
+        }
+
+        void AnswerMessageBoxes()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (!f.GetType().Name.Contains("MessageBox")) continue;
+                string text = f.Text;
+                foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                    if (fi.FieldType == typeof(string)) text += "|" + fi.GetValue(f);
+                lock (Messages) Messages.Add(text);
+                f.DialogResult = Answer;
+                f.Close();
+                return;
+            }
+        }
+
+        /// <summary>True once a message box containing text was shown.</summary>
+        public bool Shown(string text)
+        {
+            return WaitFor(() => { lock (Messages) return Messages.Exists(m => m.Contains(text)); }, 3000);
         }
 
         public void Ui(Action a) { Form.Invoke(a); }

@@ -20,5 +20,15 @@ namespace DORDARIO.Tests
                 Assert.Equal("87.7", app.Device.Get("FM_TX:FREQ", "1"));
             }
         }
+    
+        [Fact]
+        public void TxStartNeedsAConnection()
+        {
+            using (App app = new App())
+            {
+                app.Click("BT_FM_TX_START");
+                Assert.True(app.Shown("Connect ALRAVEL first"));
+            }
+        }
     }
 }
