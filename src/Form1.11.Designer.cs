@@ -1363,7 +1363,6 @@ namespace DORDARIO
             // 
             this.label86.AutoSize = true;
             this.label86.BackColor = System.Drawing.Color.Transparent;
-            this.label86.Name = "label86";
         }
     }
 }

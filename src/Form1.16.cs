@@ -478,15 +478,15 @@ namespace DORDARIO
                 DialogHelper.Dlg_SetNumVal( NUM_RDS1_RT_TAG3_LEN, RDS1_RT_TAG3_LEN_t );
                 DialogHelper.Dlg_SetCk( CK_RDS1_HL_ON, RDS1_RT_HL_CK_t );            //'ON/OFF check
 
-                // SelectedItem is given the boxed int index. Text is then set explicitly from
-                // Items[SelectedIndex], so the displayed text matches the index chosen above.
-                CB_RDS1_RT_TAG0_TYP.SelectedItem = RDS1_RT_TAG0_TYPE_t;
+                // Text is set explicitly from Items[SelectedIndex], so the displayed text matches
+                // the index chosen above.
+                CB_RDS1_RT_TAG0_TYP.SelectedIndex = RDS1_RT_TAG0_TYPE_t;
                 CB_RDS1_RT_TAG0_TYP.Text = CB_RDS1_RT_TAG0_TYP.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString( );
-                CB_RDS1_RT_TAG1_TYP.SelectedItem = RDS1_RT_TAG1_TYPE_t;
+                CB_RDS1_RT_TAG1_TYP.SelectedIndex = RDS1_RT_TAG1_TYPE_t;
                 CB_RDS1_RT_TAG1_TYP.Text = CB_RDS1_RT_TAG1_TYP.Items[CB_RDS1_RT_TAG1_TYP.SelectedIndex].ToString( );
-                CB_RDS1_RT_TAG2_TYP.SelectedItem = RDS1_RT_TAG2_TYPE_t;
+                CB_RDS1_RT_TAG2_TYP.SelectedIndex = RDS1_RT_TAG2_TYPE_t;
                 CB_RDS1_RT_TAG2_TYP.Text = CB_RDS1_RT_TAG2_TYP.Items[CB_RDS1_RT_TAG2_TYP.SelectedIndex].ToString( );
-                CB_RDS1_RT_TAG3_TYP.SelectedItem = RDS1_RT_TAG3_TYPE_t;
+                CB_RDS1_RT_TAG3_TYP.SelectedIndex = RDS1_RT_TAG3_TYPE_t;
                 CB_RDS1_RT_TAG3_TYP.Text = CB_RDS1_RT_TAG3_TYP.Items[CB_RDS1_RT_TAG3_TYP.SelectedIndex].ToString( );
             }
             else if( gRds1_Rt_eRT_sel == _eRT_SEL_ )
@@ -507,13 +507,13 @@ namespace DORDARIO
                 DialogHelper.Dlg_SetNumVal( NUM_RDS1_RT_TAG3_LEN, RDS1_eRT_TAG3_LEN_t );
                 DialogHelper.Dlg_SetCk( CK_RDS1_HL_ON, RDS1_eRT_HL_CK_t );
 
-                CB_RDS1_RT_TAG0_TYP.SelectedItem = RDS1_eRT_TAG0_TYPE_t;
+                CB_RDS1_RT_TAG0_TYP.SelectedIndex = RDS1_eRT_TAG0_TYPE_t;
                 CB_RDS1_RT_TAG0_TYP.Text = CB_RDS1_RT_TAG0_TYP.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString( );
-                CB_RDS1_RT_TAG1_TYP.SelectedItem = RDS1_eRT_TAG1_TYPE_t;
+                CB_RDS1_RT_TAG1_TYP.SelectedIndex = RDS1_eRT_TAG1_TYPE_t;
                 CB_RDS1_RT_TAG1_TYP.Text = CB_RDS1_RT_TAG1_TYP.Items[CB_RDS1_RT_TAG1_TYP.SelectedIndex].ToString( );
-                CB_RDS1_RT_TAG2_TYP.SelectedItem = RDS1_eRT_TAG2_TYPE_t;
+                CB_RDS1_RT_TAG2_TYP.SelectedIndex = RDS1_eRT_TAG2_TYPE_t;
                 CB_RDS1_RT_TAG2_TYP.Text = CB_RDS1_RT_TAG2_TYP.Items[CB_RDS1_RT_TAG2_TYP.SelectedIndex].ToString( );
-                CB_RDS1_RT_TAG3_TYP.SelectedItem = RDS1_eRT_TAG3_TYPE_t;
+                CB_RDS1_RT_TAG3_TYP.SelectedIndex = RDS1_eRT_TAG3_TYPE_t;
                 CB_RDS1_RT_TAG3_TYP.Text = CB_RDS1_RT_TAG3_TYP.Items[CB_RDS1_RT_TAG3_TYP.SelectedIndex].ToString( );
             }
             gLoadingRtData_rds1_flag = 0;
@@ -1037,13 +1037,13 @@ namespace DORDARIO
                 DialogHelper.Dlg_SetNumVal( NUM_RDS2_RT_TAG3_LEN, RDS2_RT_TAG3_LEN_t );
                 DialogHelper.Dlg_SetCk( CK_RDS2_HL_ON, RDS2_RT_HL_CK_t );            //'ON/OFF check
 
-                CB_RDS2_RT_TAG0_TYP.SelectedItem = RDS2_RT_TAG0_TYPE_t;
+                CB_RDS2_RT_TAG0_TYP.SelectedIndex = RDS2_RT_TAG0_TYPE_t;
                 CB_RDS2_RT_TAG0_TYP.Text = CB_RDS2_RT_TAG0_TYP.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString( );
-                CB_RDS2_RT_TAG1_TYP.SelectedItem = RDS2_RT_TAG1_TYPE_t;
+                CB_RDS2_RT_TAG1_TYP.SelectedIndex = RDS2_RT_TAG1_TYPE_t;
                 CB_RDS2_RT_TAG1_TYP.Text = CB_RDS2_RT_TAG1_TYP.Items[CB_RDS2_RT_TAG1_TYP.SelectedIndex].ToString( );
-                CB_RDS2_RT_TAG2_TYP.SelectedItem = RDS2_RT_TAG2_TYPE_t;
+                CB_RDS2_RT_TAG2_TYP.SelectedIndex = RDS2_RT_TAG2_TYPE_t;
                 CB_RDS2_RT_TAG2_TYP.Text = CB_RDS2_RT_TAG2_TYP.Items[CB_RDS2_RT_TAG2_TYP.SelectedIndex].ToString( );
-                CB_RDS2_RT_TAG3_TYP.SelectedItem = RDS2_RT_TAG3_TYPE_t;
+                CB_RDS2_RT_TAG3_TYP.SelectedIndex = RDS2_RT_TAG3_TYPE_t;
                 CB_RDS2_RT_TAG3_TYP.Text = CB_RDS2_RT_TAG3_TYP.Items[CB_RDS2_RT_TAG3_TYP.SelectedIndex].ToString( );
             }
             else if( gRds2_Rt_eRT_sel == _eRT_SEL_ )
@@ -1064,13 +1064,13 @@ namespace DORDARIO
                 DialogHelper.Dlg_SetNumVal( NUM_RDS2_RT_TAG3_LEN, RDS2_eRT_TAG3_LEN_t );
                 DialogHelper.Dlg_SetCk( CK_RDS2_HL_ON, RDS2_eRT_HL_CK_t );            //'ON/OFF check
 
-                CB_RDS2_RT_TAG0_TYP.SelectedItem = RDS2_eRT_TAG0_TYPE_t;
+                CB_RDS2_RT_TAG0_TYP.SelectedIndex = RDS2_eRT_TAG0_TYPE_t;
                 CB_RDS2_RT_TAG0_TYP.Text = CB_RDS2_RT_TAG0_TYP.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString( );
-                CB_RDS2_RT_TAG1_TYP.SelectedItem = RDS2_eRT_TAG1_TYPE_t;
+                CB_RDS2_RT_TAG1_TYP.SelectedIndex = RDS2_eRT_TAG1_TYPE_t;
                 CB_RDS2_RT_TAG1_TYP.Text = CB_RDS2_RT_TAG1_TYP.Items[CB_RDS2_RT_TAG1_TYP.SelectedIndex].ToString( );
-                CB_RDS2_RT_TAG2_TYP.SelectedItem = RDS2_eRT_TAG2_TYPE_t;
+                CB_RDS2_RT_TAG2_TYP.SelectedIndex = RDS2_eRT_TAG2_TYPE_t;
                 CB_RDS2_RT_TAG2_TYP.Text = CB_RDS2_RT_TAG2_TYP.Items[CB_RDS2_RT_TAG2_TYP.SelectedIndex].ToString( );
-                CB_RDS2_RT_TAG3_TYP.SelectedItem = RDS2_eRT_TAG3_TYPE_t;
+                CB_RDS2_RT_TAG3_TYP.SelectedIndex = RDS2_eRT_TAG3_TYPE_t;
                 CB_RDS2_RT_TAG3_TYP.Text = CB_RDS2_RT_TAG3_TYP.Items[CB_RDS2_RT_TAG3_TYP.SelectedIndex].ToString( );
             }
             gLoadingRtData_rds2_flag = 0;
@@ -1567,13 +1567,13 @@ namespace DORDARIO
                 DialogHelper.Dlg_SetNumVal( NUM_RDS3_RT_TAG3_LEN, RDS3_RT_TAG3_LEN_t );
                 DialogHelper.Dlg_SetCk( CK_RDS3_HL_ON, RDS3_RT_HL_CK_t );            //'ON/OFF check
 
-                CB_RDS3_RT_TAG0_TYP.SelectedItem = RDS3_RT_TAG0_TYPE_t;
+                CB_RDS3_RT_TAG0_TYP.SelectedIndex = RDS3_RT_TAG0_TYPE_t;
                 CB_RDS3_RT_TAG0_TYP.Text = CB_RDS3_RT_TAG0_TYP.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString( );
-                CB_RDS3_RT_TAG1_TYP.SelectedItem = RDS3_RT_TAG1_TYPE_t;
+                CB_RDS3_RT_TAG1_TYP.SelectedIndex = RDS3_RT_TAG1_TYPE_t;
                 CB_RDS3_RT_TAG1_TYP.Text = CB_RDS3_RT_TAG1_TYP.Items[CB_RDS3_RT_TAG1_TYP.SelectedIndex].ToString( );
-                CB_RDS3_RT_TAG2_TYP.SelectedItem = RDS3_RT_TAG2_TYPE_t;
+                CB_RDS3_RT_TAG2_TYP.SelectedIndex = RDS3_RT_TAG2_TYPE_t;
                 CB_RDS3_RT_TAG2_TYP.Text = CB_RDS3_RT_TAG2_TYP.Items[CB_RDS3_RT_TAG2_TYP.SelectedIndex].ToString( );
-                CB_RDS3_RT_TAG3_TYP.SelectedItem = RDS3_RT_TAG3_TYPE_t;
+                CB_RDS3_RT_TAG3_TYP.SelectedIndex = RDS3_RT_TAG3_TYPE_t;
                 CB_RDS3_RT_TAG3_TYP.Text = CB_RDS3_RT_TAG3_TYP.Items[CB_RDS3_RT_TAG3_TYP.SelectedIndex].ToString( );
             }
             else if( gRds3_Rt_eRT_sel == _eRT_SEL_ )
@@ -1594,13 +1594,13 @@ namespace DORDARIO
                 DialogHelper.Dlg_SetNumVal( NUM_RDS3_RT_TAG3_LEN, RDS3_eRT_TAG3_LEN_t );
                 DialogHelper.Dlg_SetCk( CK_RDS3_HL_ON, RDS3_eRT_HL_CK_t );            //'ON/OFF check
 
-                CB_RDS3_RT_TAG0_TYP.SelectedItem = RDS3_eRT_TAG0_TYPE_t;
+                CB_RDS3_RT_TAG0_TYP.SelectedIndex = RDS3_eRT_TAG0_TYPE_t;
                 CB_RDS3_RT_TAG0_TYP.Text = CB_RDS3_RT_TAG0_TYP.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString( );
-                CB_RDS3_RT_TAG1_TYP.SelectedItem = RDS3_eRT_TAG1_TYPE_t;
+                CB_RDS3_RT_TAG1_TYP.SelectedIndex = RDS3_eRT_TAG1_TYPE_t;
                 CB_RDS3_RT_TAG1_TYP.Text = CB_RDS3_RT_TAG1_TYP.Items[CB_RDS3_RT_TAG1_TYP.SelectedIndex].ToString( );
-                CB_RDS3_RT_TAG2_TYP.SelectedItem = RDS3_eRT_TAG2_TYPE_t;
+                CB_RDS3_RT_TAG2_TYP.SelectedIndex = RDS3_eRT_TAG2_TYPE_t;
                 CB_RDS3_RT_TAG2_TYP.Text = CB_RDS3_RT_TAG2_TYP.Items[CB_RDS3_RT_TAG2_TYP.SelectedIndex].ToString( );
-                CB_RDS3_RT_TAG3_TYP.SelectedItem = RDS3_eRT_TAG3_TYPE_t;
+                CB_RDS3_RT_TAG3_TYP.SelectedIndex = RDS3_eRT_TAG3_TYPE_t;
                 CB_RDS3_RT_TAG3_TYP.Text = CB_RDS3_RT_TAG3_TYP.Items[CB_RDS3_RT_TAG3_TYP.SelectedIndex].ToString( );
             }
             gLoadingRtData_rds3_flag = 0;

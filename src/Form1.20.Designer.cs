@@ -905,7 +905,7 @@ namespace DORDARIO
             this.CK_FIND_SPTR_PEAK.BackColor = System.Drawing.Color.Transparent;
             this.CK_FIND_SPTR_PEAK.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_FIND_SPTR_PEAK.ForeColor = System.Drawing.Color.White;
-            this.CK_FIND_SPTR_PEAK.Location = new System.Drawing.Point(75, 138);
+            this.CK_FIND_SPTR_PEAK.Location = new System.Drawing.Point(82, 138);
             this.CK_FIND_SPTR_PEAK.Name = "CK_FIND_SPTR_PEAK";
             this.CK_FIND_SPTR_PEAK.Size = new System.Drawing.Size(49, 18);
             this.CK_FIND_SPTR_PEAK.TabIndex = 4;
@@ -919,7 +919,7 @@ namespace DORDARIO
             this.CK_SA_MAX_HOLD.BackColor = System.Drawing.Color.Transparent;
             this.CK_SA_MAX_HOLD.Font = new System.Drawing.Font("Calibri", 9F);
             this.CK_SA_MAX_HOLD.ForeColor = System.Drawing.Color.White;
-            this.CK_SA_MAX_HOLD.Location = new System.Drawing.Point(140, 138);
+            this.CK_SA_MAX_HOLD.Location = new System.Drawing.Point(150, 138);
             this.CK_SA_MAX_HOLD.Name = "CK_SA_MAX_HOLD";
             this.CK_SA_MAX_HOLD.Size = new System.Drawing.Size(73, 18);
             this.CK_SA_MAX_HOLD.TabIndex = 5;

@@ -832,7 +832,8 @@ namespace DORDARIO
             {
                 if (stream_Thr != null)
                 {
-                    if (stream_Thr.IsAlive)
+                    // On a link loss this runs on stream_Thr itself, which must not abort its own teardown.
+                    if (stream_Thr.IsAlive && stream_Thr != Thread.CurrentThread)
                         stream_Thr.Abort();
                 }
             }

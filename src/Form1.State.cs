@@ -99,9 +99,10 @@ namespace DORDARIO
         // RB_TX_1 starts checked.
         private int gLastFmPnSel = 1;
         private int gPnSel = 1;
-        private int gTxCH1_EN;
-        private int gTxCH2_EN;
-        private int gTxCH3_EN;
+        // The designer starts every channel on FM (RB_FM_n checked), so every channel starts enabled.
+        private int gTxCH1_EN = 1;
+        private int gTxCH2_EN = 1;
+        private int gTxCH3_EN = 1;
         private int gFMTX_started;
         private int gTx_On_prv_stat;
         private int gRx_On_prv_stat;

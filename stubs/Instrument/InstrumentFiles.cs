@@ -43,6 +43,18 @@ namespace Instrument
             lock (sync) { return FindFile(name)?.Data; }
         }
 
+        /// <summary>Puts a file on the disk, as if it had been stored there earlier.</summary>
+        public void PutFile(string name, byte[] data)
+        {
+            lock (sync) { DeleteFile(name); files.Add(new StoredFile { Name = name, Data = data }); }
+        }
+
+        /// <summary>The last firmware image taken by an upgrade, or null.</summary>
+        public byte[] Firmware
+        {
+            get { lock (sync) { return firmware; } }
+        }
+
         StoredFile FindFile(string name)
         {
             return files.Find(f => f.Name == name);

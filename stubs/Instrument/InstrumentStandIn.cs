@@ -16,7 +16,8 @@ namespace Instrument
 {
     public partial class InstrumentStandIn : IDisposable
     {
-        public const string SwVersion = "1.100";
+        /// <summary>The firmware version the instrument reports; a test may set another one.</summary>
+        public string SwVersion = "1.100";
         public const string SerialNumber = "SNF-0001";
         public const int StatusPort = 52100;
 

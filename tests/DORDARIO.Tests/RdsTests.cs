@@ -1,0 +1,261 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DORDARIO.Tests
+{
+    // J12-J18: the RDS encoder pages of the three FM channels, driven as a user does and checked
+    // at the instrument stand-in.
+    public class RdsTests
+    {
+        // Connects without reopening the last workspace, so the pages start from the designer's values.
+        static void Connect(App app)
+        {
+            app.Ui(() => app.Get<CheckBox>("CK_LOAD_LAST_WS").Checked = false);
+            app.Connect();
+        }
+
+        static string Dev(App app, string key, string ch, string idx = "")
+        {
+            return app.Device.Get("FM_TX:" + key, ch, idx);
+        }
+
+        static void Num(App app, string name, decimal value)
+        {
+            app.Ui(() => app.Get<NumericUpDown>(name).Value = value);
+        }
+
+        static void Pick(App app, string combo, string item)
+        {
+            app.Ui(() => { ComboBox cb = app.Get<ComboBox>(combo); cb.SelectedIndex = cb.Items.IndexOf(item); });
+        }
+
+        static void Radio(App app, string name)
+        {
+            app.Ui(() => app.Get<RadioButton>(name).PerformClick());
+        }
+
+        // J12: channel 1 switched to FILE takes a content file from the instrument's disk, and
+        // back to CONFIG resends the editor fields.
+        [Fact]
+        public void SourceModeFileThenConfig()
+        {
+            using (App app = new App())
+            {
+                app.Device.PutFile("news.rds", new byte[64]);
+                Connect(app);
+                Assert.True(app.WaitFor(() => app.Ui(() => app.Get<ComboBox>("CB_TX_RDS1_FNAME").Items.Contains("news.rds"))));
+
+                Radio(app, "RB_RDS1_FILE");
+                Assert.Equal("FILE", Dev(app, "RDS_MODE", "1"));
+                Pick(app, "CB_TX_RDS1_FNAME", "news.rds");
+                Assert.Equal("news.rds", Dev(app, "RDS_FILE", "1"));
+
+                app.Ui(() => app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "JAZZ FM");
+                Radio(app, "RB_RDS1_CONFIG");
+                Assert.Equal("CONFIG", Dev(app, "RDS_MODE", "1"));
+                Assert.Equal("JAZZ FM", Dev(app, "PS_NAME", "1"));
+            }
+        }
+
+        // J13: PI, PS, ECC and programme type of channel 1 reach the instrument; with RDS sync on,
+        // the channel-1 page buttons lead the other channels' pages.
+        [Fact]
+        public void BasicFieldsAndPageSync()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                Num(app, "NUM_RDS1_PID", 0x1234);
+                app.Ui(() => app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "CITY 1");
+                Num(app, "NUM_RDS1_ECC", 0xE2);
+                Pick(app, "CB_RDS1_PRG_TYPE", "NEWS");
+                Assert.Equal("4660", Dev(app, "PID", "1"));
+                Assert.Equal("CITY 1", Dev(app, "PS_NAME", "1"));
+                Assert.Equal("226", Dev(app, "ECC", "1"));
+                Assert.Equal("NEWS", Dev(app, "PRG_TYPE", "1"));
+
+                app.Click("BT_TX1_RDS_AF");
+                Assert.True(app.Ui(() => app.Get<TabControl>("TAB_FM_RDS_2").SelectedTab == app.Get<TabPage>("TABP_RDS2_AF")));
+                Assert.True(app.Ui(() => app.Get<TabControl>("TAB_FM_RDS_3").SelectedTab == app.Get<TabPage>("TABP_RDS3_AF")));
+            }
+        }
+
+        // J14 (issue): on channel 2 with AF on and method B, a new AF_VAR count sends the count
+        // and the variant list of grid B.
+        [Fact]
+        public void AfVariantCountReachesInstrument()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_TX2_RDS_AF");
+                app.Click("BT_RDS2_AF_ONOFF");
+                Pick(app, "CB_RDS2_AF_METHOD", "B");
+                Num(app, "NUM_RDS2_AF_VAR_NUM", 4);
+
+                Assert.Equal("ON", Dev(app, "AF", "2"));
+                Assert.Equal("B", Dev(app, "AF_METHOD", "2"));
+                Assert.Equal("4", Dev(app, "AF_NUM_VARIANT", "2"));
+                string[] grid = app.Ui(() =>
+                {
+                    DataGridView g = app.Get<DataGridView>("DGRID_RDS2_AF_B");
+                    string[] v = new string[g.Rows.Count];
+                    for (int i = 0; i < v.Length; i++) v[i] = g.Rows[i].Cells[1].Value.ToString();
+                    return v;
+                });
+                Assert.Equal(4, grid.Length);
+                for (int i = 0; i < 4; i++)
+                    Assert.Equal(double.Parse(grid[i]), double.Parse(Dev(app, "AF_VARIANT", "2", (i + 1).ToString())));
+            }
+        }
+
+        // J14: channel 1's AF editor (laid out by the designer part) turns AF on and sends the
+        // method, the count and the variant count.
+        [Fact]
+        public void Channel1AfEditorIsWired()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_TX1_RDS_AF");
+                app.Click("BT_RDS1_AF_ONOFF");
+                Pick(app, "CB_RDS1_AF_METHOD", "B");
+                Num(app, "NUM_RDS1_AF_NUM", 3);
+                Num(app, "NUM_RDS1_AF_VAR_NUM", 5);
+
+                Assert.Equal("ON", Dev(app, "AF", "1"));
+                Assert.Equal("3", Dev(app, "AF_NUM", "1"));
+                Assert.Equal("5", Dev(app, "AF_NUM_VARIANT", "1"));
+                Assert.Equal(97.7 + 4 * 0.2, double.Parse(Dev(app, "AF_VARIANT", "1", "5")), 3);
+            }
+        }
+
+        // J14: an edited AF entry is kept when the count changes, and each channel's grid is its
+        // own; an entry equal to the carrier is flagged.
+        [Fact]
+        public void AfEditsStayPerChannelAndCarrierIsFlagged()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_TX2_RDS_AF");
+                app.Click("BT_RDS2_AF_ONOFF");
+                Pick(app, "CB_RDS2_AF_METHOD", "B");
+                app.Ui(() => app.Get<DataGridView>("DGRID_RDS2_AF_B").Rows[1].Cells[1].Value = 105.5);
+                Assert.Equal(105.5, double.Parse(Dev(app, "AF_VARIANT", "2", "2")));
+                Num(app, "NUM_RDS2_AF_VAR_NUM", 3);
+                Assert.Equal(105.5, double.Parse(Dev(app, "AF_VARIANT", "2", "2")));
+                Assert.NotEqual("105.5", app.Ui(() => app.Get<DataGridView>("DGRID_RDS1_AF_B").Rows[1].Cells[1].Value.ToString()));
+
+                decimal carrier = app.Ui(() => app.Get<NumericUpDown>("NUM_FM2_FREQ").Value);
+                app.Ui(() => app.Get<DataGridView>("DGRID_RDS2_AF_A").Rows[0].Cells[1].Value = (double)carrier);
+                Assert.True(app.Ui(() => app.Get<Label>("LB_RDS2_AF_WARN").Visible));
+            }
+        }
+
+        // J15: radiotext typed on channel 1 is sent at once and again by a full resend.
+        [Fact]
+        public void RadioTextSentAndResent()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_TX1_RDS_RT");
+                Radio(app, "RB_RDS1_RT");
+                app.Ui(() => app.Get<RichTextBox>("RTB_RDS1_RT_TEXT").Text = "HELLO WORLD");
+                Assert.Equal("RT", Dev(app, "RT_MODE", "1"));
+                Assert.Equal("HELLO WORLD", Dev(app, "RT", "1"));
+
+                Radio(app, "RB_RDS1_NONE");
+                Radio(app, "RB_RDS1_CONFIG");
+                Assert.Equal("HELLO WORLD", Dev(app, "RT", "1"));
+            }
+        }
+
+        // J15: the channel-2/3 RT handlers: channel 3 body text, channel 2 tag type, tag start and
+        // text direction each reach their own channel.
+        [Fact]
+        public void Channel2And3RadioTextControls()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                Radio(app, "RB_RDS3_RT");
+                app.Ui(() => app.Get<RichTextBox>("RTB_RDS3_RT_TEXT").Text = "THIRD");
+                Assert.Equal("THIRD", Dev(app, "RT", "3"));
+
+                Radio(app, "RB_RDS2_RTP");
+                app.Ui(() => app.Get<ComboBox>("CB_RDS2_RT_TAG0_TYP").SelectedIndex = 2);
+                string type = app.Ui(() => app.Get<ComboBox>("CB_RDS2_RT_TAG0_TYP").Text);
+                Assert.Equal(type, Dev(app, "RT_TAG_TYPE", "2", "0"));
+                Num(app, "NUM_RDS2_RT_TAG0_STR", 7);
+                Assert.Equal("7", Dev(app, "RT_TAG_START", "2", "0"));
+
+                Radio(app, "RB_RDS2_eRT");
+                Pick(app, "CB_RDS2_TEXT_DIR", "RTL");
+                Assert.Equal("RTL", Dev(app, "TEXT_DIRECTION", "2"));
+            }
+        }
+
+        // J16: TMC on channel 1 turns on with its location table, channel 2's LTN reaches channel 2,
+        // and with TX on the message grid streams to the instrument.
+        [Fact]
+        public void TmcOnAndMessagesStream()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_TX1_RDS_TMC");
+                Num(app, "NUM_RDS1_TMC_LTN", 9);
+                app.Click("BT_RDS1_TMC_ONOFF");
+                Assert.Equal("ON", Dev(app, "TMC", "1"));
+                Assert.Equal("9", Dev(app, "TMC_LTN", "1"));
+                Num(app, "NUM_RDS2_TMC_LTN", 12);
+                Assert.Equal("12", Dev(app, "TMC_LTN", "2"));
+
+                app.Click("BT_FM_TX_START");
+                Assert.True(app.WaitFor(() => app.Device.GetTmcMessages(1).Count > 0, 15000));
+            }
+        }
+
+        // J17: EON on channel 1 names channel 2, the switch of channel 2 reaches channel 2, and the
+        // EON PI box sends the EON PI.
+        [Fact]
+        public void EonOnSwitchAndPi()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_TX1_RDS_EON");
+                app.Click("BT_RDS1_EON_ONOFF");
+                Assert.Equal("YES", Dev(app, "EON", "1"));
+                Assert.Equal(app.Text("CB_RDS1_EON_CH"), Dev(app, "EON_CH", "1"));
+
+                app.Click("BT_RDS2_EON_ONOFF");
+                app.Click("BT_RDS2_EON_SW");
+                Assert.Equal("ON", Dev(app, "EON_SWITCH", "2"));
+
+                Num(app, "NUM_RDS1_EON_PID", 0x2345);
+                Assert.Equal("9029", Dev(app, "EON_PID", "1"));
+            }
+        }
+
+        // J18: the clock of channel 1 turns on with the PC's date; a field edit on channel 2 is sent.
+        [Fact]
+        public void ClockTimeOnAndEdit()
+        {
+            using (App app = new App())
+            {
+                Connect(app);
+                app.Click("BT_RDS1_TIME_ONOFF");
+                Assert.Equal("ON", Dev(app, "TIME", "1"));
+                Assert.Equal(DateTime.Now.Year.ToString(), Dev(app, "YEAR", "1"));
+
+                app.Click("BT_RDS2_TIME_ONOFF");
+                Num(app, "NUM_RDS2_TIME_MIN", 42);
+                Assert.Equal("42", Dev(app, "MINUTE", "2"));
+            }
+        }
+    }
+}
