@@ -690,6 +690,7 @@ namespace DORDARIO
             0,
             0,
             0});
+            this.NUM_RDS1_AF_VAR_NUM.ValueChanged += new System.EventHandler(this.NUM_RDS1_AF_VAR_NUM_ValueChanged);
             // 
             // label66
             // 
@@ -1060,6 +1061,7 @@ namespace DORDARIO
             this.CB_RDS1_TEXT_DIR.Size = new System.Drawing.Size(88, 23);
             this.CB_RDS1_TEXT_DIR.TabIndex = 16;
             this.CB_RDS1_TEXT_DIR.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbxDesign_DrawItem);
+            this.CB_RDS1_TEXT_DIR.SelectedIndexChanged += new System.EventHandler(this.CB_RDS1_TEXT_DIR_SelectedIndexChanged);
             // 
             // PN_RDS1_ERT_ENC_FLAG
             // 

@@ -551,12 +551,13 @@ namespace DORDARIO
         }
 
         /// <summary>
-        /// Sends the FM audio source and its stereo and sweep parameters for channel ch_idx (1 to
-        /// 3). With any other index, the values stay empty strings and are sent empty.
+        /// Sends the FM audio source and its mono, stereo and sweep parameters for channel ch_idx
+        /// (1 to 3). With any other index, the values stay empty strings and are sent empty.
         /// </summary>
         private void send_fm_audio_cmd(int ch_idx)
         {
             string content_type = "";
+            string monoFreq = "";
             string stereoLR = "";
             string stereoLeft = "";
             string stereoRight = "";
@@ -568,6 +569,7 @@ namespace DORDARIO
             if(ch_idx==1)
             {
                 content_type = this.CB_FM1_CONTENT_TYPE.Text;
+                monoFreq = this.NUM_FM1_MONO_FREQ.Value.ToString();
                 stereoLR = this.CB_FM1_STERO_LR_SEL.Text;
                 stereoLeft = this.NUM_FM1_STEREO_LEFT.Text;
                 stereoRight = this.NUM_FM1_STEREO_RIGHT.Text;
@@ -580,6 +582,7 @@ namespace DORDARIO
             if (ch_idx == 2)
             {
                 content_type = this.CB_FM2_CONTENT_TYPE.Text;
+                monoFreq = this.NUM_FM2_MONO_FREQ.Value.ToString();
                 stereoLR = this.CB_FM2_STERO_LR_SEL.Text;
                 stereoLeft = this.NUM_FM2_STEREO_LEFT.Text;
                 stereoRight = this.NUM_FM2_STEREO_RIGHT.Text;
@@ -592,6 +595,7 @@ namespace DORDARIO
             if (ch_idx == 3)
             {
                 content_type = this.CB_FM3_CONTENT_TYPE.Text;
+                monoFreq = this.NUM_FM3_MONO_FREQ.Value.ToString();
                 stereoLR = this.CB_FM3_STERO_LR_SEL.Text;
                 stereoLeft = this.NUM_FM3_STEREO_LEFT.Text;
                 stereoRight = this.NUM_FM3_STEREO_RIGHT.Text;
@@ -604,6 +608,10 @@ namespace DORDARIO
             // These commands put a space between the channel index and the value, unlike the
             // CH_x_STR forms used above.
             rmt.query_remote_cmd(CMD_FM_TX_CONF_AUDIO_SOURCE + ch_idx.ToString() + " " + content_type);
+            if (this.GRB_FM1_MONO_PARAMS.Visible || this.GRB_FM2_MONO_PARAMS.Visible || this.GRB_FM3_MONO_PARAMS.Visible)
+            {
+                rmt.query_remote_cmd(CMD_FM_TX_CONF_MONO_FREQ + ch_idx.ToString() + " " + monoFreq);
+            }
             // The stereo block is sent if any channel's stereo group is visible, not only the
             // group for ch_idx.
             if (this.GRB_FM1_STEREO_PARAMS.Visible || this.GRB_FM2_STEREO_PARAMS.Visible || this.GRB_FM3_STEREO_PARAMS.Visible)

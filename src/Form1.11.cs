@@ -274,8 +274,7 @@ namespace DORDARIO
 				if (audioAnalyzer.gAaScale == 0)
 				{
 					// The peak is reset every frame, so the peak label shows the current frame
-					// only. sptr_max_peak_y is reset here but never updated in this method.
-					audioAnalyzer.sptr_max_peak_y = -1000000;
+					// only. The held peak (sptr_max_peak_y) is searched in SetChartDelegate.
 					audioAnalyzer.sptr_peak_y = -1000000;
 					for (int iter_idx = 0; iter_idx < aa_buff_leng; iter_idx++)
 					{
@@ -323,18 +322,18 @@ namespace DORDARIO
 
 					if (CK_SA_MAX_HOLD.Checked)
 					{
-						LB_SPTR_PK_Y.Text = "Sptr Max " + audioAnalyzer.sptr_max_peak_y.ToString("F2") + " @" + audioAnalyzer.sptr_max_peak_x.ToString();
+						DialogHelper.Dlg_SetText(LB_SPTR_PK_Y, "Sptr Max " + audioAnalyzer.sptr_max_peak_y.ToString("F2") + " @" + audioAnalyzer.sptr_max_peak_x.ToString());
 					}
 					else
 					{
-						LB_SPTR_PK_Y.Text = "";
+						DialogHelper.Dlg_SetText(LB_SPTR_PK_Y, "");
 					}
-					LB_SPTR_PK_X.Text = "Sptr " + audioAnalyzer.sptr_peak_y.ToString("F2") + " @" + audioAnalyzer.sptr_peak_x.ToString();
+					DialogHelper.Dlg_SetText(LB_SPTR_PK_X, "Sptr " + audioAnalyzer.sptr_peak_y.ToString("F2") + " @" + audioAnalyzer.sptr_peak_x.ToString());
 				}
 				else
 				{
-					LB_SPTR_PK_Y.Text = "";
-					LB_SPTR_PK_X.Text = "";
+					DialogHelper.Dlg_SetText(LB_SPTR_PK_Y, "");
+					DialogHelper.Dlg_SetText(LB_SPTR_PK_X, "");
 				}
 				SetChartDelegate(audioAnalyzer.AA_SPEC_DATA, spec_data, CK_FIND_SPTR_PEAK.Checked, audioAnalyzer.sptr_peak_x);
 				if (CK_SA_MAX_HOLD.Checked)
@@ -486,6 +485,8 @@ namespace DORDARIO
 			int idx2 = 0, rds_idx = 0;
 			int rds_gnum = 0;
 			string s = "";
+			// getting_stat calls this from its poll thread; the monitor box is written on the UI thread.
+			if (RTB_RX_RDS_MON.InvokeRequired) { RTB_RX_RDS_MON.BeginInvoke((Action)(() => AppendRDStoRTB(rds_dat, size))); return; }
 			try
 			{
 				// Turns the bytes into hex with no dashes, 2 characters per byte. Each loop step

@@ -396,19 +396,19 @@ namespace DORDARIO
             RDS1_RT_HL_CK_t = str.Equals( "True" ) ? true : false;
             str = inih.IniReadValue( "FM_1_PARAMS", "RDS_eRT_HL_CK", RDS1_eRT_HL_CK_t.ToString( ) );
             RDS1_eRT_HL_CK_t = str.Equals( "True" ) ? true : false;
-            RDS1_RT_TAG_TGL_t = inih.IniReadValue( "FM_1_PARAMS", "RDS1_RT_TAG_TGL", CB_RDS1_RT_TAG_TGL.SelectedIndex );              //toggle
+            RDS1_RT_TAG_TGL_t = inih.IniReadValue( "FM_1_PARAMS", "RDS_RT_TAG_TGL", CB_RDS1_RT_TAG_TGL.SelectedIndex );              //toggle
             // Clamp pattern: an index below zero, or one beyond the combo item count, falls back
             // to 0 before it is assigned. Assigning an out-of-range SelectedIndex would throw.
             RDS1_RT_TAG_TGL_t = ( RDS1_RT_TAG_TGL_t < 0 ) ? 0 : ( RDS1_RT_TAG_TGL_t >= CB_RDS1_RT_TAG_TGL.Items.Count ) ? 0 : RDS1_RT_TAG_TGL_t;
             CB_RDS1_RT_TAG_TGL.SelectedIndex = RDS1_RT_TAG_TGL_t;
-            RDS1_RT_TAG_RUN_t = inih.IniReadValue( "FM_1_PARAMS", "RDS1_RT_TAG_RUN", CB_RDS1_RT_TAG_RUN.SelectedIndex );              //running
+            RDS1_RT_TAG_RUN_t = inih.IniReadValue( "FM_1_PARAMS", "RDS_RT_TAG_RUN", CB_RDS1_RT_TAG_RUN.SelectedIndex );              //running
             RDS1_RT_TAG_RUN_t = ( RDS1_RT_TAG_RUN_t < 0 ) ? 0 : ( RDS1_RT_TAG_RUN_t >= CB_RDS1_RT_TAG_RUN.Items.Count ) ? 0 : RDS1_RT_TAG_RUN_t;
             CB_RDS1_RT_TAG_RUN.SelectedIndex = RDS1_RT_TAG_RUN_t;
 
             // The eRT toggle and running values are read with no range clamp, unlike the RT values
             // above.
-            RDS1_eRT_TAG_TGL_t = inih.IniReadValue( "FM_1_PARAMS", "RDS1_eRT_TAG_TGL", CB_RDS1_RT_TAG_TGL.SelectedIndex );              //toggle
-            RDS1_eRT_TAG_RUN_t = inih.IniReadValue( "FM_1_PARAMS", "RDS1_eRT_TAG_RUN", CB_RDS1_RT_TAG_RUN.SelectedIndex );              //running
+            RDS1_eRT_TAG_TGL_t = inih.IniReadValue( "FM_1_PARAMS", "RDS_ERT_TAG_TGL", CB_RDS1_RT_TAG_TGL.SelectedIndex );              //toggle
+            RDS1_eRT_TAG_RUN_t = inih.IniReadValue( "FM_1_PARAMS", "RDS_ERT_TAG_RUN", CB_RDS1_RT_TAG_RUN.SelectedIndex );              //running
 
             RDS1_RT_TAG0_TYPE_t = inih.IniReadValue( "FM_1_PARAMS", "RDS_RT_TAG0_TYPE", CB_RDS1_RT_TAG0_TYP.SelectedIndex );              //'Tag0 Type Cursor Index
             RDS1_RT_TAG0_TYPE_t = ( RDS1_RT_TAG0_TYPE_t < 0 ) ? 0 : ( RDS1_RT_TAG0_TYPE_t >= CB_RDS1_RT_TAG0_TYP.Items.Count ) ? 0 : RDS1_RT_TAG0_TYPE_t;
@@ -967,15 +967,15 @@ namespace DORDARIO
             str = inih.IniReadValue( "FM_2_PARAMS", "RDS_eRT_HL_CK", RDS2_eRT_HL_CK_t.ToString( ) );
             RDS2_eRT_HL_CK_t = str.Equals( "True" ) ? true : false;
 
-            RDS2_RT_TAG_TGL_t = inih.IniReadValue( "FM_2_PARAMS", "RDS2_RT_TAG_TGL", CB_RDS2_RT_TAG_TGL.SelectedIndex );              //'toggle
+            RDS2_RT_TAG_TGL_t = inih.IniReadValue( "FM_2_PARAMS", "RDS_RT_TAG_TGL", CB_RDS2_RT_TAG_TGL.SelectedIndex );              //'toggle
             RDS2_RT_TAG_TGL_t = ( RDS2_RT_TAG_TGL_t < 0 ) ? 0 : ( RDS2_RT_TAG_TGL_t >= CB_RDS2_RT_TAG_TGL.Items.Count ) ? 0 : RDS2_RT_TAG_TGL_t;
             CB_RDS2_RT_TAG_TGL.SelectedIndex = RDS2_RT_TAG_TGL_t;
-            RDS2_RT_TAG_RUN_t = inih.IniReadValue( "FM_2_PARAMS", "RDS2_RT_TAG_RUN", CB_RDS2_RT_TAG_RUN.SelectedIndex );              //'running
+            RDS2_RT_TAG_RUN_t = inih.IniReadValue( "FM_2_PARAMS", "RDS_RT_TAG_RUN", CB_RDS2_RT_TAG_RUN.SelectedIndex );              //'running
             RDS2_RT_TAG_RUN_t = ( RDS2_RT_TAG_RUN_t < 0 ) ? 0 : ( RDS2_RT_TAG_RUN_t >= CB_RDS2_RT_TAG_RUN.Items.Count ) ? 0 : RDS2_RT_TAG_RUN_t;
             CB_RDS2_RT_TAG_RUN.SelectedIndex = RDS2_RT_TAG_RUN_t;
 
-            RDS2_eRT_TAG_TGL_t = inih.IniReadValue( "FM_2_PARAMS", "RDS2_eRT_TAG_TGL", CB_RDS2_RT_TAG_TGL.SelectedIndex );              //'toggle
-            RDS2_eRT_TAG_RUN_t = inih.IniReadValue( "FM_2_PARAMS", "RDS2_eRT_TAG_RUN", CB_RDS2_RT_TAG_RUN.SelectedIndex );              //'running
+            RDS2_eRT_TAG_TGL_t = inih.IniReadValue( "FM_2_PARAMS", "RDS_ERT_TAG_TGL", CB_RDS2_RT_TAG_TGL.SelectedIndex );              //'toggle
+            RDS2_eRT_TAG_RUN_t = inih.IniReadValue( "FM_2_PARAMS", "RDS_ERT_TAG_RUN", CB_RDS2_RT_TAG_RUN.SelectedIndex );              //'running
 
             RDS2_RT_TAG0_TYPE_t = inih.IniReadValue( "FM_2_PARAMS", "RDS_RT_TAG0_TYPE", CB_RDS2_RT_TAG0_TYP.SelectedIndex );              //'Tag0 Type Cursor Index
             RDS2_RT_TAG0_TYPE_t = ( RDS2_RT_TAG0_TYPE_t < 0 ) ? 0 : ( RDS2_RT_TAG0_TYPE_t >= CB_RDS2_RT_TAG0_TYP.Items.Count ) ? 0 : RDS2_RT_TAG0_TYPE_t;
@@ -1495,15 +1495,15 @@ namespace DORDARIO
             RDS3_RT_HL_CK_t = str.Equals( "True" ) ? true : false;
             str = inih.IniReadValue( "FM_3_PARAMS", "RDS_eRT_HL_CK", RDS3_eRT_HL_CK_t.ToString( ) );
             RDS3_eRT_HL_CK_t = str.Equals( "True" ) ? true : false;
-            RDS3_RT_TAG_TGL_t = inih.IniReadValue( "FM_3_PARAMS", "RDS3_RT_TAG_TGL", CB_RDS3_RT_TAG_TGL.SelectedIndex );              //toggle
+            RDS3_RT_TAG_TGL_t = inih.IniReadValue( "FM_3_PARAMS", "RDS_RT_TAG_TGL", CB_RDS3_RT_TAG_TGL.SelectedIndex );              //toggle
             RDS3_RT_TAG_TGL_t = ( RDS3_RT_TAG_TGL_t < 0 ) ? 0 : ( RDS3_RT_TAG_TGL_t >= CB_RDS3_RT_TAG_TGL.Items.Count ) ? 0 : RDS3_RT_TAG_TGL_t;
             CB_RDS3_RT_TAG_TGL.SelectedIndex = RDS3_RT_TAG_TGL_t;
-            RDS3_RT_TAG_RUN_t = inih.IniReadValue( "FM_3_PARAMS", "RDS3_RT_TAG_RUN", CB_RDS3_RT_TAG_RUN.SelectedIndex );              //running
+            RDS3_RT_TAG_RUN_t = inih.IniReadValue( "FM_3_PARAMS", "RDS_RT_TAG_RUN", CB_RDS3_RT_TAG_RUN.SelectedIndex );              //running
             RDS3_RT_TAG_RUN_t = ( RDS3_RT_TAG_RUN_t < 0 ) ? 0 : ( RDS3_RT_TAG_RUN_t >= CB_RDS3_RT_TAG_RUN.Items.Count ) ? 0 : RDS3_RT_TAG_RUN_t;
             CB_RDS3_RT_TAG_RUN.SelectedIndex = RDS3_RT_TAG_RUN_t;
 
-            RDS3_eRT_TAG_TGL_t = inih.IniReadValue( "FM_3_PARAMS", "RDS3_eRT_TAG_TGL", CB_RDS3_RT_TAG_TGL.SelectedIndex );              //toggle
-            RDS3_eRT_TAG_RUN_t = inih.IniReadValue( "FM_3_PARAMS", "RDS3_eRT_TAG_RUN", CB_RDS3_RT_TAG_RUN.SelectedIndex );              //running
+            RDS3_eRT_TAG_TGL_t = inih.IniReadValue( "FM_3_PARAMS", "RDS_ERT_TAG_TGL", CB_RDS3_RT_TAG_TGL.SelectedIndex );              //toggle
+            RDS3_eRT_TAG_RUN_t = inih.IniReadValue( "FM_3_PARAMS", "RDS_ERT_TAG_RUN", CB_RDS3_RT_TAG_RUN.SelectedIndex );              //running
 
             RDS3_RT_TAG0_TYPE_t = inih.IniReadValue( "FM_3_PARAMS", "RDS_RT_TAG0_TYPE", CB_RDS3_RT_TAG0_TYP.SelectedIndex );              //'Tag0 Type Cursor Index
             RDS3_RT_TAG0_TYPE_t = ( RDS3_RT_TAG0_TYPE_t < 0 ) ? 0 : ( RDS3_RT_TAG0_TYPE_t >= CB_RDS3_RT_TAG0_TYP.Items.Count ) ? 0 : RDS3_RT_TAG0_TYPE_t;

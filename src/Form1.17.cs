@@ -730,19 +730,19 @@ namespace DORDARIO
         }
 
 
-        private void backup_rds1_af()
+        private void backup_rds_af(DataGridView dgrid_a, DataGridView dgrid_b, int af_nums, int af_nums_b, double[] back_a, double[] back_b)
         {
             // Reads column 1 of each active row. Rows must exist up to the current NUM value and
             // hold non-null parsable text, or this throws.
-            for (int i = 0; i < (int)NUM_RDS1_AF_NUM.Value; i++)
+            for (int i = 0; i < af_nums; i++)
             {
-                rds1_af_a_freq_back[i] = double.Parse(DGRID_RDS1_AF_A.Rows[i].Cells[1].Value.ToString());
+                back_a[i] = double.Parse(dgrid_a.Rows[i].Cells[1].Value.ToString());
             }
 
 
-            for (int i = 0; i < (int)NUM_RDS1_AF_VAR_NUM.Value; i++)
+            for (int i = 0; i < af_nums_b; i++)
             {
-                rds1_af_b_freq_back[i] = double.Parse(DGRID_RDS1_AF_B.Rows[i].Cells[1].Value.ToString());
+                back_b[i] = double.Parse(dgrid_b.Rows[i].Cells[1].Value.ToString());
             }
         }
 
@@ -764,9 +764,11 @@ namespace DORDARIO
             {
 
 
-                // Saves the current grid values into the backup arrays before validation, so a
-                // later row-count change can repopulate the rows.
-                backup_rds1_af();
+                // Saves the current grid values into the channel's backup arrays before
+                // validation, so a later row-count change can repopulate the rows.
+                backup_rds_af(dgrid_a, dgrid_b, af_nums, af_nums_b,
+                    (dgrid_a == DGRID_RDS2_AF_A) ? rds2_af_a_freq_back : (dgrid_a == DGRID_RDS3_AF_A) ? rds3_af_a_freq_back : rds1_af_a_freq_back,
+                    (dgrid_a == DGRID_RDS2_AF_A) ? rds2_af_b_freq_back : (dgrid_a == DGRID_RDS3_AF_A) ? rds3_af_b_freq_back : rds1_af_b_freq_back);
 
 
 

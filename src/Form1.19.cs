@@ -283,22 +283,22 @@ namespace DORDARIO
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:ERT_TAG_LENGTH", str_AM_FM, "0", "22"); }
             if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ERT_HEADLINE_MODE?", str_AM_FM, "", ""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:ERT_HEADLINE_MODE", str_AM_FM, "", "ON"); }
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_COMPRESSED?", str_AM_FM, "", ""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_COMPRESSED?", str_AM_FM, "", ""); }
             // The decoder information settings (compressed, artificial head, mono/stereo, dynamic
             // PTY) each have a read and a configure row.
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:DI_COMPRESSED", str_AM_FM, "", "YES"); }  //compressed Artificial head Stereo Dynamic PTY
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_HEAD?", str_AM_FM, "", ""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_HEAD?", str_AM_FM, "", ""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:DI_HEAD", str_AM_FM, "", "NOT_ARTIFICIAL"); }
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_MONO_STEREO?", str_AM_FM, "", ""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_MONO_STEREO?", str_AM_FM, "", ""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:DI_MONO_STEREO", str_AM_FM, "", "STEREO"); }
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_PTY?", str_AM_FM, "", ""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:DI_PTY?", str_AM_FM, "", ""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:DI_PTY", str_AM_FM, "", "STATIC"); }
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ITEM_RUNNING_BIT?", str_AM_FM, "", ""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ITEM_RUNNING_BIT?", str_AM_FM, "", ""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:ITEM_RUNNING_BIT", str_AM_FM, "", "1"); }
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ITEM_TOGGLE_BIT?", str_AM_FM, "", ""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ITEM_TOGGLE_BIT?", str_AM_FM, "", ""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:ITEM_TOGGLE_BIT", str_AM_FM, "", "1");}
             // ALL_FILES is the only FM row with idx "1".
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ALL_FILES?", str_AM_FM, "1", "");}
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "READ:FM_TX:ALL_FILES?", str_AM_FM, "1", "");}
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_FM.Checked) { dt.Rows.Add(bln_all_select, "CONF:FM_TX:ALL_FILES", str_AM_FM, "1", "ON");}
 
 
@@ -329,7 +329,7 @@ namespace DORDARIO
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "CONF:AM_TX:SWEEP_TIME", str_AM_FM, "","1000"); }
             if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "READ:AM_TX:SWEEP_TIME?", str_AM_FM, "",""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "CONF:AM_TX:SWEEP_TIME", str_AM_FM, "","1000"); }
-            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "READ:AM_TX:ALL_FILES?", str_AM_FM, "",""); }
+            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "READ:AM_TX:ALL_FILES?", str_AM_FM, "",""); }
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "CONF:AM_TX:ALL_FILES", str_AM_FM, "","ON"); }
             // Reset rows carry no parameter, so Param stays empty.
             if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_AM.Checked) { dt.Rows.Add(bln_all_select, "CONF:AM_TX:CONTENTS_RST", str_AM_FM, "",""); }

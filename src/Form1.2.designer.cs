@@ -794,7 +794,7 @@ namespace DORDARIO {
             this.CB_RDS3_RT_TAG2_TYP.Size = new System.Drawing.Size(118, 23);
             this.CB_RDS3_RT_TAG2_TYP.TabIndex = 16;
             this.CB_RDS3_RT_TAG2_TYP.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbxDesign_DrawItem);
-            this.CB_RDS3_RT_TAG2_TYP.SelectedIndexChanged += new System.EventHandler(this.CB_RDS1_RT_TAG0_TYP_SelectedIndexChanged);
+            this.CB_RDS3_RT_TAG2_TYP.SelectedIndexChanged += new System.EventHandler(this.CB_RDS3_RT_TAG2_TYP_SelectedIndexChanged);
             this.panel142.Controls.Add(this.CB_RDS3_RT_TAG0_TYP);
             this.panel142.Location = new System.Drawing.Point(68, 2);
             this.panel142.Name = "panel142";

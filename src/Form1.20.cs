@@ -80,9 +80,8 @@ namespace DORDARIO
             DGRID_RDS1_AF_A.Invalidate();
             DGRID_RDS1_AF_A.Refresh();
 
-            // All six grids share this one DataTable, so an edit in one grid shows up in the
-            // others.
-            DGRID_RDS2_AF_A.DataSource = lpdt;
+            // Each grid gets its own copy of the table, so an edit in one channel stays there.
+            DGRID_RDS2_AF_A.DataSource = lpdt.Copy();
             DGRID_RDS2_AF_A.Columns[0].Width = 80;
             DGRID_RDS2_AF_A.Columns[0].ReadOnly = true;
             DGRID_RDS2_AF_A.Columns[1].Width = 40;
@@ -95,7 +94,7 @@ namespace DORDARIO
             DGRID_RDS2_AF_A.Invalidate();
             DGRID_RDS2_AF_A.Refresh();
 
-            DGRID_RDS3_AF_A.DataSource = lpdt;
+            DGRID_RDS3_AF_A.DataSource = lpdt.Copy();
             DGRID_RDS3_AF_A.Columns[0].Width = 80;
             DGRID_RDS3_AF_A.Columns[0].ReadOnly = true;
             DGRID_RDS3_AF_A.Columns[1].Width = 40;
@@ -108,8 +107,8 @@ namespace DORDARIO
             DGRID_RDS3_AF_A.Invalidate();
             DGRID_RDS3_AF_A.Refresh();
 
-            // These rows are added to the same table that already holds the A rows, so the B grids
-            // show A and B entries together, and the A grids show them as well.
+            // The B grids get an empty table of the same columns for the B entries.
+            lpdt = lpdt.Clone();
             for (int i = 0; i < (int)NUM_RDS1_AF_VAR_NUM.Value; i++)
             {
                 lpdt.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), rds1_af_b_freq_back[i].ToString() });
@@ -127,7 +126,7 @@ namespace DORDARIO
             DGRID_RDS1_AF_B.Invalidate();
             DGRID_RDS1_AF_B.Refresh();
 
-            DGRID_RDS2_AF_B.DataSource = lpdt;
+            DGRID_RDS2_AF_B.DataSource = lpdt.Copy();
             DGRID_RDS2_AF_B.Columns[0].Width = 80;
             DGRID_RDS2_AF_B.Columns[0].ReadOnly = true;
             DGRID_RDS2_AF_B.Columns[1].Width = 40;
@@ -140,7 +139,7 @@ namespace DORDARIO
             DGRID_RDS2_AF_B.Invalidate();
             DGRID_RDS2_AF_B.Refresh();
 
-            DGRID_RDS3_AF_B.DataSource = lpdt;
+            DGRID_RDS3_AF_B.DataSource = lpdt.Copy();
             DGRID_RDS3_AF_B.Columns[0].Width = 80;
             DGRID_RDS3_AF_B.Columns[0].ReadOnly = true;
             DGRID_RDS3_AF_B.Columns[1].Width = 40;

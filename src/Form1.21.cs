@@ -63,7 +63,7 @@ namespace DORDARIO
                 // 3.1 s.
                 int cnt = sec_i * 10;
 
-                RTB_SCRIPT_LOG.AppendText("Waiting " + sec_i + "sec\n");
+                Invoke((Action<string>)RTB_SCRIPT_LOG.AppendText, "Waiting " + sec_i + "sec\n");
                 do
                 {
                     // stop running script even sleeping
@@ -161,9 +161,11 @@ namespace DORDARIO
         /// </summary>
         private void run_script()
         {
+            Invoke((Action)(() => {
             TB_FOR_CNT_1ST.Text = "0";
             TB_FOR_CNT_2ND.Text = "0";
             TB_FOR_CNT_3RD.Text = "0";
+            }));
 
             int i;
             
@@ -225,32 +227,39 @@ namespace DORDARIO
             // times; it ends only once i passes the last node or the stop flag is cleared.
             for (i = 0; i < TREE_SCRIPTOR.Nodes.Count; i++)
             {
-                Color store_color;
+                Color store_color = TREE_SCRIPTOR.Nodes[i].ForeColor;
+                Invoke((Action)(() => {
                 TREE_SCRIPTOR.Nodes[i].EnsureVisible();
                 TREE_SCRIPTOR.Nodes[i].BackColor = Color.Yellow;
-                store_color = TREE_SCRIPTOR.Nodes[i].ForeColor;
                 TREE_SCRIPTOR.Nodes[i].ForeColor = Color.Black;
+                }));
 
                 cmdline = TREE_SCRIPTOR.Nodes[i].ToString().Replace("TreeNode: ", "");
                 send_script_cmd(i, cmdline);
 
+                Invoke((Action)(() => {
                 TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
                 TREE_SCRIPTOR.Nodes[i].ForeColor = store_color;
+                }));
 
                 // Checked after the command returns, so a stop pressed during a WAIT or a device
                 // query takes effect once that call ends, and the node colours are put back before
                 // leaving.
                 if (0 == gRunScrip_Flag) {
+                    Invoke((Action)(() => {
                     TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
                     TREE_SCRIPTOR.Nodes[i].ForeColor = store_color;
+                    }));
                     break;
                 }
 
                 // The 1st counter is shown one-based, while the 2nd and 3rd show the count of
                 // passes already finished.
+                Invoke((Action)(() => {
                 TB_FOR_CNT_1ST.Text = (first_cnt+1).ToString();
                 TB_FOR_CNT_2ND.Text = second_cnt.ToString();
                 TB_FOR_CNT_3RD.Text = third_cnt.ToString();
+                }));
 
                 if (true == cmdline.Contains("START_FOR"))
                 {
@@ -358,9 +367,11 @@ namespace DORDARIO
 
             // Put the RUN button back once the script ends, whether it finished or was stopped.
             gRunScrip_Flag = 0;
+            Invoke((Action)(() => {
             BT_RUN_SCRIPT.Text = "RUN";
             BT_RUN_SCRIPT.BackgroundImage = (true == BT_RUN_SCRIPT.Text.Contains("RUN"))? dump_rds_off_img : btn_click_img;
             DialogHelper.Dlg_Enable(PN_SCR_BUTTON, (true == BT_RUN_SCRIPT.Text.Contains("RUN")) ? true : false);
+            }));
         }
 
         private void BT_RUN_SCRIPT_Click(object sender, EventArgs e)
@@ -859,12 +870,12 @@ namespace DORDARIO
             do_rds1_rt(TEXT_BODY);
             if (_RT_SEL_ == gRds1_Rt_eRT_sel)
             {
-                RDS1_RT_HL_HEX_t = RTB_RDS1_RT_HL_HEX.Text;
+                RDS1_RT_TEXT_HEX_t = RTB_RDS1_RT_TEXT_HEX.Text;
                 rmt.query_remote_cmd(CMD_RDS_CONF_RT_HEX + CH_1_STR + RTB_RDS1_RT_TEXT_HEX.Text.Replace(" ", ""));
             }
             else if (_eRT_SEL_ == gRds1_Rt_eRT_sel)
             {
-                RDS1_eRT_HL_HEX_t = RTB_RDS1_RT_HL_HEX.Text;
+                RDS1_eRT_TEXT_HEX_t = RTB_RDS1_RT_TEXT_HEX.Text;
                 rmt.query_remote_cmd(CMD_RDS_CONF_ERT_HEX + CH_1_STR + RTB_RDS1_RT_TEXT_HEX.Text.Replace(" ", ""));
             }
         }

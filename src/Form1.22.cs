@@ -416,7 +416,7 @@ namespace DORDARIO
                 // The dot count cycles with i % 4, so the label runs "Formatting", "Formatting.",
                 // "Formatting..", "Formatting..." and starts again. For example, i = 5 gives 5 % 4
                 // = 1, which shows one dot.
-                LB_SD_FORMAT_PER.Text = (((i % 4) == 0) ? "Formatting" : ((i % 4) == 1) ? "Formatting." : (((i % 4) == 2) ? "Formatting.." : ((i % 4) == 3) ? "Formatting..." : "Formatting"));
+                DialogHelper.Dlg_SetText(LB_SD_FORMAT_PER, (((i % 4) == 0) ? "Formatting" : ((i % 4) == 1) ? "Formatting." : (((i % 4) == 2) ? "Formatting.." : ((i % 4) == 3) ? "Formatting..." : "Formatting")));
                 Thread.Sleep(500);
                 i++;
             }
@@ -425,8 +425,7 @@ namespace DORDARIO
             // show the now-empty disk.
             Thread.Sleep(1000);
             DialogHelper.Dlg_Visible(PN_FORMAT_SD_WIN, false);
-            fdisk_size();
-            listup_contents();
+            sync_fmanager();
         }
         private void BT_FORMAT_STORAGE_Click(object sender, EventArgs e)
         {
@@ -617,6 +616,11 @@ namespace DORDARIO
                         {
                             cmb.Items.Add(new ComboBoxItem(fname, index));
                         }
+                    }
+                    // The file-manager entry goes last, where contents_file_op looks for it.
+                    foreach (var cmb in cmb_boxes.Concat(cmb_rds_boxes))
+                    {
+                        cmb.Items.Add("Manage files...");
                     }
                     // 콤보박스마다 0 번째 항목을 선택
                     foreach (ComboBox cmb in cmb_boxes)
@@ -855,7 +859,7 @@ namespace DORDARIO
 
                 if (DialogResult.Yes == dialogResult)
                 {
-                    LST_XFER_FILES.Items.Clear();
+                    Invoke((Action)LST_XFER_FILES.Items.Clear);
                     int i = LST_CNTS_FILES.SelectedItems.Count;
                     for (del_count = 0; del_count < i; del_count++)
                     {
@@ -867,7 +871,7 @@ namespace DORDARIO
                             rmt.gStopFileDn_flag = 0;
                             break;
                         }
-                        LST_XFER_FILES.Items.Add(LST_CNTS_FILES.SelectedItems[del_count].ToString());
+                        Invoke((Func<object, int>)LST_XFER_FILES.Items.Add, LST_CNTS_FILES.SelectedItems[del_count].ToString());
                     }
                     for (del_count = 0; del_count < LST_XFER_FILES.Items.Count; del_count++)
                     {

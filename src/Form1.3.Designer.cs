@@ -132,7 +132,7 @@ namespace DORDARIO
             this.CB_RDS3_RT_TAG3_TYP.Size = new System.Drawing.Size(118, 23);
             this.CB_RDS3_RT_TAG3_TYP.TabIndex = 16;
             this.CB_RDS3_RT_TAG3_TYP.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbxDesign_DrawItem);
-            this.CB_RDS3_RT_TAG3_TYP.SelectedIndexChanged += new System.EventHandler(this.CB_RDS1_RT_TAG1_TYP_SelectedIndexChanged);
+            this.CB_RDS3_RT_TAG3_TYP.SelectedIndexChanged += new System.EventHandler(this.CB_RDS3_RT_TAG3_TYP_SelectedIndexChanged);
 
             this.label324.AutoSize = true;
             this.label324.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
@@ -320,7 +320,7 @@ namespace DORDARIO
             0,
             0,
             0});
-            this.NUM_RDS3_RT_TAG0_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG0_LEN_ValueChanged);
+            this.NUM_RDS3_RT_TAG0_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS3_RT_TAG0_LEN_ValueChanged);
 
             this.panel148.Controls.Add(this.NUM_RDS3_RT_TAG3_LEN);
             this.panel148.Location = new System.Drawing.Point(325, 65);
@@ -372,7 +372,7 @@ namespace DORDARIO
             0,
             0,
             0});
-            this.NUM_RDS3_RT_TAG0_STR.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG0_STR_ValueChanged);
+            this.NUM_RDS3_RT_TAG0_STR.ValueChanged += new System.EventHandler(this.NUM_RDS3_RT_TAG0_STR_ValueChanged);
 
             this.panel150.Controls.Add(this.NUM_RDS3_RT_TAG3_STR);
             this.panel150.Location = new System.Drawing.Point(217, 65);
@@ -424,7 +424,7 @@ namespace DORDARIO
             0,
             0,
             0});
-            this.NUM_RDS3_RT_TAG1_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG1_LEN_ValueChanged);
+            this.NUM_RDS3_RT_TAG1_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS3_RT_TAG1_LEN_ValueChanged);
 
             this.panel152.Controls.Add(this.NUM_RDS3_RT_TAG1_STR);
             this.panel152.Location = new System.Drawing.Point(217, 23);
@@ -450,7 +450,7 @@ namespace DORDARIO
             0,
             0,
             0});
-            this.NUM_RDS3_RT_TAG1_STR.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG1_STR_ValueChanged);
+            this.NUM_RDS3_RT_TAG1_STR.ValueChanged += new System.EventHandler(this.NUM_RDS3_RT_TAG1_STR_ValueChanged);
 
             // TABP_RDS3_TMC
             this.TABP_RDS3_TMC.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(33)))), ((int)(((byte)(41)))));

@@ -360,7 +360,7 @@ namespace DORDARIO
             int measured = 0;
             int ch = 0;
             double FREQ;
-            LST_FM_RX.Items.Clear();
+            Invoke((Action)LST_FM_RX.Items.Clear);
             int ScanningPrg = 0;
             // Step count including both ends. Example: 87.5 to 108.0 in 0.1 steps gives 205 + 1 =
             // 206.
@@ -391,13 +391,13 @@ namespace DORDARIO
                     // Progress is clamped to 0..100 because the step count is truncated and the
                     // last index can exceed it.
                     ScanningPrg = ScanningPrg < 0 ? 0 : ScanningPrg > 100 ? 100 : ScanningPrg;
-                    PROG_RX_SCANNING.Value = ScanningPrg;
+                    DialogHelper.Dlg_SetPrgBar(PROG_RX_SCANNING, ScanningPrg);
 
                     rmt.query_remote_cmd("CONF:FM_RX:FREQ " + FREQ);
                     var readval = "";
-                    LB_SCANNING_STAT.Text = "Scanning.. ";
-                    // Loop body runs SCAN_TIMES + 1 (four) times per frequency, 500 ms each, but
-                    // the averages below divide by SCAN_TIMES (three).
+                    DialogHelper.Dlg_SetText(LB_SCANNING_STAT, "Scanning.. ");
+                    // Loop body runs SCAN_TIMES + 1 (four) times per frequency, 500 ms each; the
+                    // averages below divide by the readings taken.
                     do
                     {
                         if (!rmt.g_bCommThreadAlive)
@@ -419,27 +419,29 @@ namespace DORDARIO
                         if (CK_SHOW_RX_DBG.Checked)
                             myDebug_msg("RSSI=" + cumul_rssi + ", SNR=" + cumul_snr);
                         measured++;
-                        LB_SCANNING_STAT.Text = "Scanning.. Freq=" + FREQ + "MHz";
+                        DialogHelper.Dlg_SetText(LB_SCANNING_STAT, "Scanning.. Freq=" + FREQ + "MHz");
                     } while (measured <= SCAN_TIMES);
 
                     // Only a frequency that completed all readings is judged; a stop or comm loss
                     // mid-frequency leaves measured short and the frequency is skipped.
                     if (measured > SCAN_TIMES)
                     {
-                        cumul_rssi = cumul_rssi / SCAN_TIMES;
-                        cumul_snr = cumul_snr / SCAN_TIMES;
+                        cumul_rssi = cumul_rssi / measured;
+                        cumul_snr = cumul_snr / measured;
                         // Stations with averaged RSSI above 3 are listed. Rows are tab-separated
                         // as index, frequency with one decimal, RSSI, SNR; LST_FM_RX_DoubleClick
                         // relies on the frequency being the second field.
                         if (cumul_rssi > 3)
                         {
                             ch++;
+                            Invoke((Action)(() => {
                             LST_FM_RX.Items.Add((ch).ToString("D4") + "\t" + FREQ.ToString("F1") + "\t" + string.Format("{0,7:0.0}", cumul_rssi) + "\t" + string.Format("{0,10:0.0}", cumul_snr) + "");
                             LST_FM_RX.SelectedIndex = LST_FM_RX.Items.Count - 1;
+                            }));
                         }
                         else
                         {
-                            LB_SCANNING_STAT.Text = "Scanning.. Freq=" + FREQ + "MHz" + " Weak Signal"; ;
+                            DialogHelper.Dlg_SetText(LB_SCANNING_STAT, "Scanning.. Freq=" + FREQ + "MHz" + " Weak Signal"); ;
                         }
                     }
                 }
@@ -450,10 +452,10 @@ namespace DORDARIO
             }
             // Cleanup runs after a normal end, a stop or an exception, restoring the scan controls
             // and hiding the progress bar.
-            LB_SCANNING_STAT.Text = "";
+            DialogHelper.Dlg_SetText(LB_SCANNING_STAT, "");
 
             set_enable_scr_after_dl();
-            BT_SCAN_FMRX_CH.Text = "SCAN";
+            DialogHelper.Dlg_SetText(BT_SCAN_FMRX_CH, "SCAN");
             DialogHelper.Dlg_Enable(NUM_RX_SCAN_START_F, true);
             DialogHelper.Dlg_Enable(NUM_RX_SCAN_STOP_F, true);
             DialogHelper.Dlg_Enable(NUM_RX_SCAN_STEP_F, true);

@@ -56,12 +56,12 @@ namespace DORDARIO
             if (gRds2_Rt_eRT_sel == _RT_SEL_)
             {
                 RDS2_RT_TAG2_TYPE_t = CB_RDS2_RT_TAG2_TYP.SelectedIndex;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_TYPE + CH_2_STR + "1 " + CB_RDS2_RT_TAG2_TYP.Text);
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_TYPE + CH_2_STR + "2 " + CB_RDS2_RT_TAG2_TYP.Text);
             }
             else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
             {
                 RDS2_eRT_TAG2_TYPE_t = CB_RDS2_RT_TAG2_TYP.SelectedIndex;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_TYPE + CH_2_STR + "1 " + CB_RDS2_RT_TAG2_TYP.Text);
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_TYPE + CH_2_STR + "2 " + CB_RDS2_RT_TAG2_TYP.Text);
             }
         }
 
@@ -74,13 +74,13 @@ namespace DORDARIO
             gModified_flag = 1;
             if (gRds2_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS2_RT_TAG2_TYPE_t = CB_RDS2_RT_TAG2_TYP.SelectedIndex;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_TYPE + CH_2_STR + "1 " + CB_RDS2_RT_TAG2_TYP.Text);
+                RDS2_RT_TAG3_TYPE_t = CB_RDS2_RT_TAG3_TYP.SelectedIndex;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_TYPE + CH_2_STR + "3 " + CB_RDS2_RT_TAG3_TYP.Text);
             }
             else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS2_eRT_TAG2_TYPE_t = CB_RDS2_RT_TAG2_TYP.SelectedIndex;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_TYPE + CH_2_STR + "1 " + CB_RDS2_RT_TAG2_TYP.Text);
+                RDS2_eRT_TAG3_TYPE_t = CB_RDS2_RT_TAG3_TYP.SelectedIndex;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_TYPE + CH_2_STR + "3 " + CB_RDS2_RT_TAG3_TYP.Text);
             }
         }
 
@@ -342,177 +342,177 @@ namespace DORDARIO
 
         private void NUM_RDS2_RT_TAG2_STR_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds2_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG2_STR, NUM_RDS1_RT_TAG2_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS2_RT_TAG2_STR, NUM_RDS2_RT_TAG2_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG2_STR_t = (int)NUM_RDS1_RT_TAG2_STR.Value;
-                RDS1_RT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_1_STR + "2 " + NUM_RDS1_RT_TAG2_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "2 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS2_RT_TAG2_STR_t = (int)NUM_RDS2_RT_TAG2_STR.Value;
+                RDS2_RT_TAG2_LEN_t = (int)NUM_RDS2_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_2_STR + "2 " + NUM_RDS2_RT_TAG2_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "2 " + NUM_RDS2_RT_TAG2_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG2_STR_t = (int)NUM_RDS1_RT_TAG2_STR.Value;
-                RDS1_eRT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_1_STR + "2 " + NUM_RDS1_RT_TAG2_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "2 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS2_eRT_TAG2_STR_t = (int)NUM_RDS2_RT_TAG2_STR.Value;
+                RDS2_eRT_TAG2_LEN_t = (int)NUM_RDS2_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_2_STR + "2 " + NUM_RDS2_RT_TAG2_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "2 " + NUM_RDS2_RT_TAG2_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS2_RT_TAG3_STR_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds2_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG3_STR, NUM_RDS1_RT_TAG3_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS2_RT_TAG3_STR, NUM_RDS2_RT_TAG3_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG3_STR_t = (int)NUM_RDS1_RT_TAG3_STR.Value;
-                RDS1_RT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_1_STR + "3 " + NUM_RDS1_RT_TAG3_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "3 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS2_RT_TAG3_STR_t = (int)NUM_RDS2_RT_TAG3_STR.Value;
+                RDS2_RT_TAG3_LEN_t = (int)NUM_RDS2_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_2_STR + "3 " + NUM_RDS2_RT_TAG3_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "3 " + NUM_RDS2_RT_TAG3_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG3_STR_t = (int)NUM_RDS1_RT_TAG3_STR.Value;
-                RDS1_eRT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_1_STR + "3 " + NUM_RDS1_RT_TAG3_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "3 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS2_eRT_TAG3_STR_t = (int)NUM_RDS2_RT_TAG3_STR.Value;
+                RDS2_eRT_TAG3_LEN_t = (int)NUM_RDS2_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_2_STR + "3 " + NUM_RDS2_RT_TAG3_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "3 " + NUM_RDS2_RT_TAG3_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS2_RT_TAG2_LEN_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds2_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG2_STR, NUM_RDS1_RT_TAG2_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS2_RT_TAG2_STR, NUM_RDS2_RT_TAG2_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "2 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS2_RT_TAG2_LEN_t = (int)NUM_RDS2_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "2 " + NUM_RDS2_RT_TAG2_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "2 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS2_eRT_TAG2_LEN_t = (int)NUM_RDS2_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "2 " + NUM_RDS2_RT_TAG2_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS2_RT_TAG3_LEN_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds2_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG3_STR, NUM_RDS1_RT_TAG3_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS2_RT_TAG3_STR, NUM_RDS2_RT_TAG3_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "3 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS2_RT_TAG3_LEN_t = (int)NUM_RDS2_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "3 " + NUM_RDS2_RT_TAG3_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "3 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS2_eRT_TAG3_LEN_t = (int)NUM_RDS2_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "3 " + NUM_RDS2_RT_TAG3_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS3_RT_TAG2_STR_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds3_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG2_STR, NUM_RDS1_RT_TAG2_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS3_RT_TAG2_STR, NUM_RDS3_RT_TAG2_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG2_STR_t = (int)NUM_RDS1_RT_TAG2_STR.Value;
-                RDS1_RT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_1_STR + "1 " + NUM_RDS1_RT_TAG2_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS3_RT_TAG2_STR_t = (int)NUM_RDS3_RT_TAG2_STR.Value;
+                RDS3_RT_TAG2_LEN_t = (int)NUM_RDS3_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_3_STR + "2 " + NUM_RDS3_RT_TAG2_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "2 " + NUM_RDS3_RT_TAG2_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG2_STR_t = (int)NUM_RDS1_RT_TAG2_STR.Value;
-                RDS1_eRT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_1_STR + "1 " + NUM_RDS1_RT_TAG2_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS3_eRT_TAG2_STR_t = (int)NUM_RDS3_RT_TAG2_STR.Value;
+                RDS3_eRT_TAG2_LEN_t = (int)NUM_RDS3_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_3_STR + "2 " + NUM_RDS3_RT_TAG2_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "2 " + NUM_RDS3_RT_TAG2_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS3_RT_TAG3_STR_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds3_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG3_STR, NUM_RDS1_RT_TAG3_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS3_RT_TAG3_STR, NUM_RDS3_RT_TAG3_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG3_STR_t = (int)NUM_RDS1_RT_TAG3_STR.Value;
-                RDS1_RT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_1_STR + "1 " + NUM_RDS1_RT_TAG3_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS3_RT_TAG3_STR_t = (int)NUM_RDS3_RT_TAG3_STR.Value;
+                RDS3_RT_TAG3_LEN_t = (int)NUM_RDS3_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_3_STR + "3 " + NUM_RDS3_RT_TAG3_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "3 " + NUM_RDS3_RT_TAG3_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG3_STR_t = (int)NUM_RDS1_RT_TAG3_STR.Value;
-                RDS1_eRT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_1_STR + "1 " + NUM_RDS1_RT_TAG3_STR.Value.ToString());
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS3_eRT_TAG3_STR_t = (int)NUM_RDS3_RT_TAG3_STR.Value;
+                RDS3_eRT_TAG3_LEN_t = (int)NUM_RDS3_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_3_STR + "3 " + NUM_RDS3_RT_TAG3_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "3 " + NUM_RDS3_RT_TAG3_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS3_RT_TAG3_LEN_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds3_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG2_STR, NUM_RDS1_RT_TAG2_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS3_RT_TAG3_STR, NUM_RDS3_RT_TAG3_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS3_RT_TAG3_LEN_t = (int)NUM_RDS3_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "3 " + NUM_RDS3_RT_TAG3_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG2_LEN.Value.ToString());
+                RDS3_eRT_TAG3_LEN_t = (int)NUM_RDS3_RT_TAG3_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "3 " + NUM_RDS3_RT_TAG3_LEN.Value.ToString());
             }
         }
 
         private void NUM_RDS3_RT_TAG2_LEN_ValueChanged(object sender, EventArgs e)
         {
-            if (gLoadingRtData_rds1_flag == 1)
+            if (gLoadingRtData_rds3_flag == 1)
             {
                 return;
             }
             gModified_flag = 1;
-            check_rt_tag_val(NUM_RDS1_RT_TAG3_STR, NUM_RDS1_RT_TAG3_LEN);
-            if (gRds1_Rt_eRT_sel == _RT_SEL_)
+            check_rt_tag_val(NUM_RDS3_RT_TAG2_STR, NUM_RDS3_RT_TAG2_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
             {
-                RDS1_RT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS3_RT_TAG2_LEN_t = (int)NUM_RDS3_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "2 " + NUM_RDS3_RT_TAG2_LEN.Value.ToString());
             }
-            else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
             {
-                RDS1_eRT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
-                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_1_STR + "1 " + NUM_RDS1_RT_TAG3_LEN.Value.ToString());
+                RDS3_eRT_TAG2_LEN_t = (int)NUM_RDS3_RT_TAG2_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "2 " + NUM_RDS3_RT_TAG2_LEN.Value.ToString());
             }
         }
 

@@ -162,7 +162,7 @@ namespace DORDARIO
             rmt.gtimer_dl_elapsed_en = 1;
             rmt.g_bFileDownThreadAlive = true;
             gDnIndex = 0;
-            show_win(PN_DIAGNOSE);
+            Invoke((Action<Panel>)show_win, PN_DIAGNOSE);
             rmt.gCurCntsFile = 0;
             rmt.g_bFileDownThreadAlive = true;
             DialogHelper.Dlg_SetPrgBar(PROG_DL, 0);
@@ -187,6 +187,7 @@ namespace DORDARIO
                 rmt.query_remote_cmd("CONF:SETUP:FILE:DOWNLOAD OFF\n");
             }
             rmt.g_bFileDownThreadAlive = false;
+            Invoke((Action)(() => {
             LIST_SAVED_PC.Enabled = true;
             LIST_SAVED_DORRIBEX.Enabled = true;
             rmt.gDlElapsed_time = 0;
@@ -199,6 +200,7 @@ namespace DORDARIO
             DialogHelper.Dlg_Enable(TB_SAVED_PATH, true);
             hide_win(PN_DIAGNOSE);
             PROG_SAVED_OP.Visible = false;
+            }));
         }
         private void update_save_recall_flist()
         {
@@ -273,8 +275,8 @@ namespace DORDARIO
             ListBox pc_flist_lb = new ListBox();
             int mode = 0;
 
-            LIST_SAVED_DORRIBEX.Enabled = false;
-            LIST_SAVED_PC.Enabled = false;
+            DialogHelper.Dlg_Enable(LIST_SAVED_DORRIBEX, false);
+            DialogHelper.Dlg_Enable(LIST_SAVED_PC, false);
 
             dorribex_flist_lb = LIST_SAVED_DORRIBEX;
             pc_flist_lb = LIST_SAVED_PC;
@@ -295,6 +297,7 @@ namespace DORDARIO
                 }
             }
             rmt.g_bFileDownThreadAlive = false;
+            Invoke((Action)(() => {
             LIST_SAVED_DORRIBEX.Enabled = true;
             LIST_SAVED_PC.Enabled = true;
             LIST_SAVED_PC.ClearSelected();
@@ -306,6 +309,7 @@ namespace DORDARIO
 
 
             PROG_SAVED_OP.Visible = false;
+            }));
         }
 
         private void BT_EXTRACT_SAVED_FILE_Click(object sender, EventArgs e)

@@ -305,7 +305,7 @@ namespace DORDARIO
         /// </summary>
         private void start_upgrade()
         {
-            remove_wait_win();
+            Invoke((Action)remove_wait_win);
 
             if (gDnIndex == 1)
             {
@@ -333,9 +333,11 @@ namespace DORDARIO
         private int convert_mp3_to_wave(string mp3_fname)
         {
             gConvertingMp3_time = 0;
+            Invoke((Action)(() => {
             LB_MP3_CONVERTING.Text = "";
             gConvertingMp3_flag = 1;
             timer_mp3_convert.Start();
+            }));
             // The dialogs are never shown; they only hold the source and target names. The Replace
             // call changes every ".mp3" in the path, including one in a folder name, and it
             // matches case exactly, so "A.MP3" keeps its name and the writer would target the
@@ -362,14 +364,18 @@ namespace DORDARIO
             catch (Exception)
             {
                 MessageBox.Show("No dll file");
+                Invoke((Action)(() => {
                 LB_MP3_CONVERTING.Text = "";
                 gConvertingMp3_flag = 0;
                 timer_mp3_convert.Stop();
+                }));
                 return 0;
             }
+            Invoke((Action)(() => {
             LB_MP3_CONVERTING.Text = "";
             gConvertingMp3_flag = 0;
             timer_mp3_convert.Stop();
+            }));
             return 1;
         }
 
@@ -389,7 +395,7 @@ namespace DORDARIO
                 bool user_stop = false;
                 rmt.g_bFileDownThreadAlive = true;
                 rmt.gStopFileDn_flag = 0;
-                PROG_DL.Value = 0;
+                DialogHelper.Dlg_SetPrgBar(PROG_DL, 0);
                 rmt.fxDnProg = 0;
 
                 // The device is told that a file download is starting before any file is sent. It
@@ -407,8 +413,8 @@ namespace DORDARIO
                         user_stop = true;
                         break;
                     }
-                    LB_RT_TX_FNAME.Text = "(" + (i + 1) + "/" + LST_XFER_FILES.Items.Count + ")" +
-                        Path.GetFileName(LST_XFER_FILES.Items[i].ToString());
+                    DialogHelper.Dlg_SetText(LB_RT_TX_FNAME, "(" + (i + 1) + "/" + LST_XFER_FILES.Items.Count + ")" +
+                        Path.GetFileName(LST_XFER_FILES.Items[i].ToString()));
 
 
                     // fail_cnt is never raised in this method, so every file is attempted.

@@ -264,7 +264,7 @@ namespace DORDARIO
             0,
             0});
             this.NUM_RDS2_RT_TAG0_LEN.Value = num12;
-            this.NUM_RDS2_RT_TAG0_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG0_LEN_ValueChanged);
+            this.NUM_RDS2_RT_TAG0_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS2_RT_TAG0_LEN_ValueChanged);
             panel135.Controls.Add(this.NUM_RDS2_RT_TAG3_LEN);
             panel135.Location = new System.Drawing.Point(325, 65);
             panel135.Name = "panel135";
@@ -316,7 +316,7 @@ namespace DORDARIO
             0,
             0});
             this.NUM_RDS2_RT_TAG0_STR.Value = num16;
-            this.NUM_RDS2_RT_TAG0_STR.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG0_STR_ValueChanged);
+            this.NUM_RDS2_RT_TAG0_STR.ValueChanged += new System.EventHandler(this.NUM_RDS2_RT_TAG0_STR_ValueChanged);
             panel137.Controls.Add(this.NUM_RDS2_RT_TAG3_STR);
             panel137.Location = new System.Drawing.Point(217, 65);
             panel137.Name = "panel137";
@@ -368,7 +368,7 @@ namespace DORDARIO
             0,
             0});
             this.NUM_RDS2_RT_TAG1_LEN.Value = num20;
-            this.NUM_RDS2_RT_TAG1_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG1_LEN_ValueChanged);
+            this.NUM_RDS2_RT_TAG1_LEN.ValueChanged += new System.EventHandler(this.NUM_RDS2_RT_TAG1_LEN_ValueChanged);
             panel139.Controls.Add(this.NUM_RDS2_RT_TAG1_STR);
             panel139.Location = new System.Drawing.Point(217, 23);
             panel139.Name = "panel139";
@@ -394,7 +394,7 @@ namespace DORDARIO
             0,
             0});
             this.NUM_RDS2_RT_TAG1_STR.Value = num22;
-            this.NUM_RDS2_RT_TAG1_STR.ValueChanged += new System.EventHandler(this.NUM_RDS1_RT_TAG1_STR_ValueChanged);
+            this.NUM_RDS2_RT_TAG1_STR.ValueChanged += new System.EventHandler(this.NUM_RDS2_RT_TAG1_STR_ValueChanged);
             this.TABP_RDS2_TMC.BackColor = Color.FromArgb(32, 33, 41);
             this.TABP_RDS2_TMC.BackgroundImageLayout = ImageLayout.Stretch;
             this.TABP_RDS2_TMC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

@@ -489,7 +489,6 @@ namespace DORDARIO
             0,
             0,
             65536});
-            this.NUM_RX_SCAN_STEP_F.ValueChanged += new System.EventHandler(this.NUM_RDS1_AF_01_F_ValueChanged);
             // 
             // NUM_RX_SCAN_STOP_F
             // 
@@ -518,7 +517,6 @@ namespace DORDARIO
             0,
             0,
             65536});
-            this.NUM_RX_SCAN_STOP_F.ValueChanged += new System.EventHandler(this.NUM_RDS1_AF_01_F_ValueChanged);
             // 
             // NUM_RX_SCAN_START_F
             // 
@@ -547,7 +545,6 @@ namespace DORDARIO
             0,
             0,
             65536});
-            this.NUM_RX_SCAN_START_F.ValueChanged += new System.EventHandler(this.NUM_RDS1_AF_01_F_ValueChanged);
             // 
             // BT_CLOSE_FMRX_CH_LST
             // 

@@ -43,7 +43,8 @@ namespace DORDARIO
 
                 // The keep-alive counter is only reset in this method, so something else must
                 // increment it. After more than 5 ticks an empty reply to *ALIVE? is treated as a
-                // lost link, and the whole disconnect sequence runs from this thread.
+                // lost link, and the whole disconnect sequence runs on the UI thread (it touches
+                // controls), whose kill_all_thrd then ends this thread.
                 if (rmt.gKnockDorribexEqupAlive_cnt > 5) {
 
                     String res_st = "";
@@ -51,6 +52,7 @@ namespace DORDARIO
 
                     if (res_st.Length == 0)
                     {
+                        Invoke((MethodInvoker)delegate {
                         PN_DISCONN_WARN.BringToFront();
                         DialogHelper.Dlg_Visible(PN_DISCONN_WARN, true);
                         // The comm flag is cleared before the teardown calls, so the other loops
@@ -61,7 +63,8 @@ namespace DORDARIO
                         disconnected_act();
                         enable_ws_btn();
                         rmt.gKnockDorribexEqupAlive_cnt = 0;
-                        DialogHelper.Dlg_Visible(PN_DISCONN_WARN, false);
+                        // The warning stays up until the user closes it (BT_CLOSE_DISCONN_WARN).
+                        });
                         return;
                     }
                     else
@@ -85,12 +88,13 @@ namespace DORDARIO
                 else
                 {
                     // count is set to 0 and never changed here, so this only depends on whether TX
-                    // is running. The stream bars are zeroed whenever TX is off.
+                    // is running. The stream bars are zeroed whenever TX is off, on the UI thread
+                    // (Mono repaints a bar on every Value write) and only when not already 0.
                     if (gFMTX_started != 1 || count != 0)
                     {
-                        PRG_CH1_STREAM.Value = 0;
-                        PRG_CH2_STREAM.Value = 0;
-                        PRG_CH3_STREAM.Value = 0;
+                        if (PRG_CH1_STREAM.Value != 0) DialogHelper.Dlg_SetPrgBar(PRG_CH1_STREAM, 0);
+                        if (PRG_CH2_STREAM.Value != 0) DialogHelper.Dlg_SetPrgBar(PRG_CH2_STREAM, 0);
+                        if (PRG_CH3_STREAM.Value != 0) DialogHelper.Dlg_SetPrgBar(PRG_CH3_STREAM, 0);
                     }
 
                     if (fmRdsRx.gFMRX_started == 1)
@@ -99,14 +103,14 @@ namespace DORDARIO
                         // request and then cleared, not on every pass.
                         if (fmRdsRx.gReadFmRxStat == 1)
                         {
-                            LB_FM_RX_RSSI.Text = rmt.query_remote_cmd(CMD_FM_RX_READ_RSSI);
-                            fmRdsRx.set_rssi_bar(LB_FM_RX_RSSI.Text);
+                            DialogHelper.Dlg_SetText(LB_FM_RX_RSSI, rmt.query_remote_cmd(CMD_FM_RX_READ_RSSI));
+                            Invoke((Action<string>)fmRdsRx.set_rssi_bar, LB_FM_RX_RSSI.Text);
                             fmRdsRx.gReadFmRxStat = 0;
                         }
                     }
                     else
                     {
-                        LB_FM_RX_RSSI.Text = "";
+                        if (LB_FM_RX_RSSI.Text != "") DialogHelper.Dlg_SetText(LB_FM_RX_RSSI, "");
                     }
 
                     // Each gSetRdsN_PCtime flag is a one-shot request to send the PC clock to RDS
@@ -223,7 +227,7 @@ namespace DORDARIO
                                             {
                                                 if (fmRdsRx.gRds_dat_leng > 2)
                                                 {
-                                                    AppendRDStoRTB(rcvdB, ret2fina);
+                                                    Invoke((Action<byte[], int>)AppendRDStoRTB, rcvdB, ret2fina);
                                                 }
                                             }
                                             if (fmRdsRx.gRdsDumpFlag == 1)
@@ -579,6 +583,13 @@ namespace DORDARIO
 
         private void sync_fmanager()
         {
+            // The upload, delete and format threads refresh the list too; the controls are
+            // filled on the UI thread.
+            if (InvokeRequired)
+            {
+                Invoke((Action)sync_fmanager);
+                return;
+            }
             if (BT_CONNECT.Text.Equals("CONNECT"))
             {
                 return;
@@ -832,8 +843,7 @@ namespace DORDARIO
             {
                 if (stream_Thr != null)
                 {
-                    // On a link loss this runs on stream_Thr itself, which must not abort its own teardown.
-                    if (stream_Thr.IsAlive && stream_Thr != Thread.CurrentThread)
+                    if (stream_Thr.IsAlive)
                         stream_Thr.Abort();
                 }
             }

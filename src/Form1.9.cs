@@ -235,10 +235,10 @@ namespace DORDARIO
                         TB_AA_THDN_L.Text = thdn_l.ToString("F3");
                         TB_AA_THD_R.Text = thd_r.ToString("F3");
                         TB_AA_THD_L.Text = thd_l.ToString("F3");
-                        TB_AA_AUDIO_VPP_L.Text = pk_pk_r < -1000 ? "NA" : pk_pk_r.ToString("F5");
-                        TB_AA_AUDIO_VPP_R.Text = pk_pk_l < -1000 ? "NA" : pk_pk_l.ToString("F5");
-                        TB_AA_AUDIO_VRMS_L.Text = rms_r < -1000 ? "NA" : rms_r.ToString("F5");
-                        TB_AA_AUDIO_VRMS_R.Text = rms_l < -1000 ? "NA" : rms_l.ToString("F5");
+                        TB_AA_AUDIO_VPP_L.Text = pk_pk_l < -1000 ? "NA" : pk_pk_l.ToString("F5");
+                        TB_AA_AUDIO_VPP_R.Text = pk_pk_r < -1000 ? "NA" : pk_pk_r.ToString("F5");
+                        TB_AA_AUDIO_VRMS_L.Text = rms_l < -1000 ? "NA" : rms_l.ToString("F5");
+                        TB_AA_AUDIO_VRMS_R.Text = rms_r < -1000 ? "NA" : rms_r.ToString("F5");
 
                         TB_AA_LVL_DBU_R.Text = dbu_r < -1000 ? "NA" : dbu_r.ToString("F5");
                         TB_AA_LVL_DBU_L.Text = dbu_l < -1000 ? "NA" : dbu_l.ToString("F5");
@@ -344,14 +344,15 @@ namespace DORDARIO
 
                         // A datagram is routed by substring match, so one holding both markers is
                         // handed to both parsers in turn.
+                        // The handlers fill controls, which belong to the UI thread.
                         if (json_str.Contains("2100f_prog"))
                         {
-                            update_progress_bar(json_str);
+                            Invoke((Action<string>)update_progress_bar, json_str);
                         }
 
                         if (json_str.Contains("2100f_meas"))
                         {
-                            update_meas_value(json_str);
+                            Invoke((Action<string>)update_meas_value, json_str);
                         }
                     }
                     catch (Exception err)

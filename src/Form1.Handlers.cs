@@ -338,6 +338,16 @@ namespace DORDARIO
             rmt.query_remote_cmd(CMD_RDS_CONF_TMC_LTN + CH_2_STR + NUM_RDS2_TMC_LTN.Value.ToString());
         }
 
+        private void NUM_RDS1_AF_VAR_NUM_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            set_dgrid_rds_af(DGRID_RDS1_AF_A, (int)NUM_RDS1_AF_NUM.Value, rds1_af_a_freq_back);
+            set_dgrid_rds_af(DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_VAR_NUM.Value, rds1_af_b_freq_back);
+            send_cmds_rds1_af_var();
+
+            check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+        }
+
         private void NUM_RDS2_AF_VAR_NUM_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
@@ -505,6 +515,220 @@ namespace DORDARIO
             }
         }
 
+        private void CB_RDS3_RT_TAG2_TYP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds3_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS3_RT_TAG2_TYPE_t = CB_RDS3_RT_TAG2_TYP.SelectedIndex;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_TYPE + CH_3_STR + "2 " + CB_RDS3_RT_TAG2_TYP.Text);
+            }
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS3_eRT_TAG2_TYPE_t = CB_RDS3_RT_TAG2_TYP.SelectedIndex;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_TYPE + CH_3_STR + "2 " + CB_RDS3_RT_TAG2_TYP.Text);
+            }
+        }
+
+        private void CB_RDS3_RT_TAG3_TYP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds3_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS3_RT_TAG3_TYPE_t = CB_RDS3_RT_TAG3_TYP.SelectedIndex;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_TYPE + CH_3_STR + "3 " + CB_RDS3_RT_TAG3_TYP.Text);
+            }
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS3_eRT_TAG3_TYPE_t = CB_RDS3_RT_TAG3_TYP.SelectedIndex;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_TYPE + CH_3_STR + "3 " + CB_RDS3_RT_TAG3_TYP.Text);
+            }
+        }
+
+        private void NUM_RDS2_RT_TAG0_STR_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds2_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS2_RT_TAG0_STR, NUM_RDS2_RT_TAG0_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS2_RT_TAG0_STR_t = (int)NUM_RDS2_RT_TAG0_STR.Value;
+                RDS2_RT_TAG0_LEN_t = (int)NUM_RDS2_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_2_STR + "0 " + NUM_RDS2_RT_TAG0_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "0 " + NUM_RDS2_RT_TAG0_LEN.Value.ToString());
+            }
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS2_eRT_TAG0_STR_t = (int)NUM_RDS2_RT_TAG0_STR.Value;
+                RDS2_eRT_TAG0_LEN_t = (int)NUM_RDS2_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_2_STR + "0 " + NUM_RDS2_RT_TAG0_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "0 " + NUM_RDS2_RT_TAG0_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS2_RT_TAG0_LEN_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds2_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS2_RT_TAG0_STR, NUM_RDS2_RT_TAG0_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS2_RT_TAG0_LEN_t = (int)NUM_RDS2_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "0 " + NUM_RDS2_RT_TAG0_LEN.Value.ToString());
+            }
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS2_eRT_TAG0_LEN_t = (int)NUM_RDS2_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "0 " + NUM_RDS2_RT_TAG0_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS2_RT_TAG1_STR_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds2_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS2_RT_TAG1_STR, NUM_RDS2_RT_TAG1_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS2_RT_TAG1_STR_t = (int)NUM_RDS2_RT_TAG1_STR.Value;
+                RDS2_RT_TAG1_LEN_t = (int)NUM_RDS2_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_2_STR + "1 " + NUM_RDS2_RT_TAG1_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "1 " + NUM_RDS2_RT_TAG1_LEN.Value.ToString());
+            }
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS2_eRT_TAG1_STR_t = (int)NUM_RDS2_RT_TAG1_STR.Value;
+                RDS2_eRT_TAG1_LEN_t = (int)NUM_RDS2_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_2_STR + "1 " + NUM_RDS2_RT_TAG1_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "1 " + NUM_RDS2_RT_TAG1_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS2_RT_TAG1_LEN_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds2_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS2_RT_TAG1_STR, NUM_RDS2_RT_TAG1_LEN);
+            if (gRds2_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS2_RT_TAG1_LEN_t = (int)NUM_RDS2_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_2_STR + "1 " + NUM_RDS2_RT_TAG1_LEN.Value.ToString());
+            }
+            else if (gRds2_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS2_eRT_TAG1_LEN_t = (int)NUM_RDS2_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_2_STR + "1 " + NUM_RDS2_RT_TAG1_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS3_RT_TAG0_STR_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds3_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS3_RT_TAG0_STR, NUM_RDS3_RT_TAG0_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS3_RT_TAG0_STR_t = (int)NUM_RDS3_RT_TAG0_STR.Value;
+                RDS3_RT_TAG0_LEN_t = (int)NUM_RDS3_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_3_STR + "0 " + NUM_RDS3_RT_TAG0_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "0 " + NUM_RDS3_RT_TAG0_LEN.Value.ToString());
+            }
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS3_eRT_TAG0_STR_t = (int)NUM_RDS3_RT_TAG0_STR.Value;
+                RDS3_eRT_TAG0_LEN_t = (int)NUM_RDS3_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_3_STR + "0 " + NUM_RDS3_RT_TAG0_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "0 " + NUM_RDS3_RT_TAG0_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS3_RT_TAG0_LEN_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds3_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS3_RT_TAG0_STR, NUM_RDS3_RT_TAG0_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS3_RT_TAG0_LEN_t = (int)NUM_RDS3_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "0 " + NUM_RDS3_RT_TAG0_LEN.Value.ToString());
+            }
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS3_eRT_TAG0_LEN_t = (int)NUM_RDS3_RT_TAG0_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "0 " + NUM_RDS3_RT_TAG0_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS3_RT_TAG1_STR_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds3_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS3_RT_TAG1_STR, NUM_RDS3_RT_TAG1_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS3_RT_TAG1_STR_t = (int)NUM_RDS3_RT_TAG1_STR.Value;
+                RDS3_RT_TAG1_LEN_t = (int)NUM_RDS3_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_STRT + CH_3_STR + "1 " + NUM_RDS3_RT_TAG1_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "1 " + NUM_RDS3_RT_TAG1_LEN.Value.ToString());
+            }
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS3_eRT_TAG1_STR_t = (int)NUM_RDS3_RT_TAG1_STR.Value;
+                RDS3_eRT_TAG1_LEN_t = (int)NUM_RDS3_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_STRT + CH_3_STR + "1 " + NUM_RDS3_RT_TAG1_STR.Value.ToString());
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "1 " + NUM_RDS3_RT_TAG1_LEN.Value.ToString());
+            }
+        }
+
+        private void NUM_RDS3_RT_TAG1_LEN_ValueChanged(object sender, EventArgs e)
+        {
+            if (gLoadingRtData_rds3_flag == 1)
+            {
+                return;
+            }
+            gModified_flag = 1;
+            check_rt_tag_val(NUM_RDS3_RT_TAG1_STR, NUM_RDS3_RT_TAG1_LEN);
+            if (gRds3_Rt_eRT_sel == _RT_SEL_)
+            {
+                RDS3_RT_TAG1_LEN_t = (int)NUM_RDS3_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_RT_TAG_LENG + CH_3_STR + "1 " + NUM_RDS3_RT_TAG1_LEN.Value.ToString());
+            }
+            else if (gRds3_Rt_eRT_sel == _eRT_SEL_)
+            {
+                RDS3_eRT_TAG1_LEN_t = (int)NUM_RDS3_RT_TAG1_LEN.Value;
+                rmt.query_remote_cmd(CMD_RDS_CONF_ERT_TAG_LENG + CH_3_STR + "1 " + NUM_RDS3_RT_TAG1_LEN.Value.ToString());
+            }
+        }
+
         private void RTB_RDS3_RT_TEXT_TextChanged(object sender, EventArgs e)
         {
 
@@ -545,6 +769,12 @@ namespace DORDARIO
         {
             gModified_flag = 1;
             rmt.query_remote_cmd(CMD_FM_TX_CONF_MS + CH_3_STR + CB_RDS3_MS.Text);
+        }
+
+        private void CB_RDS1_TEXT_DIR_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(CMD_RDS_CONF_TEXT_DIR + CH_1_STR + CB_RDS1_TEXT_DIR.Text);
         }
 
         private void CB_RDS2_TEXT_DIR_SelectedIndexChanged(object sender, EventArgs e)

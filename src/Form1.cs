@@ -134,9 +134,8 @@ namespace DORDARIO
                                 if (audioAnalyzer.sptr_max_peak_y < Y1Value[i])
                                 {
                                     audioAnalyzer.sptr_max_peak_y = Y1Value[i];
-                                    // This stores the bin's frequency in Hz, truncated to an int,
-                                    // not the point index.
-                                    audioAnalyzer.sptr_max_peak_x = (int)x[i];
+                                    // The point index, which marks the held peak below.
+                                    audioAnalyzer.sptr_max_peak_x = i;
                                 }
                             }
                             else

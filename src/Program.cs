@@ -692,7 +692,7 @@ namespace DORDARIO
 
                                                 // The FFT runs only on complete frames, after the
                                                 // charts have been fed.
-                                                do_exo_fft();
+                                                Invoke((Action)do_exo_fft);
 
 
                                                 // Any failure while drawing or in the FFT is

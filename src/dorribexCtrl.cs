@@ -15,6 +15,7 @@ namespace DORDARIO
         delegate void SetCk_Delegate(CheckBox ctrl, bool ck);
         delegate void SetNumVal_Delegate(NumericUpDown ctrl, Decimal val);
         delegate void SetVis_Delegate(Control ctrl, bool en);
+        delegate void SetText_Delegate(Control ctrl, string text);
 
         /// <summary>
         /// Each delegate is created once on first use and reused for later Invoke calls.
@@ -25,6 +26,7 @@ namespace DORDARIO
         SetCk_Delegate _CkSetter;
         SetNumVal_Delegate _NumValSetter;
         SetVis_Delegate _VisSetter;
+        SetText_Delegate _TextSetter;
 
 
         /// <summary>
@@ -45,6 +47,16 @@ namespace DORDARIO
             return (false, "");
         }
 
+        /// <summary>
+        /// Under Mono a control whose handle is not made yet (e.g. on a tab not shown so far)
+        /// reports InvokeRequired false on any thread, and its Invoke runs on the calling thread,
+        /// so the helpers marshal through its form instead.
+        /// </summary>
+        static Control ui_of(Control ctrl)
+        {
+            return ctrl.TopLevelControl ?? ctrl;
+        }
+
         public void Dlg_SetPrgBar(ProgressBar ctrl, int value)
         {
             try
@@ -54,9 +66,9 @@ namespace DORDARIO
 
                 // On a background thread this re-enters the same method on the UI thread, which
                 // then takes the else branch.
-                if (ctrl.InvokeRequired)
+                if (ui_of(ctrl).InvokeRequired)
                 {
-                    ctrl.Invoke(_ProgBar, ctrl, value);
+                    ui_of(ctrl).Invoke(_ProgBar, ctrl, value);
                 }
                 else
                 {
@@ -76,9 +88,9 @@ namespace DORDARIO
                 if (_EnSetter == null)
                 { _EnSetter = new SetEn_Delegate(Dlg_Enable); }
 
-                if (ctrl.InvokeRequired)
+                if (ui_of(ctrl).InvokeRequired)
                 {
-                    ctrl.Invoke(_EnSetter, ctrl, en);
+                    ui_of(ctrl).Invoke(_EnSetter, ctrl, en);
                 }
                 else
                 {
@@ -95,9 +107,9 @@ namespace DORDARIO
                 if (_CkSetter == null)
                 { _CkSetter = new SetCk_Delegate(Dlg_SetCk); }
 
-                if (ctrl.InvokeRequired)
+                if (ui_of(ctrl).InvokeRequired)
                 {
-                    ctrl.Invoke(_CkSetter, ctrl, ck);
+                    ui_of(ctrl).Invoke(_CkSetter, ctrl, ck);
                 }
                 else
                 {
@@ -114,9 +126,9 @@ namespace DORDARIO
                 if (_NumValSetter == null)
                 { _NumValSetter = new SetNumVal_Delegate(Dlg_SetNumVal); }
 
-                if (ctrl.InvokeRequired)
+                if (ui_of(ctrl).InvokeRequired)
                 {
-                    ctrl.Invoke(_NumValSetter, ctrl, val);
+                    ui_of(ctrl).Invoke(_NumValSetter, ctrl, val);
                 }
                 else
                 {
@@ -133,13 +145,32 @@ namespace DORDARIO
                 if (_VisSetter == null)
                 { _VisSetter = new SetVis_Delegate(Dlg_Visible); }
 
-                if (ctrl.InvokeRequired)
+                if (ui_of(ctrl).InvokeRequired)
                 {
-                    ctrl.Invoke(_VisSetter, ctrl, en);
+                    ui_of(ctrl).Invoke(_VisSetter, ctrl, en);
                 }
                 else
                 {
                     ctrl.Visible = en;
+                }
+            }
+            catch
+            { }
+        }
+        public void Dlg_SetText(Control ctrl, string text)
+        {
+            try
+            {
+                if (_TextSetter == null)
+                { _TextSetter = new SetText_Delegate(Dlg_SetText); }
+
+                if (ui_of(ctrl).InvokeRequired)
+                {
+                    ui_of(ctrl).Invoke(_TextSetter, ctrl, text);
+                }
+                else
+                {
+                    ctrl.Text = text;
                 }
             }
             catch

@@ -152,7 +152,9 @@ namespace Instrument
         {
             if (frame.Length == 0) StartAudioFrame(frameSize);
             int total = frame.Length / 2;
-            int n = Math.Min(2047, total - frameSent);
+            // Blocks of 1024 samples: every frame size (512..4096) splits into whole blocks, and the
+            // program drops a block of 2 samples or fewer, so a short tail would never finish a frame.
+            int n = Math.Min(1024, total - frameSent);
             byte[] b = new byte[2 + n * 4];
             b[0] = (byte)n; b[1] = (byte)(n >> 8);
             Buffer.BlockCopy(frame, frameSent * 4, b, 2, n * 4);

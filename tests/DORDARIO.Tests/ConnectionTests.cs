@@ -75,8 +75,9 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J2: when the instrument stops answering, the keep-alive notices it within seconds and the
-        // program disconnects by itself as the DISCONNECT button would.
+        // J2: when the instrument stops answering, the keep-alive notices it within seconds, the
+        // program disconnects by itself as the DISCONNECT button would and warns until the warning
+        // is closed.
         [Fact]
         public void LostInstrumentIsNoticedAndDisconnected()
         {
@@ -91,6 +92,10 @@ namespace DORDARIO.Tests
                 Assert.False(rmt.g_bCommThreadAlive);
                 Assert.True(app.WaitFor(() => !rmt.sock_stat, 5000), "link socket left open");
                 Assert.True(app.Ui(() => app.Get<TextBox>("TB_SERVER_IP").Enabled));
+
+                Assert.True(app.Ui(() => app.Get<Panel>("PN_DISCONN_WARN").Visible));
+                app.Click("BT_CLOSE_DISCONN_WARN");
+                Assert.False(app.Ui(() => app.Get<Panel>("PN_DISCONN_WARN").Visible));
             }
         }
 
@@ -203,6 +208,7 @@ namespace DORDARIO.Tests
 
                 app.Answer = DialogResult.Yes;
                 app.Click("BT_SEL_MAIN_SCRIPT");
+                app.Answer = DialogResult.No;   // no save (file dialog) at the closing disconnect
                 Assert.Equal("OFF", app.Text("LB_TX_ON"));
                 Assert.Equal("OFF", app.Device.Get("TX:RF_OUT", "1"));
                 Assert.True(app.Ui(() => Tab(app) == app.Get<TabPage>("TAB_SCRIPTOR")));
@@ -251,31 +257,13 @@ namespace DORDARIO.Tests
                 Assert.False(app.Ui(() => app.Form.IsDisposed));
 
                 app.Click("BT_CONNECT");
-                app.Form.Invoke((Action)(() => app.Form.Close()));
+                app.Ui(() => app.Form.Close());
                 Assert.True(app.WaitFor(() => app.Form.IsDisposed), "form did not close");
                 Assert.Equal("NO", app.Device.Get("SYSTEM:CONN_STAT"));
             }
             finally
             {
                 app.Device.Dispose();
-            }
-        }
-
-        [Fact]
-        public void DiagX()
-        {
-            using (App app = new App())
-            {
-                app.Connect();
-                Thread.Sleep(3000);
-                var rx = app.Get<dorribexFmRdsRx>("fmRdsRx");
-                Console.WriteLine("DIAG rx=" + app.Text("LB_RX_ON") + " started=" + rx.gFMRX_started + " req=" + rx.gReadFmRxStat + " rssi=" + app.Text("LB_FM_RX_RSSI") + " img=" + (app.Ui(() => app.Get<Panel>("PN_RSSI_IMG").BackgroundImage) == app.Get<Image>("rssi_0_img")));
-                app.Device.Dispose();
-                for (int k = 0; k < 30; k++) { Thread.Sleep(500); var r = app.Get<dorribexRmt>("rmt"); Console.WriteLine("DIAG t=" + k + " bt=" + app.Text("BT_CONNECT") + " menu=" + app.Ui(() => app.Get<ToolStripMenuItem>("saveWorkspaceToolStripMenuItem").Enabled) + " sock=" + r.sock_stat + " st=" + app.Get<Thread>("stream_Thr").ThreadState+ " cnt=" + r.gKnockDorribexEqupAlive_cnt + " msgs=" + app.Messages.Count + " warn=" + app.Ui(() => app.Get<Panel>("PN_DISCONN_WARN").Visible)); }
-                var rmt = app.Get<dorribexRmt>("rmt");
-                Console.WriteLine("DIAG bt=" + app.Text("BT_CONNECT") + " menu=" + app.Ui(() => app.Get<ToolStripMenuItem>("saveWorkspaceToolStripMenuItem").Enabled) + " sock=" + rmt.sock_stat + " alive=" + rmt.g_bCommThreadAlive + " st=" + app.Get<Thread>("stream_Thr").ThreadState + " warn=" + app.Ui(() => app.Get<Panel>("PN_DISCONN_WARN").Visible) + " ip=" + app.Ui(() => app.Get<TextBox>("TB_SERVER_IP").Enabled));
-                lock (app.Messages) foreach (string m in app.Messages) Console.WriteLine("DIAG msg " + m);
-                Assert.True(false);
             }
         }
 

@@ -72,7 +72,6 @@ namespace DORDARIO.Tests
 
         static void OpenFileManager(App app)
         {
-            AppDomain.CurrentDomain.UnhandledException += (s, e) => File.AppendAllText("/tmp/fdiag/unh.txt", e.ExceptionObject.ToString() + "\n");
             app.Ui(() => app.Get<ToolStripMenuItem>("fileManagerToolStripMenuItem").PerformClick());
             Assert.True(app.Ui(() => app.Get<Panel>("PN_FILE_MAN").Visible));
         }

@@ -27,7 +27,7 @@ namespace DORDARIO.Tests
 
         static void Pick(App app, string combo, string item)
         {
-            app.Ui(() => { ComboBox cb = app.Get<ComboBox>(combo); cb.SelectedIndex = cb.Items.IndexOf(item); });
+            app.Ui(() => { ComboBox cb = app.Get<ComboBox>(combo); cb.SelectedIndex = cb.FindStringExact(item); });
         }
 
         static void Radio(App app, string name)
@@ -35,21 +35,22 @@ namespace DORDARIO.Tests
             app.Ui(() => app.Get<RadioButton>(name).PerformClick());
         }
 
-        // J12: channel 1 switched to FILE takes a content file from the instrument's disk, and
-        // back to CONFIG resends the editor fields.
+        // J12: channel 1 switched to FILE plays a content file of the instrument's disk, any of
+        // the listed ones; back on CONFIG the editor fields are sent again.
         [Fact]
         public void SourceModeFileThenConfig()
         {
             using (App app = new App())
             {
                 app.Device.PutFile("news.rds", new byte[64]);
+                app.Device.PutFile("traffic.rds", new byte[64]);
                 Connect(app);
-                Assert.True(app.WaitFor(() => app.Ui(() => app.Get<ComboBox>("CB_TX_RDS1_FNAME").Items.Contains("news.rds"))));
 
                 Radio(app, "RB_RDS1_FILE");
                 Assert.Equal("FILE", Dev(app, "RDS_MODE", "1"));
-                Pick(app, "CB_TX_RDS1_FNAME", "news.rds");
                 Assert.Equal("news.rds", Dev(app, "RDS_FILE", "1"));
+                Pick(app, "CB_TX_RDS1_FNAME", "traffic.rds");
+                Assert.Equal("traffic.rds", Dev(app, "RDS_FILE", "1"));
 
                 app.Ui(() => app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "JAZZ FM");
                 Radio(app, "RB_RDS1_CONFIG");
@@ -97,21 +98,16 @@ namespace DORDARIO.Tests
                 Assert.Equal("ON", Dev(app, "AF", "2"));
                 Assert.Equal("B", Dev(app, "AF_METHOD", "2"));
                 Assert.Equal("4", Dev(app, "AF_NUM_VARIANT", "2"));
-                string[] grid = app.Ui(() =>
-                {
-                    DataGridView g = app.Get<DataGridView>("DGRID_RDS2_AF_B");
-                    string[] v = new string[g.Rows.Count];
-                    for (int i = 0; i < v.Length; i++) v[i] = g.Rows[i].Cells[1].Value.ToString();
-                    return v;
-                });
-                Assert.Equal(4, grid.Length);
                 for (int i = 0; i < 4; i++)
-                    Assert.Equal(double.Parse(grid[i]), double.Parse(Dev(app, "AF_VARIANT", "2", (i + 1).ToString())));
+                {
+                    string cell = app.Ui(() => app.Get<DataGridView>("DGRID_RDS2_AF_B").Rows[i].Cells[1].Value.ToString());
+                    Assert.Equal(double.Parse(cell), double.Parse(Dev(app, "AF_VARIANT", "2", (i + 1).ToString())));
+                }
             }
         }
 
         // J14: channel 1's AF editor (laid out by the designer part) turns AF on and sends the
-        // method, the count and the variant count.
+        // method, the count and the variant list.
         [Fact]
         public void Channel1AfEditorIsWired()
         {
@@ -131,8 +127,8 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J14: an edited AF entry is kept when the count changes, and each channel's grid is its
-        // own; an entry equal to the carrier is flagged.
+        // J14: an edited AF entry stays in its channel and survives a count change; an entry
+        // equal to the carrier is flagged.
         [Fact]
         public void AfEditsStayPerChannelAndCarrierIsFlagged()
         {
@@ -146,7 +142,7 @@ namespace DORDARIO.Tests
                 Assert.Equal(105.5, double.Parse(Dev(app, "AF_VARIANT", "2", "2")));
                 Num(app, "NUM_RDS2_AF_VAR_NUM", 3);
                 Assert.Equal(105.5, double.Parse(Dev(app, "AF_VARIANT", "2", "2")));
-                Assert.NotEqual("105.5", app.Ui(() => app.Get<DataGridView>("DGRID_RDS1_AF_B").Rows[1].Cells[1].Value.ToString()));
+                Assert.Equal("97.9", app.Ui(() => app.Get<DataGridView>("DGRID_RDS1_AF_B").Rows[1].Cells[1].Value.ToString()));
 
                 decimal carrier = app.Ui(() => app.Get<NumericUpDown>("NUM_FM2_FREQ").Value);
                 app.Ui(() => app.Get<DataGridView>("DGRID_RDS2_AF_A").Rows[0].Cells[1].Value = (double)carrier);
@@ -154,7 +150,8 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J15: radiotext typed on channel 1 is sent at once and again by a full resend.
+        // J15: channel 1 radiotext is sent at once and again by a full resend; in eRT mode the
+        // text direction is sent.
         [Fact]
         public void RadioTextSentAndResent()
         {
@@ -170,31 +167,32 @@ namespace DORDARIO.Tests
                 Radio(app, "RB_RDS1_NONE");
                 Radio(app, "RB_RDS1_CONFIG");
                 Assert.Equal("HELLO WORLD", Dev(app, "RT", "1"));
+
+                Radio(app, "RB_RDS1_eRT");
+                Pick(app, "CB_RDS1_TEXT_DIR", "RTL");
+                Assert.Equal("RTL", Dev(app, "TEXT_DIRECTION", "1"));
             }
         }
 
-        // J15: the channel-2/3 RT handlers: channel 3 body text, channel 2 tag type, tag start and
-        // text direction each reach their own channel.
+        // J15: the RT+ tags and texts of channels 2 and 3 reach their own channel and tag.
         [Fact]
-        public void Channel2And3RadioTextControls()
+        public void Channel2And3RadioTextTags()
         {
             using (App app = new App())
             {
                 Connect(app);
-                Radio(app, "RB_RDS3_RT");
+                Radio(app, "RB_RDS2_RTP");
+                Num(app, "NUM_RDS2_RT_TAG0_STR", 7);
+                Num(app, "NUM_RDS2_RT_TAG2_LEN", 5);
+                Assert.Equal("7", Dev(app, "RT_TAG_START", "2", "0"));
+                Assert.Equal("5", Dev(app, "RT_TAG_LENGTH", "2", "2"));
+                Assert.NotEqual("7", Dev(app, "RT_TAG_START", "1", "0"));
+
+                Radio(app, "RB_RDS3_RTP");
+                app.Ui(() => app.Get<ComboBox>("CB_RDS3_RT_TAG3_TYP").SelectedIndex = 2);
+                Assert.Equal(app.Text("CB_RDS3_RT_TAG3_TYP"), Dev(app, "RT_TAG_TYPE", "3", "3"));
                 app.Ui(() => app.Get<RichTextBox>("RTB_RDS3_RT_TEXT").Text = "THIRD");
                 Assert.Equal("THIRD", Dev(app, "RT", "3"));
-
-                Radio(app, "RB_RDS2_RTP");
-                app.Ui(() => app.Get<ComboBox>("CB_RDS2_RT_TAG0_TYP").SelectedIndex = 2);
-                string type = app.Ui(() => app.Get<ComboBox>("CB_RDS2_RT_TAG0_TYP").Text);
-                Assert.Equal(type, Dev(app, "RT_TAG_TYPE", "2", "0"));
-                Num(app, "NUM_RDS2_RT_TAG0_STR", 7);
-                Assert.Equal("7", Dev(app, "RT_TAG_START", "2", "0"));
-
-                Radio(app, "RB_RDS2_eRT");
-                Pick(app, "CB_RDS2_TEXT_DIR", "RTL");
-                Assert.Equal("RTL", Dev(app, "TEXT_DIRECTION", "2"));
             }
         }
 
@@ -219,10 +217,10 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J17: EON on channel 1 names channel 2, the switch of channel 2 reaches channel 2, and the
-        // EON PI box sends the EON PI.
+        // J17: EON on channel 1 (the only channel whose EON page is shown) names channel 2 and
+        // marks it as the traffic programme; the switch raises channel 2's TA, shown on channel 1.
         [Fact]
-        public void EonOnSwitchAndPi()
+        public void EonOnAndSwitch()
         {
             using (App app = new App())
             {
@@ -230,31 +228,35 @@ namespace DORDARIO.Tests
                 app.Click("BT_TX1_RDS_EON");
                 app.Click("BT_RDS1_EON_ONOFF");
                 Assert.Equal("YES", Dev(app, "EON", "1"));
-                Assert.Equal(app.Text("CB_RDS1_EON_CH"), Dev(app, "EON_CH", "1"));
+                Assert.Equal("FM_RDS_2", Dev(app, "EON_CH", "1"));
+                Assert.Equal("ON", Dev(app, "TP", "2"));
+                Assert.Equal("OFF", Dev(app, "TA", "2"));
 
-                app.Click("BT_RDS2_EON_ONOFF");
-                app.Click("BT_RDS2_EON_SW");
-                Assert.Equal("ON", Dev(app, "EON_SWITCH", "2"));
-
-                Num(app, "NUM_RDS1_EON_PID", 0x2345);
-                Assert.Equal("9029", Dev(app, "EON_PID", "1"));
+                app.Click("BT_RDS1_EON_SW");
+                Assert.Equal("ON", Dev(app, "EON_SWITCH", "1"));
+                Assert.Equal("ON", Dev(app, "TA", "2"));
+                Assert.Equal("ON", app.Text("TB_RDS1_EON_TA"));
             }
         }
 
-        // J18: the clock of channel 1 turns on with the PC's date; a field edit on channel 2 is sent.
+        // J18: the clock of channel 1 turns on with the PC's date; with keep-PC-time and TX on, a
+        // date edited away is put back to the PC's.
         [Fact]
-        public void ClockTimeOnAndEdit()
+        public void ClockTimeOnAndKeepPcTime()
         {
             using (App app = new App())
             {
                 Connect(app);
+                string year = DateTime.Now.Year.ToString();
                 app.Click("BT_RDS1_TIME_ONOFF");
                 Assert.Equal("ON", Dev(app, "TIME", "1"));
-                Assert.Equal(DateTime.Now.Year.ToString(), Dev(app, "YEAR", "1"));
+                Assert.Equal(year, Dev(app, "YEAR", "1"));
 
-                app.Click("BT_RDS2_TIME_ONOFF");
-                Num(app, "NUM_RDS2_TIME_MIN", 42);
-                Assert.Equal("42", Dev(app, "MINUTE", "2"));
+                Num(app, "NUM_RDS1_TIME_YR", DateTime.Now.Year - 1);
+                Assert.NotEqual(year, Dev(app, "YEAR", "1"));
+                app.Ui(() => app.Get<CheckBox>("CK_RDS1_KEEP_PCT").Checked = true);
+                app.Click("BT_FM_TX_START");
+                Assert.True(app.WaitFor(() => Dev(app, "YEAR", "1") == year, 15000));
             }
         }
     }

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace DORDARIO.Tests
@@ -13,6 +16,15 @@ namespace DORDARIO.Tests
             app.Ui(() => app.Get<RadioButton>("RB_FM_1").Checked = true);
             app.Click("BT_FM_TX_START");
             Assert.True(app.WaitFor(() => app.Device.Get("TX:RF_OUT", "1") == "ON"), "TX 1 not on " + app.Text("LB_TX_ON") + " en=" + app.Get<int>("gTxCH1_EN") + " fm=" + app.Ui(() => app.Get<RadioButton>("RB_FM_1").Checked) + " lic=" + string.Join(",", app.Get<int[]>("fmrds_lic_val")) + " msgs=" + string.Join(";", app.Messages));
+        }
+
+        // Shows the receiver tab, tunes it to channel 1 and starts it.
+        static void ListenToChannel1(App app)
+        {
+            app.Click("BT_SEL_MAIN_FM_RCV");
+            app.Ui(() => app.Get<NumericUpDown>("NUM_RX_FMRDS_FREQ").Value = 87.7m);
+            app.Click("BT_RX_START");
+            Assert.Equal("ON", app.Text("LB_RX_ON"));
         }
 
         // J19: the receiver starts, tunes, sets its volume and shows the RSSI of the station it hears.
@@ -43,25 +55,244 @@ namespace DORDARIO.Tests
             }
         }
     
+        // J20: tuned to channel 1, the receiver decodes its RDS: PI, PS, PTY name and radio text
+        // appear in the RX panel, and the raw groups in the monitor.
         [Fact]
-        public void RdsProbe()
+        public void ReceiverShowsDecodedRds()
+        {
+            using (App app = new App())
+            {
+                app.Connect();
+                app.Ui(() => app.Get<RadioButton>("RB_RDS1_RT").PerformClick());
+                TransmitChannel1(app);
+                ListenToChannel1(app);
+                string ps = app.Text("TB_RDS1_PS_NAME"), pty = app.Text("CB_RDS1_PRG_TYPE"), rt = app.Text("RTB_RDS1_RT_TEXT");
+                Assert.True(app.WaitFor(() => app.Text("TB_RCV_RDS_PS") == ps), app.Text("TB_RCV_RDS_PS"));
+                Assert.Equal(pty, app.Text("LB_RX_RDS_PTYPE_DUMMY"));
+                Assert.Equal("0xE001", app.Text("TB_RCV_RDS_PICODE"));
+                Assert.True(app.WaitFor(() => app.Text("RTB_RX_RDS_RT").StartsWith(rt)), app.Text("RTB_RX_RDS_RT"));
+                Assert.Contains(" 00A ", app.Text("RTB_RX_RDS_MON"));
+                // Group counts: 0A and 2A arrive, 0B does not.
+                DataGridView grA = app.Get<DataGridView>("DGRID_RX_RDS_GRA"), grB = app.Get<DataGridView>("DGRID_RX_RDS_GRB");
+                Assert.True(false, app.Ui(() => grA.Rows.Count + " " + grA.AllowUserToAddRows + " " + (grA.Rows.Count > 0 ? grA.Rows[0].IsNewRow + " v=" + grA.Rows[0].Cells[0].Value : "") + " cnt=" + string.Join(",", app.Get<dorribexRds>("rx_rds_info").GROUP_NUM)));
+                Assert.Equal("", app.Ui(() => grB.Rows[0].Cells[0].Value ?? ""));
+            }
+        }
+
+        // J21: a recording writes the received RDS groups to the .rds file as hex blocks, one group
+        // a line, until it is stopped.
+        [Fact]
+        public void RdsDumpRecordsGroupsToFile()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "rxaa_" + Guid.NewGuid().ToString("N") + ".rds");
+            using (App app = new App())
+            {
+                app.Connect();
+                TransmitChannel1(app);
+                ListenToChannel1(app);
+                // What BT_RX_RDS_START_DUMP does once its save dialog returns the path.
+                app.Ui(() =>
+                {
+                    typeof(Form1).GetField("gRdsDumpingFname", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(app.Form, path);
+                    typeof(Form1).GetMethod("set_rx_rds_start_rec", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app.Form, null);
+                });
+                Assert.Equal("STOP RECORDING", app.Text("BT_RX_RDS_START_DUMP"));
+                Assert.True(app.WaitFor(() => File.Exists(path) && File.ReadAllLines(path).Length > 4));
+                Assert.True(app.WaitFor(() => app.Text("LB_RX_RDS_SAVED_SIZE") != "0.0 kB"));
+                app.Click("BT_RX_RDS_START_DUMP");
+                Assert.Equal("START RECORDING", app.Text("BT_RX_RDS_START_DUMP"));
+                Assert.True(app.Ui(() => app.Get<NumericUpDown>("NUM_RX_FMRDS_FREQ").Enabled));
+                string[] lines = File.ReadAllLines(path);
+                System.Threading.Thread.Sleep(1500);
+                Assert.Equal(lines.Length, File.ReadAllLines(path).Length);
+                Assert.Matches("^E001 [0-9A-F]{4} [0-9A-F]{4} [0-9A-F]{4} ?$", lines[0]);
+            }
+            File.Delete(path);
+        }
+
+        // J22: a band scan lists the station that transmits in the range with its RSSI, and a
+        // double click on it tunes the receiver there.
+        [Fact]
+        public void BandScanListsStationAndTunesToIt()
         {
             using (App app = new App())
             {
                 app.Connect();
                 TransmitChannel1(app);
                 app.Click("BT_SEL_MAIN_FM_RCV");
-                app.Ui(() => app.Get<NumericUpDown>("NUM_RX_FMRDS_FREQ").Value = 87.7m);
-                app.Click("BT_RX_START");
-                System.Threading.Thread.Sleep(5000);
-                string d = "";
-                foreach (string k in new[] { "FM_TX:PS_NAME", "FM_TX:PRG_TYPE", "FM_TX:RT_MODE", "FM_TX:RT", "FM_TX:RDS_MODE", "FM_TX:PID", "FM_TX:TP", "FM_TX:TA" })
-                    d += k + "=" + app.Device.Get(k, "1") + "\n";
-                foreach (string c in new[] { "TB_RDS1_PS_NAME", "CB_RDS1_PRG_TYPE", "RTB_RDS1_RT_TEXT", "TB_RCV_RDS_PS", "TB_RCV_RDS_PTYPE", "RTB_RX_RDS_RT", "TB_RCV_RDS_PICODE", "TB_RCV_RDS_TP", "TB_RCV_RDS_TA", "LB_FM_RX_RSSI", "RTB_RX_RDS_MON" })
-                    d += c + "=" + app.Text(c) + "\n";
-                d += "RT radio=" + app.Ui(() => app.Get<RadioButton>("RB_RDS1_RT").Checked) + app.Ui(() => app.Get<RadioButton>("RB_RDS1_RT_OFF").Checked);
-                Assert.True(false, d);
+                app.Click("BT_RX_LIST");
+                app.Ui(() =>
+                {
+                    app.Get<NumericUpDown>("NUM_RX_SCAN_START_F").Value = 87.6m;
+                    app.Get<NumericUpDown>("NUM_RX_SCAN_STOP_F").Value = 87.8m;
+                    app.Get<NumericUpDown>("NUM_RX_SCAN_STEP_F").Value = 0.1m;
+                });
+                Assert.Empty(app.Messages);
+                app.Click("BT_SCAN_FMRX_CH");
+                Assert.Equal("STOP", app.Text("BT_SCAN_FMRX_CH"));
+                Assert.True(app.WaitFor(() => app.Text("BT_SCAN_FMRX_CH") == "SCAN", 30000));
+                string[] items = app.Ui(() => app.Get<ListBox>("LST_FM_RX").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                string rssi = app.Device.Get("FM_RX:RSSI");
+                Assert.Single(items);
+                Assert.Equal(new[] { "0001", "87.7", rssi + ".0" }, items[0].Split('\t').Take(3).Select(f => f.Trim()));
+
+                app.Ui(() => app.Get<ListBox>("LST_FM_RX").SelectedIndex = 0);
+                app.Call("LST_FM_RX_DoubleClick", null, EventArgs.Empty);
+                Assert.Equal(87.7m, app.Ui(() => app.Get<NumericUpDown>("NUM_RX_FMRDS_FREQ").Value));
+                Assert.Equal(87.7, double.Parse(app.Device.Get("FM_RX:FREQ"), System.Globalization.CultureInfo.InvariantCulture));
             }
+        }
+
+        // Channel 1 plays a 1.25 kHz tone (bin 64 of a 2048-sample frame at 40 kHz) on the left only.
+        static void TransmitLeftTone(App app)
+        {
+            app.Ui(() =>
+            {
+                app.Get<ComboBox>("CB_FM1_CONTENT_TYPE").SelectedItem = "TONE_MONO";
+                app.Get<NumericUpDown>("NUM_FM1_MONO_FREQ").Value = 1.25m;
+                app.Get<ComboBox>("CB_FM1_STERO_LR_SEL").SelectedItem = "LEFT_ONLY";
+            });
+            TransmitChannel1(app);
+        }
+
+        static double Num(string s) { return double.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }
+
+        // J23 (with J24): the analyzer starts, the instrument's measurements of the left-only tone
+        // fill the L and R boxes, a frame of its audio is drawn as waveform and spectrum with the
+        // peak found and held, and the analyzer stops.
+        [Fact]
+        public void AnalyzerMeasuresAndDrawsOneFrame()
+        {
+            using (App app = new App())
+            {
+                app.Connect();
+                TransmitLeftTone(app);
+                app.Click("BT_SEL_MAIN_AUDIO_ANAL");
+                app.Ui(() => { app.Get<CheckBox>("CK_FIND_SPTR_PEAK").Checked = true; app.Get<CheckBox>("CK_SA_MAX_HOLD").Checked = true; });
+                app.Click("BT_ADO_START");
+                Assert.Equal("ON", app.Text("LB_AA_ON"));
+                Assert.Equal("YES", app.Device.Get("AUDIO:ENABLE"));
+
+                Assert.True(app.WaitFor(() => app.Text("TB_AA_FREQ_L") == "1.250"), app.Text("TB_AA_FREQ_L"));
+                double rms = Num(app.Device.Get("AUDIO:VRMS_L"));
+                Assert.InRange(Num(app.Text("TB_AA_AUDIO_VRMS_L")), rms * 0.99, rms * 1.01);
+                Assert.InRange(Num(app.Text("TB_AA_AUDIO_VRMS_R")), 0, rms / 100);
+
+                Chart wave = app.Get<Chart>("CHR_AUDIO_SIGNAL"), spec = app.Get<Chart>("CHR_AUDIO_SPEC");
+                dorribexAudioAnalyzer aa0 = app.Get<dorribexAudioAnalyzer>("audioAnalyzer");
+                Assert.True(app.WaitFor(() => app.Ui(() => wave.Series[0].Points.Count == 2048 && spec.Series[1].Points.Count == 950)),
+                  app.Ui(() => wave.Series[0].Points.Count + " " + spec.Series[0].Points.Count + " " + spec.Series[1].Points.Count + " st=" + aa0.gAa_started + " get=" + aa0.gAudio_Get_Cnt + " idx=" + aa0.gAdo_buf_idx + " size=" + aa0.gAaDataSize + "/" + aa0.gNewAaDataSize + " to=" + aa0.gGetWavedata_tout + " proc=" + aa0.gflag_proc_wave + " upd=" + aa0.flag_wav_updtaed + " stop=" + app.Get<object>("rmt").GetType().GetField("gStopSync").GetValue(app.Get<object>("rmt"))));
+                double peak = app.Ui(() => Enumerable.Range(0, 2048).Max(k => wave.Series[0].Points[k].YValues[0]));
+                Assert.InRange(peak, rms * Math.Sqrt(2) * 0.98, rms * Math.Sqrt(2) * 1.02);
+                Assert.True(app.WaitFor(() => app.Text("LB_SPTR_PK_X").EndsWith(" @64") && app.Text("LB_SPTR_PK_Y").EndsWith(" @64")),
+                    app.Text("LB_SPTR_PK_X") + " / " + app.Text("LB_SPTR_PK_Y"));
+                Assert.Equal(10, app.Ui(() => spec.Series[0].Points[64].MarkerSize));
+                Assert.Equal(10, app.Ui(() => spec.Series[1].Points[64].MarkerSize));
+                Assert.True(app.Ui(() => spec.Series[1].Points[64].YValues[0] >= spec.Series[0].Points[64].YValues[0]));
+
+                app.Click("BT_ADO_START");
+                Assert.Equal("OFF", app.Text("LB_AA_ON"));
+                Assert.Equal("NO", app.Device.Get("AUDIO:ENABLE"));
+            }
+        }
+
+        // J24: a tone of a known frequency put through the program's FFT shows its peak at its bin.
+        [Fact]
+        public void FftFindsTonePeakAtItsBin()
+        {
+            using (App app = new App())
+            {
+                dorribexAudioAnalyzer aa = app.Get<dorribexAudioAnalyzer>("audioAnalyzer");
+                const int n = 2048, bin = 100;
+                app.Ui(() =>
+                {
+                    app.Get<CheckBox>("CK_FIND_SPTR_PEAK").Checked = true;
+                    aa.gAaDataSize = n;
+                    for (int i = 0; i < n; i++)
+                    {
+                        aa.wav_buff_l[i] = Math.Sin(2 * Math.PI * bin * i / n);
+                        aa.wav_buff_r[i] = 0;
+                    }
+                });
+                app.Call("do_exo_fft");
+                Assert.Equal(bin, aa.sptr_peak_x);
+                Assert.Equal("Sptr " + aa.sptr_peak_y.ToString("F2") + " @" + bin, app.Text("LB_SPTR_PK_X"));
+                Chart spec = app.Get<Chart>("CHR_AUDIO_SPEC");
+                Assert.True(app.WaitFor(() => app.Ui(() => spec.Series[0].Points.Count == n * 13 / 28)));
+                Assert.Equal(aa.sptr_peak_y, app.Ui(() => Enumerable.Range(0, n * 13 / 28).Max(k => spec.Series[0].Points[k].YValues[0])));
+                Assert.Equal(10, app.Ui(() => spec.Series[0].Points[bin].MarkerSize));
+            }
+        }
+
+        // J25: the analyzer settings go to the instrument as they are changed.
+        [Fact]
+        public void AnalyzerSettingsReachInstrument()
+        {
+            using (App app = new App())
+            {
+                app.Connect();
+                app.Ui(() =>
+                {
+                    app.Get<RadioButton>("RB_AA_TRIG_L").Checked = true;
+                    app.Get<NumericUpDown>("NUM_ADO_REF_FREQ_L").Value = 2.5m;
+                    app.Get<NumericUpDown>("NUM_ADO_REF_FREQ_R").Value = 3m;
+                    app.Get<NumericUpDown>("NUM_AA_MEAS_AVG").Value = 8;
+                    app.Get<ComboBox>("CB_AUDIO_WEIGT_FILTER").SelectedItem = "A_WEIGHT";
+                    app.Get<ComboBox>("CB_AUDIO_LPF").SelectedItem = "3kHz";
+                });
+                Assert.Equal("LEFT", app.Device.Get("AUDIO:TRIGGER"));
+                Assert.Equal(2.5, Num(app.Device.Get("AUDIO:REF_FREQ_L")));
+                Assert.Equal(3, Num(app.Device.Get("AUDIO:REF_FREQ_R")));
+                Assert.Equal("8", app.Device.Get("AUDIO:AVG_NUM"));
+                Assert.Equal("A_WEIGHT", app.Device.Get("AUDIO:WEIGHTING_FILTER"));
+                Assert.Equal("3kHz", app.Device.Get("AUDIO:LPF"));
+            }
+        }
+
+        // Answers the next save dialog the program opens with path, as a user typing the name and
+        // pressing Save (the dialog is Mono's own form; its name box and button are found by name).
+        static void AnswerSaveDialog(App app, string path)
+        {
+            app.Ui(() =>
+            {
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                        FileDialog d = owner == null ? null : owner.GetValue(f) as FileDialog;
+                        if (d == null) continue;
+                        t.Stop();
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).Text = path;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).PerformClick();
+                        return;
+                    }
+                };
+                t.Start();
+            });
+        }
+
+        // J26: the two save buttons write the waveform and the spectrum chart as pictures, in the
+        // format the chosen name's extension asks for.
+        [Fact]
+        public void SaveButtonsWriteChartPictures()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "rxaa_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (App app = new App())
+            {
+                app.Click("BT_SEL_MAIN_AUDIO_ANAL");
+                AnswerSaveDialog(app, Path.Combine(dir, "wave.png"));
+                app.Click("BT_SAVE_WAVE_2_IMG");
+                AnswerSaveDialog(app, Path.Combine(dir, "spec.bmp"));
+                app.Click("BT_SAVE_SPTR_2_IMG");
+            }
+            using (System.Drawing.Image wave = System.Drawing.Image.FromFile(Path.Combine(dir, "wave.png")))
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Png, wave.RawFormat);
+            using (System.Drawing.Image spec = System.Drawing.Image.FromFile(Path.Combine(dir, "spec.bmp")))
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Bmp, spec.RawFormat);
+            Directory.Delete(dir, true);
         }
     }
 }

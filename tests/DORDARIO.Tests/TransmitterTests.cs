@@ -18,6 +18,13 @@ namespace DORDARIO.Tests
                 .Invoke(app.Get<Label>(label), new object[] { EventArgs.Empty }));
         }
 
+        // Connects without reopening the last workspace, so the channels start from the designer's values.
+        static void Connect(App app)
+        {
+            app.Ui(() => app.Get<CheckBox>("CK_LOAD_LAST_WS").Checked = false);
+            app.Connect();
+        }
+
         // A change made at the instrument itself (its front panel), not by the program.
         static void DeviceSide(App app, string cmd)
         {
@@ -75,7 +82,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 SetNum(app, "NUM_FM2_POW", -20m);
                 Assert.Equal("-20", app.Device.Get("FM_TX:POWER_DBM", "2"));
 
@@ -98,7 +105,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 app.Click("BT_FM_TX_START");
                 Assert.Equal("ON", app.Text("LB_TX_ON"));
                 Assert.Equal("ON", app.Device.Get("TX:RF_OUT", "1"));
@@ -111,51 +118,58 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J7: a channel switched to AM selects AM on the instrument; OFF while running stops its RF.
+        // J7: a channel switched to AM selects AM on the instrument and shows the AM panel; OFF
+        // while running stops its RF, and FM again restarts it.
         [Fact]
         public void ChannelModeAmAndOff()
         {
             using (App app = new App())
             {
-                app.Connect();
-                Check(app, "RB_FM_2");
+                Connect(app);
                 Check(app, "RB_AM_2");
                 Assert.Equal("AM", app.Device.Get("TX:AM_FM_SEL", "2"));
+                Assert.Equal(0, app.Ui(() => app.Get<Panel>("PN_AM_2").Parent.Controls.GetChildIndex(app.Get<Panel>("PN_AM_2"))));
                 app.Click("BT_FM_TX_START");
                 Assert.Equal("ON", app.Device.Get("TX:RF_OUT", "2"));
                 Check(app, "RB_TX2_OFF");
                 Assert.Equal("OFF", app.Device.Get("TX:RF_OUT", "2"));
                 Assert.Equal(0, app.Get<int>("gTxCH2_EN"));
+                Check(app, "RB_FM_2");
+                Assert.Equal("FM", app.Device.Get("TX:AM_FM_SEL", "2"));
+                Assert.Equal("ON", app.Device.Get("TX:RF_OUT", "2"));
             }
         }
 
-        // J9: choosing a stereo tone on channel 3 sends the source and its stereo parameters.
+        // J9: choosing a sweep on channel 2 sends the source, and its sweep edits follow.
         [Fact]
-        public void FmAudioSourceStereoTone()
+        public void FmAudioSourceSweep()
         {
             using (App app = new App())
             {
-                app.Connect();
-                app.Ui(() => app.Get<ComboBox>("CB_FM3_CONTENT_TYPE").Text = "TONE_STEREO");
-                Assert.Equal("TONE_STEREO", app.Device.Get("FM_TX:AUDIO_SOURCE", "3"));
-                SetNum(app, "NUM_FM3_STEREO_LEFT", 2m);
-                Assert.Equal("2", app.Device.Get("FM_TX:AUDIO_FREQ_L", "3"));
+                Connect(app);
+                app.Ui(() => app.Get<ComboBox>("CB_FM2_CONTENT_TYPE").Text = "SWEEP");
+                Assert.Equal("SWEEP", app.Device.Get("FM_TX:AUDIO_SOURCE", "2"));
+                SetNum(app, "NUM_FM2_SWP_START_F", 2m);
+                Assert.Equal("2", app.Device.Get("FM_TX:SWEEP_START", "2"));
             }
         }
 
-        // J10: AM frequency, index and power unit of channel 1.
+        // J10: AM frequency, tone source and power unit of channel 1.
         [Fact]
         public void AmChannelParameters()
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 SetNum(app, "NUM_AM1_FREQ", 999m);
                 Assert.Equal("999", app.Device.Get("AM_TX:FREQ", "1"));
-                SetNum(app, "NUM_AM1_INDEX", 50m);
-                Assert.Equal("50", app.Device.Get("AM_TX:INDEX", "1"));
+                app.Ui(() => app.Get<ComboBox>("CB_AM1_CONTENT_TYPE").Text = "TONE");
+                SetNum(app, "NUM_AM1_MONO_FREQ", 3m);
+                Assert.Equal("TONE", app.Device.Get("AM_TX:AUDIO_SOURCE", "1"));
+                Assert.Equal("3", app.Device.Get("AM_TX:AUDIO_FREQ", "1"));
                 ClickLabel(app, "LB_AM1_POW_UNIT");
                 Assert.Equal("dBuV", app.Device.Get("AM_TX:POWER_UNIT", "1"));
+                Assert.Equal("87", app.Device.Get("AM_TX:POWER_DBUV", "1"));
             }
         }
 
@@ -166,11 +180,14 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
+                app.Ui(() => app.Get<ComboBox>("CB_FM1_CONTENT_TYPE").Text = "TONE_MONO");
                 DeviceSide(app, "CONF:FM_TX:FREQ 3 100.1");
+                DeviceSide(app, "CONF:FM_TX:AUDIO_FREQ 1 5");
                 DeviceSide(app, "CONF:SYSTEM:SYNC_FLAG 0");
                 app.Click("BT_FM_TX_START");
                 Assert.Equal("88.1", app.Device.Get("FM_TX:FREQ", "3"));
+                Assert.Equal("1", app.Device.Get("FM_TX:AUDIO_FREQ", "1"));
                 Assert.Equal("1", app.Device.Get("SYSTEM:SYNC_FLAG"));
             }
         }
@@ -182,10 +199,11 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
-                Upload(app, "tone.wav", Wave10s());
-                app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").SelectedIndex = 0);
-                Assert.Equal("tone.wav", app.Device.Get("FM_TX:WAVE_FILE", "1"));
+                Connect(app);
+                Upload(app, "a.wav", Wave10s());
+                Upload(app, "b.wav", Wave10s());
+                app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").SelectedIndex = 1);
+                Assert.Equal("b.wav", app.Device.Get("FM_TX:WAVE_FILE", "1"));
                 app.Click("BT_FM_TX_START");
                 Assert.True(app.WaitFor(() => app.Ui(() => app.Get<ProgressBar>("PRG_CH1_STREAM").Value) > 0));
             }
@@ -197,10 +215,11 @@ namespace DORDARIO.Tests
         {
             using (App app = new App(false))
             {
-                app.Connect();
+                Connect(app);
                 app.Click("BT_FM_TX_START");
                 Assert.Equal("OFF", app.Text("LB_TX_ON"));
                 Assert.Equal("OFF", app.Device.Get("TX:RF_OUT", "1"));
+                Assert.Equal(0, app.Get<int>("gTxCH1_EN"));
             }
         }
 
@@ -211,7 +230,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 SetNum(app, "NUM_FM2_PATHLOSS", 3m);
                 Assert.Equal(3m, app.Ui(() => app.Get<NumericUpDown>("NUM_AM2_PATHLOSS").Value));
                 Assert.Equal("3", app.Device.Get("TX:PATHLOSS", "2"));

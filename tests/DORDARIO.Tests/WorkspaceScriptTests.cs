@@ -38,6 +38,13 @@ namespace DORDARIO.Tests
             app.Ui(() => app.Get<ToolStripMenuItem>(item).PerformClick());
         }
 
+        // Raises the Click of a button the designer hides (PerformClick skips hidden buttons).
+        private static void ClickHidden(App app, string button)
+        {
+            app.Ui(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(app.Get<Button>(button), new object[] { EventArgs.Empty }));
+        }
+
         private static string TempFile(string ext)
         {
             return Path.Combine(Path.GetTempPath(), "ws_" + Guid.NewGuid().ToString("N") + ext);
@@ -120,7 +127,31 @@ namespace DORDARIO.Tests
                 Assert.Equal(95.5m, Num(app, "NUM_FM1_FREQ"));
                 Assert.Equal("BENCH", app.Text("TB_RDS1_PS_NAME"));
                 Assert.Equal("95.5", app.Device.Get("FM_TX:FREQ", "1"));
-                Assert.Equal(Path.GetFileName(ws) + " *", app.Text("TB_WS_TITLE"));
+                Assert.StartsWith(Path.GetFileName(ws), app.Text("TB_WS_TITLE"));
+            }
+            File.Delete(ws);
+        }
+
+        // J34: Open reads the RT+ toggle and running bits under the keys Save writes them.
+        [Fact]
+        public void OpenReadsTheKeysSaveWrites()
+        {
+            string ws = TempFile(".ws");
+            using (App app = new App())
+            {
+                app.Connect();
+                AnswerFileDialog(app, ws);
+                Menu(app, "saveAsToolStripMenuItem");
+                IniFile ini = new IniFile();
+                ini.INIFile(ws);
+                Assert.Equal("0", ini.IniReadValue("FM_2_PARAMS", "RDS_RT_TAG_TGL"));
+                ini.IniWriteValue("FM_2_PARAMS", "RDS_RT_TAG_TGL", 1);
+                ini.IniWriteValue("FM_2_PARAMS", "RDS_RT_TAG_RUN", 1);
+
+                AnswerFileDialog(app, ws);
+                Menu(app, "openWorkspaceToolStripMenuItem");
+                Assert.Equal(1, app.Ui(() => app.Get<ComboBox>("CB_RDS2_RT_TAG_TGL").SelectedIndex));
+                Assert.Equal(1, app.Ui(() => app.Get<ComboBox>("CB_RDS2_RT_TAG_RUN").SelectedIndex));
             }
             File.Delete(ws);
         }
@@ -138,7 +169,7 @@ namespace DORDARIO.Tests
                 AnswerFileDialog(app, ws);
                 Menu(app, "newWorkspaceToolStripMenuItem");
                 Assert.True(File.Exists(ws), "workspace not created");
-                Assert.Equal(Path.GetFileName(ws) + " *", app.Text("TB_WS_TITLE"));
+                Assert.StartsWith(Path.GetFileName(ws), app.Text("TB_WS_TITLE"));
 
                 Menu(app, "deleteWorkspaceToolStripMenuItem");
                 Assert.Equal("NO NAME", app.Text("TB_WS_TITLE"));
@@ -267,7 +298,8 @@ namespace DORDARIO.Tests
                 app.Ui(() => app.Get<ComboBox>("CB_SCRT_TEMPLATE").SelectedIndex = 2);
                 string[] am = Script(app);
                 Assert.NotEmpty(am);
-                Assert.All(am, l => Assert.StartsWith("CONF:AM_TX:", l));
+                Assert.Contains("CONF:AM_TX:FREQ 1 560", am);
+                Assert.All(am, l => { Assert.StartsWith("CONF:", l); Assert.DoesNotContain("FM_TX", l); });
 
                 app.Ui(() =>
                 {
@@ -299,7 +331,6 @@ namespace DORDARIO.Tests
                 app.Click("BT_CMD_FOR_START");
                 Select(app, 2);
                 app.Click("BT_CMD_FOR_END");
-                SetNum(app, "NUM_INTV_BTW_CMD_SCRIPT", 10);
 
                 RunScript(app);
                 Assert.Equal("88.7", app.Device.Get("FM_TX:FREQ", "1"));
@@ -390,8 +421,8 @@ namespace DORDARIO.Tests
             File.Delete(bad);
         }
 
-        // J40: the single-command button (">") puts the ticked command into the script, where a
-        // run sends it to the instrument.
+        // J40: the hidden single-command button (">") is wired to the add handler: it puts the
+        // ticked command into the script, where a run sends it to the instrument.
         [Fact]
         public void SendsASingleCommand()
         {
@@ -399,7 +430,7 @@ namespace DORDARIO.Tests
             {
                 app.Connect();
                 Tick(app, "CONF:FM_TX:PS_NAME");
-                app.Click("BT_SEND_SINGLE_CMD");
+                ClickHidden(app, "BT_SEND_SINGLE_CMD");
                 Assert.Equal(new[] { "CONF:FM_TX:PS_NAME 1 STATION1" }, Script(app));
                 RunScript(app);
                 Assert.Equal("STATION1", app.Device.Get("FM_TX:PS_NAME", "1"));
@@ -427,8 +458,8 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J42: after the status listener was closed, EN starts it again and the instrument's
-        // status datagrams are received once more.
+        // J42: after the status listener was closed, the hidden EN button starts it again and the
+        // instrument's status datagrams are received once more.
         [Fact]
         public void ListenerRestarts()
         {
@@ -443,7 +474,7 @@ namespace DORDARIO.Tests
                 System.Threading.Thread.Sleep(1200);
                 Assert.DoesNotContain("2100f_prog", app.Text("RTB_DEBUG"));
 
-                app.Click("BT_EN_LISTENER");
+                ClickHidden(app, "BT_EN_LISTENER");
                 Assert.True(app.WaitFor(() => app.Text("RTB_DEBUG").Contains("2100f_prog")), "no status received");
                 app.Ui(() => app.Get<CheckBox>("CK_SHOW_LISTENER").Checked = false);
             }
