@@ -1815,6 +1815,18 @@ namespace DORDARIO
             RB_AA_TRIG_R.Checked = Int32.Parse( str ) == 1;
             str = inih.IniReadValue( "AA_PARAMS", "AA_TRIG_OFF", "0" );
             RB_AA_TRIG_OFF.Checked = Int32.Parse( str ) == 1;
+            str = inih.IniReadValue( "AA_PARAMS", "AA_CH_L", "0" );
+            RB_LEFT_ADO.Checked = Int32.Parse( str ) == 1;
+            str = inih.IniReadValue( "AA_PARAMS", "AA_CH_R", "0" );
+            RB_RIGHT_ADO.Checked = Int32.Parse( str ) == 1;
+            str = inih.IniReadValue( "AA_PARAMS", "AA_CH_BOTH", "0" );
+            RB_BOTH_ADO.Checked = Int32.Parse( str ) == 1;
+
+            str = inih.IniReadValue( "AA_PARAMS", "AA_DATA_SIZE_IDX", CB_AA_DATA_SIZE.SelectedIndex.ToString( ) );
+            CB_AA_DATA_SIZE.SelectedIndex = set_selected_index( CB_AA_DATA_SIZE, Int32.Parse( str ) );
+
+            str = inih.IniReadValue( "AA_PARAMS", "AA_WIN_IDX", CB_ADO_WINDOW.SelectedIndex.ToString( ) );
+            CB_ADO_WINDOW.SelectedIndex = set_selected_index( CB_ADO_WINDOW, Int32.Parse( str ) );
 
             str = inih.IniReadValue( "AA_PARAMS", "AA_REF_FREQ_L", NUM_ADO_REF_FREQ_L.Value.ToString( ) );
             NUM_ADO_REF_FREQ_L.Value = set_str_to_num_val( str, NUM_ADO_REF_FREQ_L );

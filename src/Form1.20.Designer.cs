@@ -265,6 +265,7 @@ namespace DORDARIO
             // 
             // DGRID_RX_RDS_GRB
             // 
+            this.DGRID_RX_RDS_GRB.AllowUserToAddRows = false;
             this.DGRID_RX_RDS_GRB.AllowUserToDeleteRows = false;
             this.DGRID_RX_RDS_GRB.AllowUserToResizeColumns = false;
             this.DGRID_RX_RDS_GRB.AllowUserToResizeRows = false;
@@ -293,6 +294,8 @@ namespace DORDARIO
             this.GR_13B,
             this.GR_14B,
             this.GR_15B });
+            // One row of counts, which the decoder writes (Rows[0]).
+            this.DGRID_RX_RDS_GRB.Rows.Add();
             this.DGRID_RX_RDS_GRB.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DGRID_RX_RDS_GRB.EnableHeadersVisualStyles = false;
             this.DGRID_RX_RDS_GRB.GridColor = System.Drawing.Color.Gray;
@@ -432,6 +435,7 @@ namespace DORDARIO
             // 
             // DGRID_RX_RDS_GRA
             // 
+            this.DGRID_RX_RDS_GRA.AllowUserToAddRows = false;
             this.DGRID_RX_RDS_GRA.AllowUserToDeleteRows = false;
             this.DGRID_RX_RDS_GRA.AllowUserToResizeColumns = false;
             this.DGRID_RX_RDS_GRA.AllowUserToResizeRows = false;
@@ -460,6 +464,8 @@ namespace DORDARIO
             this.GR_13A,
             this.GR_14A,
             this.GR_15A });
+            // One row of counts, which the decoder writes (Rows[0]).
+            this.DGRID_RX_RDS_GRA.Rows.Add();
             this.DGRID_RX_RDS_GRA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DGRID_RX_RDS_GRA.EnableHeadersVisualStyles = false;
             this.DGRID_RX_RDS_GRA.GridColor = System.Drawing.Color.Gray;

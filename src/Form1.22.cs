@@ -563,9 +563,10 @@ namespace DORDARIO
                     {
                         string fname = row["fname"].ToString();
                         // Sizes come in bytes and are shown in MiB. For example, 3145728 bytes /
-                        // 1048576 gives 3.00, formatted as "    3.00 MB  " before the name.
+                        // 1048576 gives 3.00, formatted as "    3.00 MB\t" before the name; delete and the
+                        // duplicate check take the name after the tab.
                         double value = Convert.ToDouble(row["size"]) / (1024.0 * 1024.0);
-                        string listboxStr = string.Format("{0,8:F2} MB  ", value) + fname;
+                        string listboxStr = string.Format("{0,8:F2} MB\t", value) + fname;
 
                         LST_CNTS_FILES.Items.Add(listboxStr);
                     }
@@ -677,6 +678,7 @@ namespace DORDARIO
 
             gFileListingFlag = 0;
             BT_FDN_ABORT.Text = "ABORT";
+            BT_FDN_ABORT.Enabled = true;
         }
 
         void listup_contents_old()

@@ -414,6 +414,9 @@ namespace DORDARIO
             // Clears the measurement guard in case an aborted thread left it set, which would
             // otherwise block every later measurement packet.
             parsing_meas_val_flag = 0;
+            // A listener that is still running keeps its socket: replacing the socket under it and
+            // aborting it while it waits in Receive crashes Mono (file/save manager close).
+            if (thr_udp_listener != null && thr_udp_listener.IsAlive) return;
 
             try { set_listener_ip_port(TB_SERVER_IP.Text); }
             catch (Exception err) { }

@@ -34,6 +34,7 @@ namespace DORDARIO
 
             // The settings files live under the user's documents folder, which nothing else creates.
             System.IO.Directory.CreateDirectory(dir_saved);
+            TB_SAVED_PATH.Text = dir_saved;
             open_ini_util();
         }
 

@@ -311,9 +311,9 @@ namespace DORDARIO
                 _textAppender = new SetTextDelegate(SetText);
             }
 
-            if (ctrl.InvokeRequired)
+            if (InvokeRequired)
             {
-                ctrl.Invoke(_textAppender, ctrl, c, s);
+                Invoke(_textAppender, ctrl, c, s);
             }
             else
             {
@@ -692,7 +692,7 @@ namespace DORDARIO
 
                                                 // The FFT runs only on complete frames, after the
                                                 // charts have been fed.
-                                                Invoke((Action)do_exo_fft);
+                                                do_exo_fft();
 
 
                                                 // Any failure while drawing or in the FFT is

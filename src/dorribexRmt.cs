@@ -506,9 +506,9 @@ namespace DORDARIO.Modul_Rmt
                 if (_TextSetter == null)
                 { _TextSetter = new SetText_Delegate(Dlg_SetText); }
 
-                if (ctrl.InvokeRequired)
+                if ((ctrl.TopLevelControl ?? ctrl).InvokeRequired)
                 {
-                    ctrl.Invoke(_TextSetter, ctrl, text);
+                    (ctrl.TopLevelControl ?? ctrl).Invoke(_TextSetter, ctrl, text);
                 }
                 else
                 {

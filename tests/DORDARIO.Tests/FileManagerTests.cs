@@ -95,6 +95,7 @@ namespace DORDARIO.Tests
                 Assert.Equal("tone.wav", app.Text("CB_FM_CH1_CNTS"));
                 Assert.Equal("station.rds", app.Text("CB_TX_RDS2_FNAME"));
                 Assert.Equal("Free Space:7.998 GB / Total Space:8.000 GB", app.Text("LB_FDISK_TOT_SIZE"));
+                app.Click("BT_CLOSE_FMAN");
             }
         }
 
@@ -116,6 +117,8 @@ namespace DORDARIO.Tests
                 Assert.True(app.WaitFor(() => Listed(app).Length == 2), "not listed");
                 Assert.Equal(File.ReadAllBytes(wav), app.Device.GetFile("song.wav"));
                 Assert.Equal(File.ReadAllBytes(rds), app.Device.GetFile("news.rds"));
+                Assert.True(app.Get<System.Threading.Thread>("file_down_thr").Join(10000));
+                app.Click("BT_CLOSE_FMAN");
             }
         }
 
@@ -138,6 +141,8 @@ namespace DORDARIO.Tests
                 Assert.True(app.WaitFor(() => Listed(app).Length == 1), "list not refreshed");
                 Assert.Null(app.Device.GetFile("old.wav"));
                 Assert.NotNull(app.Device.GetFile("keep.rds"));
+                app.Answer = DialogResult.OK;
+                app.Click("BT_CLOSE_FMAN");
             }
         }
 
@@ -158,6 +163,8 @@ namespace DORDARIO.Tests
                 Assert.True(app.WaitFor(() => Listed(app).Length == 0), "list not refreshed");
                 Assert.Null(app.Device.GetFile("a.wav"));
                 Assert.True(app.WaitFor(() => app.Text("LB_FDISK_TOT_SIZE").StartsWith("Free Space:8.000 GB")));
+                app.Answer = DialogResult.OK;
+                app.Click("BT_CLOSE_FMAN");
             }
         }
 
@@ -183,6 +190,8 @@ namespace DORDARIO.Tests
                 Assert.Null(app.Device.GetFile("next.wav"));
                 Assert.Equal("ABORT", app.Text("BT_FDN_ABORT"));
                 Assert.True(app.Ui(() => app.Get<Button>("BT_FDN_ABORT").Enabled));
+                app.Click("BT_CLOSE_FMAN");
+                File.Delete(big);
             }
         }
 
@@ -219,12 +228,53 @@ namespace DORDARIO.Tests
                     app.Click("BT_EXTRACT_SAVED_FILE");
                     Assert.True(app.WaitFor(() => File.Exists(Path.Combine(SavedDir, name))), "slot not extracted");
                     Assert.Equal(data, File.ReadAllBytes(Path.Combine(SavedDir, name)));
+                    app.Answer = DialogResult.OK;
+                    app.Click("BT_CLOSE_SAVE_RECAL");
                 }
             }
             finally
             {
                 File.Delete(pcFile);
                 File.Delete(Path.Combine(SavedDir, name));
+            }
+        }
+
+        // J32: a device slot and a PC parameter file are renamed from the manager.
+        [Fact]
+        public void SaveRecallManagerRenamesSlotsAndPcFiles()
+        {
+            string name = "ren" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string pcFile = Path.Combine(SavedDir, name + ".sav");
+            try
+            {
+                using (App app = new App())
+                {
+                    Directory.CreateDirectory(SavedDir);
+                    File.WriteAllBytes(pcFile, new byte[5]);
+                    Connect(app);
+                    app.Ui(() => app.Get<ToolStripMenuItem>("saveRecallToolStripMenuItem").PerformClick());
+
+                    app.Ui(() => app.Get<ListBox>("LIST_SAVED_DORRIBEX").SelectedIndex = 2);
+                    app.Click("BT_RENAME_SAVED_DORRIBEX");
+                    app.Ui(() => app.Get<TextBox>("TB_RENAME_SAVED_NEW_FNAME").Text = "morning show");
+                    app.Click("BT_RENAME_SAVED_OK");
+                    Assert.Equal("morning show", app.Device.Get("SETUP:SAVE_NAME", "", "2"));
+                    Assert.Equal("morning show", app.Ui(() => app.Get<ListBox>("LIST_SAVED_DORRIBEX").Items[2].ToString()));
+
+                    app.Click("BT_UPDATE_SAVELIST_PC");
+                    app.Ui(() => app.Get<ListBox>("LIST_SAVED_PC").SelectedItem = name + ".sav");
+                    app.Click("BT_RENAME_SAVED_PC");
+                    app.Ui(() => app.Get<TextBox>("TB_RENAME_SAVED_NEW_FNAME").Text = name + ".set");
+                    app.Click("BT_RENAME_SAVED_OK");
+                    Assert.True(File.Exists(Path.Combine(SavedDir, name + ".set")));
+                    Assert.Contains(name + ".set", app.Ui(() => app.Get<ListBox>("LIST_SAVED_PC").Items.Cast<object>().Select(o => o.ToString()).ToArray()));
+                    app.Click("BT_CLOSE_SAVE_RECAL");
+                }
+            }
+            finally
+            {
+                File.Delete(pcFile);
+                File.Delete(Path.Combine(SavedDir, name + ".set"));
             }
         }
 
@@ -325,6 +375,7 @@ namespace DORDARIO.Tests
                 app.Click("BT_CLOSE_FMAN");
                 Assert.True(app.WaitFor(() => app.Device.Get("TX:RF_OUT", "1") == "ON"), "not restarted");
                 Assert.Equal("ON", app.Text("LB_TX_ON"));
+                app.Answer = DialogResult.OK;
             }
         }
 
@@ -361,6 +412,9 @@ namespace DORDARIO.Tests
                 PickFiles(app, song);
                 app.Click("BT_DL_FILES");
                 Assert.True(app.WaitFor(() => (app.Device.GetFile("song.wav") ?? new byte[0]).Length == 2000), "not replaced");
+                Assert.True(app.Get<System.Threading.Thread>("file_down_thr").Join(10000));
+                app.Answer = DialogResult.OK;
+                app.Click("BT_CLOSE_FMAN");
             }
         }
     }

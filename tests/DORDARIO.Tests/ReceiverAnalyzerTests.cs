@@ -13,9 +13,10 @@ namespace DORDARIO.Tests
         // Transmits FM channel 1 (87.7 MHz by default) through the program: FM selected, TX started.
         static void TransmitChannel1(App app)
         {
+            app.Click("BT_SEL_MAIN_FM");
             app.Ui(() => app.Get<RadioButton>("RB_FM_1").Checked = true);
             app.Click("BT_FM_TX_START");
-            Assert.True(app.WaitFor(() => app.Device.Get("TX:RF_OUT", "1") == "ON"), "TX 1 not on " + app.Text("LB_TX_ON") + " en=" + app.Get<int>("gTxCH1_EN") + " fm=" + app.Ui(() => app.Get<RadioButton>("RB_FM_1").Checked) + " lic=" + string.Join(",", app.Get<int[]>("fmrds_lic_val")) + " msgs=" + string.Join(";", app.Messages));
+            Assert.True(app.WaitFor(() => app.Device.Get("TX:RF_OUT", "1") == "ON"), "TX 1 not on " + app.Text("LB_TX_ON") + " tab=" + app.Ui(() => app.Get<TabControl>("TAB_MAIN_MENU").SelectedIndex) + " en=" + app.Get<int>("gTxCH1_EN") + " ws=" + app.Text("TB_WS_FNAME") + " msgs=" + string.Join(";", app.Messages));
         }
 
         // Shows the receiver tab, tunes it to channel 1 and starts it.
@@ -33,14 +34,11 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                string closing = "";
-                app.Ui(() => app.Get<Label>("LB_RX_ON").TextChanged += (s, e) => closing += "\n##RX " + app.Get<Label>("LB_RX_ON").Text + Environment.StackTrace);
-                app.Ui(() => app.Get<Label>("LB_TX_ON").TextChanged += (s, e) => closing += "\n##TX " + app.Get<Label>("LB_TX_ON").Text + Environment.StackTrace);
                 app.Connect();
-                try { TransmitChannel1(app); } catch (Exception ex) { throw new Exception(closing, ex); }
+                TransmitChannel1(app);
                 app.Click("BT_SEL_MAIN_FM_RCV");
                 app.Click("BT_RX_START");
-                Assert.True(app.Text("LB_RX_ON")=="ON", app.Text("LB_RX_ON") + " lic=" + string.Join(",", app.Get<int[]>("fmrds_lic_val")) + " msgs=" + string.Join(";", app.Messages) + closing);
+                Assert.Equal("ON", app.Text("LB_RX_ON"));
                 Assert.Equal("YES", app.Device.Get("FM_RX:ENABLE"));
                 app.Ui(() => app.Get<NumericUpDown>("NUM_RX_FMRDS_FREQ").Value = 87.7m);
                 app.Ui(() => app.Get<NumericUpDown>("NUM_RX_VOL").Value = 8);
@@ -48,13 +46,34 @@ namespace DORDARIO.Tests
                 Assert.Equal("8", app.Device.Get("FM_RX:VOLUME"));
                 string expected = app.Device.Get("FM_RX:RSSI");
                 Assert.NotEqual("0", expected);
-                Assert.True(app.WaitFor(() => app.Text("LB_FM_RX_RSSI") == expected), "RSSI label: " + app.Text("LB_FM_RX_RSSI"));
+                Assert.True(app.WaitFor(() => app.Text("LB_FM_RX_RSSI") == expected), app.Text("LB_FM_RX_RSSI"));
 
                 app.Click("BT_RX_START");
                 Assert.Equal("NO", app.Device.Get("FM_RX:ENABLE"));
             }
         }
-    
+
+        // J19/J23/J21: without the receiver and analyzer options their start buttons do nothing,
+        // and an RDS recording needs the receiver on.
+        [Fact]
+        public void ReceiverAndAnalyzerStayOffWithoutTheirOptions()
+        {
+            using (App app = new App(false))
+            {
+                app.Connect();
+                app.Click("BT_SEL_MAIN_FM_RCV");
+                app.Click("BT_RX_START");
+                app.Click("BT_RX_RDS_START_DUMP");
+                Assert.True(app.Shown("Turn RX on first"));
+                app.Click("BT_SEL_MAIN_AUDIO_ANAL");
+                app.Click("BT_ADO_START");
+                Assert.Equal("OFF", app.Text("LB_RX_ON"));
+                Assert.Equal("OFF", app.Text("LB_AA_ON"));
+                Assert.Equal("NO", app.Device.Get("FM_RX:ENABLE"));
+                Assert.Equal("NO", app.Device.Get("AUDIO:ENABLE"));
+            }
+        }
+
         // J20: tuned to channel 1, the receiver decodes its RDS: PI, PS, PTY name and radio text
         // appear in the RX panel, and the raw groups in the monitor.
         [Fact]
@@ -63,19 +82,56 @@ namespace DORDARIO.Tests
             using (App app = new App())
             {
                 app.Connect();
-                app.Ui(() => app.Get<RadioButton>("RB_RDS1_RT").PerformClick());
+                const string rt = "Radio text for the receiver";
+                app.Ui(() =>
+                {
+                    app.Get<RadioButton>("RB_RDS1_RT").PerformClick();
+                    app.Get<RichTextBox>("RTB_RDS1_RT_TEXT").Text = rt;
+                });
                 TransmitChannel1(app);
                 ListenToChannel1(app);
-                string ps = app.Text("TB_RDS1_PS_NAME"), pty = app.Text("CB_RDS1_PRG_TYPE"), rt = app.Text("RTB_RDS1_RT_TEXT");
+                string ps = app.Text("TB_RDS1_PS_NAME"), pty = app.Text("CB_RDS1_PRG_TYPE");
                 Assert.True(app.WaitFor(() => app.Text("TB_RCV_RDS_PS") == ps), app.Text("TB_RCV_RDS_PS"));
                 Assert.Equal(pty, app.Text("LB_RX_RDS_PTYPE_DUMMY"));
-                Assert.Equal("0xE001", app.Text("TB_RCV_RDS_PICODE"));
+                Assert.Equal("0x" + app.Text("NUM_RDS1_PID"), app.Text("TB_RCV_RDS_PICODE"));
                 Assert.True(app.WaitFor(() => app.Text("RTB_RX_RDS_RT").StartsWith(rt)), app.Text("RTB_RX_RDS_RT"));
                 Assert.Contains(" 00A ", app.Text("RTB_RX_RDS_MON"));
                 // Group counts: 0A and 2A arrive, 0B does not.
                 DataGridView grA = app.Get<DataGridView>("DGRID_RX_RDS_GRA"), grB = app.Get<DataGridView>("DGRID_RX_RDS_GRB");
-                Assert.True(false, app.Ui(() => grA.Rows.Count + " " + grA.AllowUserToAddRows + " " + (grA.Rows.Count > 0 ? grA.Rows[0].IsNewRow + " v=" + grA.Rows[0].Cells[0].Value : "") + " cnt=" + string.Join(",", app.Get<dorribexRds>("rx_rds_info").GROUP_NUM)));
+                Assert.True(app.Ui(() => int.Parse((string)grA.Rows[0].Cells[0].Value) > 0 && int.Parse((string)grA.Rows[0].Cells[2].Value) > 0));
                 Assert.Equal("", app.Ui(() => grB.Rows[0].Cells[0].Value ?? ""));
+            }
+        }
+
+        // J20: HOLD freezes the decoded display while reception goes on; CLEAR empties the display
+        // and the group counts.
+        [Fact]
+        public void RdsHoldFreezesAndClearEmptiesDisplay()
+        {
+            using (App app = new App())
+            {
+                app.Connect();
+                TransmitChannel1(app);
+                ListenToChannel1(app);
+                string ps = app.Text("TB_RDS1_PS_NAME");
+                Assert.True(app.WaitFor(() => app.Text("TB_RCV_RDS_PS") == ps));
+                app.Ui(() =>
+                {
+                    app.Get<CheckBox>("CK_RX_RDS_HOLD").Checked = true;
+                    app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "HELD";
+                });
+                Assert.Equal("HELD", app.Device.Get("FM_TX:PS_NAME", "1"));
+                System.Threading.Thread.Sleep(2000);
+                Assert.Equal(ps, app.Text("TB_RCV_RDS_PS"));
+                app.Ui(() => app.Get<CheckBox>("CK_RX_RDS_HOLD").Checked = false);
+                Assert.True(app.WaitFor(() => app.Text("TB_RCV_RDS_PS") == "HELD"));
+
+                DataGridView grA = app.Get<DataGridView>("DGRID_RX_RDS_GRA");
+                Assert.Equal("||", app.Ui(() =>
+                {
+                    app.Get<Button>("BT_RX_RDS_CLEAR").PerformClick();
+                    return app.Text("TB_RCV_RDS_PS") + "|" + grA.Rows[0].Cells[0].Value + "|" + app.Text("RTB_RX_RDS_MON");
+                }));
             }
         }
 
@@ -179,9 +235,7 @@ namespace DORDARIO.Tests
                 Assert.InRange(Num(app.Text("TB_AA_AUDIO_VRMS_R")), 0, rms / 100);
 
                 Chart wave = app.Get<Chart>("CHR_AUDIO_SIGNAL"), spec = app.Get<Chart>("CHR_AUDIO_SPEC");
-                dorribexAudioAnalyzer aa0 = app.Get<dorribexAudioAnalyzer>("audioAnalyzer");
-                Assert.True(app.WaitFor(() => app.Ui(() => wave.Series[0].Points.Count == 2048 && spec.Series[1].Points.Count == 950)),
-                  app.Ui(() => wave.Series[0].Points.Count + " " + spec.Series[0].Points.Count + " " + spec.Series[1].Points.Count + " st=" + aa0.gAa_started + " get=" + aa0.gAudio_Get_Cnt + " idx=" + aa0.gAdo_buf_idx + " size=" + aa0.gAaDataSize + "/" + aa0.gNewAaDataSize + " to=" + aa0.gGetWavedata_tout + " proc=" + aa0.gflag_proc_wave + " upd=" + aa0.flag_wav_updtaed + " stop=" + app.Get<object>("rmt").GetType().GetField("gStopSync").GetValue(app.Get<object>("rmt"))));
+                Assert.True(app.WaitFor(() => app.Ui(() => wave.Series[0].Points.Count == 2048 && spec.Series[1].Points.Count == 950)));
                 double peak = app.Ui(() => Enumerable.Range(0, 2048).Max(k => wave.Series[0].Points[k].YValues[0]));
                 Assert.InRange(peak, rms * Math.Sqrt(2) * 0.98, rms * Math.Sqrt(2) * 1.02);
                 Assert.True(app.WaitFor(() => app.Text("LB_SPTR_PK_X").EndsWith(" @64") && app.Text("LB_SPTR_PK_Y").EndsWith(" @64")),

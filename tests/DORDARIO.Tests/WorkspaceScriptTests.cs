@@ -105,7 +105,8 @@ namespace DORDARIO.Tests
         }
 
         // J34 (issue): a workspace saved through WORKSPACE > Save As and opened again through
-        // WORKSPACE > Open gives back the values it held, and they reach the instrument.
+        // WORKSPACE > Open gives back the values it held (transmitter, RDS, audio analyzer), and
+        // they reach the instrument.
         [Fact]
         public void SavedWorkspaceOpensWithItsValues()
         {
@@ -114,19 +115,31 @@ namespace DORDARIO.Tests
             {
                 app.Connect();
                 SetNum(app, "NUM_FM1_FREQ", 95.5m);
-                app.Ui(() => app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "BENCH");
+                app.Ui(() =>
+                {
+                    app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "BENCH";
+                    app.Get<ComboBox>("CB_ADO_WINDOW").SelectedIndex = 3;
+                    app.Get<RadioButton>("RB_RIGHT_ADO").Checked = true;
+                });
                 AnswerFileDialog(app, ws);
                 Menu(app, "saveAsToolStripMenuItem");
                 Assert.True(File.Exists(ws), "workspace not written");
 
                 SetNum(app, "NUM_FM1_FREQ", 100.1m);
-                app.Ui(() => app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "OTHER");
+                app.Ui(() =>
+                {
+                    app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "OTHER";
+                    app.Get<ComboBox>("CB_ADO_WINDOW").SelectedIndex = 1;
+                    app.Get<RadioButton>("RB_LEFT_ADO").Checked = true;
+                });
                 AnswerFileDialog(app, ws);
                 Menu(app, "openWorkspaceToolStripMenuItem");
 
                 Assert.Equal(95.5m, Num(app, "NUM_FM1_FREQ"));
                 Assert.Equal("BENCH", app.Text("TB_RDS1_PS_NAME"));
                 Assert.Equal("95.5", app.Device.Get("FM_TX:FREQ", "1"));
+                Assert.Equal(3, app.Ui(() => app.Get<ComboBox>("CB_ADO_WINDOW").SelectedIndex));
+                Assert.True(app.Ui(() => app.Get<RadioButton>("RB_RIGHT_ADO").Checked));
                 Assert.StartsWith(Path.GetFileName(ws), app.Text("TB_WS_TITLE"));
             }
             File.Delete(ws);
