@@ -10,13 +10,20 @@ namespace DORDARIO.Tests
 {
     public class ReceiverAnalyzerTests
     {
+        // Connects from the program's own start values: no last workspace is opened on connect.
+        static void Connect(App app)
+        {
+            app.Ui(() => app.Get<CheckBox>("CK_LOAD_LAST_WS").Checked = false);
+            app.Connect();
+        }
+
         // Transmits FM channel 1 (87.7 MHz by default) through the program: FM selected, TX started.
         static void TransmitChannel1(App app)
         {
             app.Click("BT_SEL_MAIN_FM");
             app.Ui(() => app.Get<RadioButton>("RB_FM_1").Checked = true);
             app.Click("BT_FM_TX_START");
-            Assert.True(app.WaitFor(() => app.Device.Get("TX:RF_OUT", "1") == "ON"), "TX 1 not on " + app.Text("LB_TX_ON") + " tab=" + app.Ui(() => app.Get<TabControl>("TAB_MAIN_MENU").SelectedIndex) + " en=" + app.Get<int>("gTxCH1_EN") + " ws=" + app.Text("TB_WS_FNAME") + " msgs=" + string.Join(";", app.Messages));
+            Assert.True(app.WaitFor(() => app.Device.Get("TX:RF_OUT", "1") == "ON"), "TX 1 not on");
         }
 
         // Shows the receiver tab, tunes it to channel 1 and starts it.
@@ -34,7 +41,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 TransmitChannel1(app);
                 app.Click("BT_SEL_MAIN_FM_RCV");
                 app.Click("BT_RX_START");
@@ -60,7 +67,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App(false))
             {
-                app.Connect();
+                Connect(app);
                 app.Click("BT_SEL_MAIN_FM_RCV");
                 app.Click("BT_RX_START");
                 app.Click("BT_RX_RDS_START_DUMP");
@@ -81,7 +88,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 const string rt = "Radio text for the receiver";
                 app.Ui(() =>
                 {
@@ -110,7 +117,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 TransmitChannel1(app);
                 ListenToChannel1(app);
                 string ps = app.Text("TB_RDS1_PS_NAME");
@@ -143,7 +150,7 @@ namespace DORDARIO.Tests
             string path = Path.Combine(Path.GetTempPath(), "rxaa_" + Guid.NewGuid().ToString("N") + ".rds");
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 TransmitChannel1(app);
                 ListenToChannel1(app);
                 // What BT_RX_RDS_START_DUMP does once its save dialog returns the path.
@@ -173,7 +180,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 TransmitChannel1(app);
                 app.Click("BT_SEL_MAIN_FM_RCV");
                 app.Click("BT_RX_LIST");
@@ -221,7 +228,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 TransmitLeftTone(app);
                 app.Click("BT_SEL_MAIN_AUDIO_ANAL");
                 app.Ui(() => { app.Get<CheckBox>("CK_FIND_SPTR_PEAK").Checked = true; app.Get<CheckBox>("CK_SA_MAX_HOLD").Checked = true; });
@@ -284,7 +291,7 @@ namespace DORDARIO.Tests
         {
             using (App app = new App())
             {
-                app.Connect();
+                Connect(app);
                 app.Ui(() =>
                 {
                     app.Get<RadioButton>("RB_AA_TRIG_L").Checked = true;
