@@ -879,7 +879,7 @@ namespace DORDARIO
                     {
 
                         // Only the text after the last tab is sent as the file name. That matches
-                        // the "NNN size MB\t" lines built by listup_contents_old.
+                        // the "size MB\t" lines built by listup_contents and listup_contents_old.
                         string[] strFilenameCut = System.Text.RegularExpressions.Regex.Split(LST_XFER_FILES.Items[del_count].ToString(), "\t");
                         string strFilenameOnly = strFilenameCut[strFilenameCut.Length - 1];
                         rmt.query_remote_cmd(CMD_FDSIK_FILE_DELETE + strFilenameOnly);
