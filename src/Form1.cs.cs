@@ -390,6 +390,8 @@ namespace DORDARIO
             this.LB_ICON_EXPLAIN.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
             this.LB_ICON_EXPLAIN.ForeColor = System.Drawing.Color.White;
             this.LB_ICON_EXPLAIN.Location = new System.Drawing.Point(310, 5);
+            // at least 1 pixel wide: Mono unmaps a zero-sized window and then stacks the later controls of the form above everything
+            this.LB_ICON_EXPLAIN.MinimumSize = new System.Drawing.Size(1, 0);
             this.LB_ICON_EXPLAIN.Name = "LB_ICON_EXPLAIN";
             this.LB_ICON_EXPLAIN.Size = new System.Drawing.Size(0, 14);
             this.LB_ICON_EXPLAIN.TabIndex = 0;
