@@ -350,11 +350,11 @@ namespace DORDARIO
 
             try
             {
-                using (NAudio.Wave.Mp3FileReader mp3 = new NAudio.Wave.Mp3FileReader(openFile1.FileName))
+                using (NAudio.Wave.Mp3FileReader mp3 = new NAudio.Wave.Mp3FileReader(openFile1.FileName, mp3Format => new NLayerMp3FrameDecompressor(mp3Format)))
                 {
-                    // CreatePcmStream decodes the MP3 frames to PCM. WaveFileWriter then needs a
-                    // PCM stream to write a plain WAV, and it overwrites any existing file of that
-                    // name.
+                    // The reader decodes the MP3 frames to PCM; CreatePcmStream passes it on as it
+                    // is. WaveFileWriter needs a PCM stream to write a plain WAV, and it overwrites
+                    // any existing file of that name.
                     using (NAudio.Wave.WaveStream pcm = NAudio.Wave.WaveFormatConversionStream.CreatePcmStream(mp3))
                     {
                         NAudio.Wave.WaveFileWriter.CreateWaveFile(saveFile.FileName, pcm);

@@ -99,8 +99,8 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J28: wav and rds files picked in the upload dialog are stored on the instrument and listed.
-        // (mp3 needs NAudio's ACM decoder, which Mono lacks: the program says "No dll file".)
+        // J28: wav, rds and mp3 files picked in the upload dialog are stored on the instrument and
+        // listed; an mp3 is stored as the wav it decodes to.
         [Fact]
         public void UploadsPickedFilesToTheInstrument()
         {
@@ -108,15 +108,33 @@ namespace DORDARIO.Tests
             {
                 string wav = TempFile("song.wav", 5000);
                 string rds = TempFile("news.rds", 300);
+                // 1 s of a 440 Hz tone, MPEG-1 layer III, 32 kHz joint stereo (made with lame)
+                string mp3 = Path.Combine(Path.GetDirectoryName(wav), "tone.mp3");
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(App).Assembly.Location), "Data", "tone.mp3"), mp3);
                 Connect(app);
                 OpenFileManager(app);
 
-                PickFiles(app, wav, rds);
+                PickFiles(app, wav, rds, mp3);
                 app.Click("BT_DL_FILES");
 
-                Assert.True(app.WaitFor(() => Listed(app).Length == 2), "not listed");
+                Assert.True(app.WaitFor(() => Listed(app).Length == 3), "not listed");
                 Assert.Equal(File.ReadAllBytes(wav), app.Device.GetFile("song.wav"));
                 Assert.Equal(File.ReadAllBytes(rds), app.Device.GetFile("news.rds"));
+                Assert.Contains("tone.wav", app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").Items.Cast<object>().Select(o => o.ToString()).ToArray()));
+                using (var reader = new NAudio.Wave.WaveFileReader(new MemoryStream(app.Device.GetFile("tone.wav"))))
+                {
+                    Assert.Equal(NAudio.Wave.WaveFormatEncoding.Pcm, reader.WaveFormat.Encoding);
+                    Assert.Equal(32000, reader.WaveFormat.SampleRate);
+                    Assert.Equal(2, reader.WaveFormat.Channels);
+                    // the tone's second, give or take the encoder's delay and padding (a few frames)
+                    Assert.InRange(reader.TotalTime.TotalSeconds, 1.0, 1.2);
+                    // the left channel crosses zero 880 times a second
+                    short[] left = new short[32000];
+                    byte[] frame = new byte[4];
+                    for (int i = 0; i < left.Length && reader.Read(frame, 0, 4) == 4; i++) left[i] = BitConverter.ToInt16(frame, 0);
+                    int crossings = Enumerable.Range(4000, 16000).Count(i => (left[i] < 0) != (left[i + 1] < 0));
+                    Assert.InRange(crossings, 430, 450);
+                }
                 Assert.True(app.Get<System.Threading.Thread>("file_down_thr").Join(10000));
                 app.Click("BT_CLOSE_FMAN");
             }
