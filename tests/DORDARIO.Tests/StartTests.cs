@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,6 +23,38 @@ namespace DORDARIO.Tests
                 app.Connect();
                 Assert.Contains("DORRIBEX2100F", app.Ui(() => app.Form.Text));
                 Assert.Equal("87.7", app.Device.Get("FM_TX:FREQ", "1"));
+            }
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+        [DllImport("libX11.so.6")] static extern int XFree(IntPtr data);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+
+        // J1: the connect box and the workspace controls lie where a user clicks them: the form's
+        // windows stack in the designer's order, under Mono's X11 driver too (a zero-sized label
+        // once let the menu strip, the tabs and the status bar cover them).
+        [Fact]
+        public void FormWindowsStackInTheDesignersOrder()
+        {
+            using (App app = new App())
+            {
+                Type hwnd = typeof(Control).Assembly.GetType("System.Windows.Forms.Hwnd");
+                Func<IntPtr, string, IntPtr> xWindow = (handle, field) => (IntPtr)hwnd.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(hwnd.GetMethod("ObjectFromHandle").Invoke(null, new object[] { handle }));
+                List<IntPtr> designer = app.Ui(() => app.Form.Controls.Cast<Control>().Where(c => c.Visible)
+                    .Select(c => xWindow(c.Handle, "whole_window")).ToList());
+                IntPtr client = app.Ui(() => xWindow(app.Form.Handle, "client_window"));
+
+                IntPtr display = XOpenDisplay(IntPtr.Zero);
+                XQueryTree(display, client, out _, out _, out IntPtr children, out int count);
+                // X lists the children bottom first; the designer puts the top one first.
+                List<IntPtr> stacked = Enumerable.Range(0, count).Select(i => Marshal.ReadIntPtr(children, i * IntPtr.Size)).Reverse().ToList();
+                XFree(children);
+                XCloseDisplay(display);
+
+                Assert.Contains(app.Ui(() => xWindow(app.Get<Control>("GRB_CON_DORRIBEX").Handle, "whole_window")), designer);
+                Assert.Equal(designer, stacked.Where(designer.Contains));
             }
         }
 
