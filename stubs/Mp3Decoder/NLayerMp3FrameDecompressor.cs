@@ -51,7 +51,6 @@ namespace DORDARIO
         private class FrameBits : IMpegFrame
         {
             private Mp3Frame frame;
-            private byte[] data;
             private int readOffset;
             private ulong bitBucket;
             private int bitsInBucket;
@@ -61,7 +60,6 @@ namespace DORDARIO
                 set
                 {
                     frame = value;
-                    data = value.RawData;
                     Reset();
                 }
             }
@@ -92,13 +90,13 @@ namespace DORDARIO
 
             public int SampleRateIndex
             {
-                get { return (data[2] >> 2) & 3; }
+                get { return (frame.RawData[2] >> 2) & 3; }
             }
 
             public int SampleRate { get { return frame.SampleRate; } }
             public int BitRate { get { return frame.BitRate; } }
             public int BitRateIndex { get { return frame.BitRateIndex; } }
-            public int FrameLength { get { return data.Length; } }
+            public int FrameLength { get { return frame.RawData.Length; } }
             public int SampleCount { get { return frame.SampleCount; } }
             public int ChannelModeExtension { get { return frame.ChannelExtension; } }
             public bool IsCopyrighted { get { return frame.Copyright; } }
@@ -117,7 +115,7 @@ namespace DORDARIO
                 while (bitsInBucket < bitCount)
                 {
                     // Past the frame's end the decoder reads zeros.
-                    bitBucket = (bitBucket << 8) | (readOffset < data.Length ? data[readOffset] : (byte)0);
+                    bitBucket = (bitBucket << 8) | (readOffset < frame.RawData.Length ? frame.RawData[readOffset] : (byte)0);
                     readOffset++;
                     bitsInBucket += 8;
                 }
