@@ -338,14 +338,16 @@ namespace DORDARIO
             gConvertingMp3_flag = 1;
             timer_mp3_convert.Start();
             }));
-            // The dialogs are never shown; they only hold the source and target names. The Replace
+            // The dialogs are never shown; they only hold the source and target names. Mono builds
+            // a dialog's form and controls when it is made, and doing that on this worker thread
+            // corrupts the native heap, so both are made on the UI thread. The Replace
             // call changes every ".mp3" in the path, including one in a folder name, and it
             // matches case exactly, so "A.MP3" keeps its name and the writer would target the
             // input file itself.
-            OpenFileDialog openFile1 = new OpenFileDialog();
+            OpenFileDialog openFile1 = (OpenFileDialog)Invoke((Func<OpenFileDialog>)(() => new OpenFileDialog()));
             openFile1.FileName = mp3_fname;
 
-            SaveFileDialog saveFile = new SaveFileDialog();
+            SaveFileDialog saveFile = (SaveFileDialog)Invoke((Func<SaveFileDialog>)(() => new SaveFileDialog()));
             saveFile.FileName = mp3_fname.Replace(".mp3", ".wav");
 
             try
