@@ -246,6 +246,8 @@ namespace DORDARIO.Tests
                 app.Ui(() => app.Get<TextBox>("TB_RDS1_PS_NAME").Text = "CHANGED");
                 app.Answer = DialogResult.Yes;
                 Menu(app, "loadDefaultToolStripMenuItem");
+                // the unsaved changes are not saved when the program disconnects at the end
+                app.Answer = DialogResult.No;
 
                 Assert.Equal(87.7m, Num(app, "NUM_FM1_FREQ"));
                 Assert.Equal("87.7", app.Device.Get("FM_TX:FREQ", "1"));
