@@ -1409,15 +1409,15 @@ namespace DORDARIO
                             if (CK_SHOW_RX_DBG.Checked)
                                 SetText(RTB_DEBUG, Color.Yellow, "RDS_DECODE 4..\n");
 
-                            // Tag values are shown only for eRT+ mode (TAG_FLAG 1) while the tag
-                            // panel is visible. In every other case all tag labels show "-".
-                            // Within eRT+ mode, ERT_TAG_FLAG chooses which of the two label sets
-                            // is filled.
-                            if (rx_rds_info.TAG_FLAG == 1)
+                            // Tag values are shown for eRT+ mode (TAG_FLAG 1) or a registered RT+
+                            // application while the tag panel is visible. In every other case all
+                            // tag labels show "-". In eRT+ mode with ERT_TAG_FLAG set the eRT+
+                            // label set is filled, otherwise the RT+ label set.
+                            if (rx_rds_info.TAG_FLAG == 1 || rx_rds_info.RT_TAG_FLAG == 1)
                             {
                                 if(PN_RX_RDS_RTP_TAG_INFO.Visible == true)
                                 {
-                                    if (rx_rds_info.ERT_TAG_FLAG == 1)
+                                    if (rx_rds_info.TAG_FLAG == 1 && rx_rds_info.ERT_TAG_FLAG == 1)
                                     {
                                         LB_ERT_TAG0_TYPE.Text = rx_rds_info.ERT_TAG_TYPE[0].ToString();
                                         LB_ERT_TAG0_START.Text = rx_rds_info.ERT_TAG_START[0].ToString();
