@@ -500,6 +500,7 @@ namespace DORDARIO
         private void aa_chart_wave_axis()
         {
             CHR_AUDIO_SIGNAL.ChartAreas[0].AxisX.CustomLabels.Clear();
+            CHR_AUDIO_SIGNAL.ChartAreas[1].AxisX.CustomLabels.Clear();
 
             // These defaults apply when the data size text is none of the four listed sizes: 12
             // labels, each 0.5 ms apart, stepping 10 units.
@@ -549,8 +550,8 @@ namespace DORDARIO
                 // The label text is the time in milliseconds. For example, i = 3 with dft_sec =
                 // 0.0005 gives "1.5".
                 double ii = dft_sec * i * 1000;
-                // Only the first chart area's labels are cleared above, so the labels on area 1
-                // build up with each call.
+                // Both chart areas' labels are cleared above, so each call starts from empty
+                // label lists.
                 CustomLabel label_x = new CustomLabel(width_sum, width_sum_1, ii.ToString("F1"), 0, LabelMarkStyle.Box);
                 CHR_AUDIO_SIGNAL.ChartAreas[0].AxisX.CustomLabels.Add(label_x);
 
