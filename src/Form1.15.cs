@@ -115,8 +115,8 @@ namespace DORDARIO
                         break;
                     }
                 }
-                // A match on the last item, or no match at all, returns 0.
-                if (myIdx < myCB.Items.Count - 1)
+                // No match at all returns 0.
+                if (myIdx < myCB.Items.Count)
                 {
                     return myIdx;
                 }
