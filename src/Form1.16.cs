@@ -39,6 +39,8 @@ namespace DORDARIO
             // The wait window has to be removed on every exit path. Both the missing-file return
             // and the normal end call remove_wait_win.
             show_wait_win();
+            try
+            {
 
             //ファイル名チェック
             if( !File.Exists( pName ) )
@@ -1854,6 +1856,13 @@ namespace DORDARIO
             load_tmc_message( inih, 0 );
             load_tmc_message( inih, 1 );
             load_tmc_message( inih, 2 );
+            }
+            catch( Exception )
+            {
+                gOpeningWs_flag = 0;
+                remove_wait_win();
+                throw;
+            }
 
             // The wait window closes before the AF grids are filled. The grids come last so the AF
             // counts and back buffers loaded above are all final.
