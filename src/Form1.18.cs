@@ -56,13 +56,11 @@ namespace DORDARIO
         private void PN_RDS2_RT_IND_MouseClick(object sender, MouseEventArgs e)
         {
             gModified_flag = 1;
-            PN_RDS2_RT_IND_MouseClick(sender, e);
         }
 
         private void PN_RDS3_RT_IND_MouseClick(object sender, MouseEventArgs e)
         {
             gModified_flag = 1;
-            PN_RDS3_RT_IND_MouseClick(sender, e);
         }
 
         private void BT_RDS2_EON_ONOFF_Click(object sender, EventArgs e)
