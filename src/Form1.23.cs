@@ -501,26 +501,28 @@ namespace DORDARIO
                 }
             }
 
+            int prg_idx = -1;
+
             if (ch_idx == 1)
             {
                 if (prog_type.Contains("RDS") == true)
                 {
-                    myCB.SelectedIndex = fm1_rds_prg_type_t;
+                    prg_idx = fm1_rds_prg_type_t;
                 }
                 else if (prog_type.Contains("RBDS") == true)
                 {
-                    myCB.SelectedIndex = fm1_rbds_prg_type_t;
+                    prg_idx = fm1_rbds_prg_type_t;
                 }
             }
             else if (ch_idx == 2)
             {
                 if (prog_type.Contains("RDS") == true)
                 {
-                    myCB.SelectedIndex = fm2_rds_prg_type_t;
+                    prg_idx = fm2_rds_prg_type_t;
                 }
                 else if (prog_type.Contains("RBDS") == true)
                 {
-                    myCB.SelectedIndex = fm2_rbds_prg_type_t;
+                    prg_idx = fm2_rbds_prg_type_t;
                 }
 
             }
@@ -528,17 +530,18 @@ namespace DORDARIO
             {
                 if (prog_type.Contains("RDS") == true)
                 {
-                    myCB.SelectedIndex = fm3_rds_prg_type_t;
+                    prg_idx = fm3_rds_prg_type_t;
                 }
                 else if (prog_type.Contains("RBDS") == true)
                 {
-                    myCB.SelectedIndex = fm3_rbds_prg_type_t;
+                    prg_idx = fm3_rbds_prg_type_t;
                 }
             }
 
             // A remembered index that is not below the item count falls back to the first entry.
-            if (myCB.SelectedIndex < myCB.Items.Count)
+            if (prg_idx >= 0 && prg_idx < myCB.Items.Count)
             {
+                myCB.SelectedIndex = prg_idx;
                 myCB.Text = myCB.Items[myCB.SelectedIndex].ToString();
             }
             else
