@@ -52,7 +52,7 @@ namespace DORDARIO
                 }
 
             }
-            else if (CB_RDS2_EON_CH.Text.Contains("OFF"))
+            else if (BT_RDS2_EON_SW.Text.Contains("OFF"))
             {
                 if (CB_RDS2_EON_CH.Text.Contains("FM_RDS_1"))
                 {
@@ -321,6 +321,7 @@ namespace DORDARIO
             {
                 TB_WS_FNAME.Text = f_savedlg.FileName;
                 create_new_ws(TB_WS_FNAME.Text);
+                gModified_flag = 0;
 
 
                 // Deleting a workspace is allowed only while connected and with a file name set.
@@ -345,8 +346,6 @@ namespace DORDARIO
                     TB_WS_TITLE.Text = "NO NAME *";
                 }
             }
-            // The modified flag is cleared even if the user cancels the dialog.
-            gModified_flag = 0;
         }
 
         private void newWorkspaceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -574,6 +573,7 @@ namespace DORDARIO
                 // The title is set with " *" before the write. Unlike save_ws_func, it is not
                 // cleared afterwards.
                 save_ini_ws(TB_WS_FNAME.Text);
+                gModified_flag = 0;
 
 
                 if (BT_CONNECT.Text.Equals("CONNECT") || TB_WS_FNAME.Text.Length == 0)
@@ -585,13 +585,12 @@ namespace DORDARIO
                     deleteWorkspaceToolStripMenuItem.Enabled = true;
                 }
             }
-            // The utility settings and the recent list are refreshed, and the flag is cleared,
-            // even when the dialog was cancelled.
+            // The utility settings and the recent list are refreshed even when the dialog was
+            // cancelled.
             save_ini_util();
 
             save_ini_util();
             update_last_ws();
-            gModified_flag = 0;
         }
 
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
