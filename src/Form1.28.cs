@@ -300,7 +300,7 @@ namespace DORDARIO
 
             //READ: FM_TX: ERT
             query = this.rmt.query_remote_cmd("READ:FM_TX:ERT? " + tx_ch.ToString());
-            this.RDS1_RT_TEXT_t = query.Replace("\r", "").Replace("\n", "");
+            this.RDS1_eRT_TEXT_t = query.Replace("\r", "").Replace("\n", "");
 
             //READ: FM_TX: TA
             query = this.rmt.query_remote_cmd("READ:FM_TX:TA? " + tx_ch.ToString());
