@@ -205,21 +205,21 @@ namespace DORDARIO {
             CB_RDS2_PRG_TYPE.Text = CB_RDS2_PRG_TYPE.Items[CB_RDS2_PRG_TYPE.SelectedIndex].ToString();
             CB_RDS3_PRG_TYPE.Text = CB_RDS3_PRG_TYPE.Items[CB_RDS3_PRG_TYPE.SelectedIndex].ToString();
 
-            CB_RDS1_RT_TAG0_TYP.Text = CB_RDS1_PRG_TYPE.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString();
-            CB_RDS2_RT_TAG0_TYP.Text = CB_RDS2_PRG_TYPE.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString();
-            CB_RDS3_RT_TAG0_TYP.Text = CB_RDS3_PRG_TYPE.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString();
+            CB_RDS1_RT_TAG0_TYP.Text = CB_RDS1_RT_TAG0_TYP.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString();
+            CB_RDS2_RT_TAG0_TYP.Text = CB_RDS2_RT_TAG0_TYP.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString();
+            CB_RDS3_RT_TAG0_TYP.Text = CB_RDS3_RT_TAG0_TYP.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString();
 
-			CB_RDS1_RT_TAG1_TYP.Text = CB_RDS1_PRG_TYPE.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString();
-			CB_RDS2_RT_TAG1_TYP.Text = CB_RDS2_PRG_TYPE.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString();
-			CB_RDS3_RT_TAG1_TYP.Text = CB_RDS3_PRG_TYPE.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString();
+			CB_RDS1_RT_TAG1_TYP.Text = CB_RDS1_RT_TAG1_TYP.Items[CB_RDS1_RT_TAG1_TYP.SelectedIndex].ToString();
+			CB_RDS2_RT_TAG1_TYP.Text = CB_RDS2_RT_TAG1_TYP.Items[CB_RDS2_RT_TAG1_TYP.SelectedIndex].ToString();
+			CB_RDS3_RT_TAG1_TYP.Text = CB_RDS3_RT_TAG1_TYP.Items[CB_RDS3_RT_TAG1_TYP.SelectedIndex].ToString();
 
-			CB_RDS1_RT_TAG2_TYP.Text = CB_RDS1_PRG_TYPE.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString();
-			CB_RDS2_RT_TAG2_TYP.Text = CB_RDS2_PRG_TYPE.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString();
-			CB_RDS3_RT_TAG2_TYP.Text = CB_RDS3_PRG_TYPE.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString();
+			CB_RDS1_RT_TAG2_TYP.Text = CB_RDS1_RT_TAG2_TYP.Items[CB_RDS1_RT_TAG2_TYP.SelectedIndex].ToString();
+			CB_RDS2_RT_TAG2_TYP.Text = CB_RDS2_RT_TAG2_TYP.Items[CB_RDS2_RT_TAG2_TYP.SelectedIndex].ToString();
+			CB_RDS3_RT_TAG2_TYP.Text = CB_RDS3_RT_TAG2_TYP.Items[CB_RDS3_RT_TAG2_TYP.SelectedIndex].ToString();
 
-			CB_RDS1_RT_TAG3_TYP.Text = CB_RDS1_PRG_TYPE.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString();
-			CB_RDS2_RT_TAG3_TYP.Text = CB_RDS2_PRG_TYPE.Items[CB_RDS2_RT_TAG0_TYP.SelectedIndex].ToString();
-			CB_RDS3_RT_TAG0_TYP.Text = CB_RDS3_PRG_TYPE.Items[CB_RDS3_RT_TAG0_TYP.SelectedIndex].ToString();
+			CB_RDS1_RT_TAG3_TYP.Text = CB_RDS1_RT_TAG3_TYP.Items[CB_RDS1_RT_TAG3_TYP.SelectedIndex].ToString();
+			CB_RDS2_RT_TAG3_TYP.Text = CB_RDS2_RT_TAG3_TYP.Items[CB_RDS2_RT_TAG3_TYP.SelectedIndex].ToString();
+			CB_RDS3_RT_TAG3_TYP.Text = CB_RDS3_RT_TAG3_TYP.Items[CB_RDS3_RT_TAG3_TYP.SelectedIndex].ToString();
 
 			CB_RDS1_RT_TAG_TGL.Text = CB_RDS1_RT_TAG_TGL.Items[0].ToString();
 			CB_RDS2_RT_TAG_TGL.Text = CB_RDS2_RT_TAG_TGL.Items[0].ToString();
