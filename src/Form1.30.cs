@@ -277,7 +277,7 @@ namespace DORDARIO
             }
             else { RDS3_eRT_HL_t = ""; }
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:ERT? " + param_channel);
-            RDS3_RT_TEXT_t = temp_rtn_str.Replace("\r", "").Replace("\n", "");
+            RDS3_eRT_TEXT_t = temp_rtn_str.Replace("\r", "").Replace("\n", "");
 
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:TA? " + param_channel);
             CB_RDS3_EON_TA.Text = temp_rtn_str.Replace("\r","").Replace("\n","");
@@ -469,40 +469,40 @@ namespace DORDARIO
             CB_RDS3_RT_TAG0_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS3_RT_TAG0_TYP, temp_rtn_str);
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + param_channel + " 0");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG0_STR, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG0_STR));
-            RDS3_eRT_TAG0_STR_t = (int)NUM_RDS3_RT_TAG0_STR.Value;
+            RDS3_RT_TAG0_STR_t = (int)NUM_RDS3_RT_TAG0_STR.Value;
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + param_channel + " 0");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG0_LEN, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG0_LEN));
-            RDS3_eRT_TAG0_LEN_t = (int)NUM_RDS3_RT_TAG0_LEN.Value;
+            RDS3_RT_TAG0_LEN_t = (int)NUM_RDS3_RT_TAG0_LEN.Value;
 
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_TYPE? " + param_channel + " 1");
             CB_RDS3_RT_TAG1_TYP.Text = temp_rtn_str.Replace("\r", "").Replace("\n", "");
             CB_RDS3_RT_TAG1_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS3_RT_TAG1_TYP, temp_rtn_str);
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + param_channel + " 1");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG1_STR, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG1_STR));
-            RDS3_eRT_TAG1_STR_t = (int)NUM_RDS3_RT_TAG1_STR.Value;
+            RDS3_RT_TAG1_STR_t = (int)NUM_RDS3_RT_TAG1_STR.Value;
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + param_channel + " 1");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG1_LEN, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG1_LEN));
-            RDS3_eRT_TAG1_LEN_t = (int)NUM_RDS3_RT_TAG1_LEN.Value;
+            RDS3_RT_TAG1_LEN_t = (int)NUM_RDS3_RT_TAG1_LEN.Value;
 
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_TYPE? " + param_channel + " 2");
             CB_RDS3_RT_TAG2_TYP.Text = temp_rtn_str.Replace("\r", "").Replace("\n", "");
             CB_RDS3_RT_TAG2_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS3_RT_TAG2_TYP, temp_rtn_str);
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + param_channel + " 2");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG2_STR, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG2_STR));
-            RDS3_eRT_TAG2_STR_t = (int)NUM_RDS3_RT_TAG2_STR.Value;
+            RDS3_RT_TAG2_STR_t = (int)NUM_RDS3_RT_TAG2_STR.Value;
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + param_channel + " 2");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG2_LEN, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG2_LEN));
-            RDS3_eRT_TAG2_LEN_t = (int)NUM_RDS3_RT_TAG2_LEN.Value;
+            RDS3_RT_TAG2_LEN_t = (int)NUM_RDS3_RT_TAG2_LEN.Value;
 
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_TYPE? " + param_channel + " 3");
             CB_RDS3_RT_TAG3_TYP.Text = temp_rtn_str.Replace("\r", "").Replace("\n", "");
             CB_RDS3_RT_TAG3_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS3_RT_TAG3_TYP, temp_rtn_str);
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + param_channel + " 3");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG3_STR, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG3_STR));
-            RDS3_eRT_TAG3_STR_t = (int)NUM_RDS3_RT_TAG3_STR.Value;
+            RDS3_RT_TAG3_STR_t = (int)NUM_RDS3_RT_TAG3_STR.Value;
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + param_channel + " 3");
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_RT_TAG3_LEN, set_str_to_num_val(temp_rtn_str, NUM_RDS3_RT_TAG3_LEN));
-            RDS3_eRT_TAG3_LEN_t = (int)NUM_RDS3_RT_TAG3_LEN.Value;
+            RDS3_RT_TAG3_LEN_t = (int)NUM_RDS3_RT_TAG3_LEN.Value;
 
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RT_CH? " + param_channel);
             CB_RDS3_RT_CH.Text = temp_rtn_str.Replace("\r", "").Replace("\n", "");
@@ -531,8 +531,8 @@ namespace DORDARIO
             if (CB_RDS3_SEL.Text.Contains("FILE"))
             {
                 temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:RDS_FILE? " + param_channel);
+                CB_TX_RDS3_FNAME.Text = temp_rtn_str.Replace("\r","").Replace("\n","");
             }
-            CB_TX_RDS3_FNAME.Text = temp_rtn_str.Replace("\r","").Replace("\n","");
     
             temp_rtn_str = rmt.query_remote_cmd("READ:FM_TX:EON_PID? " + param_channel);
             DialogHelper.Dlg_SetNumVal(NUM_RDS3_EON_PID, set_str_to_num_val(temp_rtn_str, NUM_RDS3_EON_PID));
