@@ -371,9 +371,8 @@ namespace DORDARIO
             DialogHelper.Dlg_SetNumVal(NUM_RDS2_TIME_MIN, set_str_to_num_val(retValStr, NUM_RDS2_TIME_MIN));
             retValStr = "";
             retValStr = rmt.query_remote_cmd("READ:FM_TX:LTO? " + chNum);
-            // The LTO reply is converted using the TMC LTN control's limits, not those of the LTO
-            // control.
-            DialogHelper.Dlg_SetNumVal(NUM_RDS2_TIME_LTO, set_str_to_num_val(retValStr, NUM_RDS2_TMC_LTN));
+            // The LTO reply is converted using the LTO control's own limits.
+            DialogHelper.Dlg_SetNumVal(NUM_RDS2_TIME_LTO, set_str_to_num_val(retValStr, NUM_RDS2_TIME_LTO));
 
             retValStr = "";
             retValStr = rmt.query_remote_cmd("READ:FM_TX:ERT_MODE? " + chNum);
