@@ -729,9 +729,10 @@ namespace DORDARIO
                     }
 
                     // The 1 ms sleep runs only while the comm thread is alive. Otherwise the outer
-                    // loop spins.
+                    // loop exits.
                     System.Threading.Thread.Sleep(1);
                 }
+                else break;
             }
         }
 
