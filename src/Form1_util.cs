@@ -337,12 +337,11 @@ namespace DORDARIO
                 "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // A workspace that was never named shows the title "NO NAME *", so it has no file
-                // name to save to and goes through save-as instead; the dirty marker and flag are
-                // cleared only on that path.
+                // name to save to and goes through save-as instead, which clears the flag when it
+                // writes; the dirty marker is cleared only on that path.
                 if (TB_WS_TITLE.Text.Equals("NO NAME *"))
                 {
                     save_as_action();
-                    gModified_flag = 0;
                     TB_WS_TITLE.Text = TB_WS_TITLE.Text.Replace(" *", "");
                     toolStripStatusLabel2.Text = TB_WS_FNAME.Text;
                     return;
