@@ -259,9 +259,7 @@ namespace DORDARIO
                 RDS2_eRT_HL_t = "";
             retValStr = "";
             retValStr = rmt.query_remote_cmd("READ:FM_TX:ERT? " + chNum);
-            // The eRT reply is written into the same RT text cache that was filled from the RT box
-            // above, so this later value replaces it.
-            RDS2_RT_TEXT_t = retValStr.Replace("\r", "").Replace("\n", "");
+            RDS2_eRT_TEXT_t = retValStr.Replace("\r", "").Replace("\n", "");
             retValStr = "";
             retValStr = rmt.query_remote_cmd("READ:FM_TX:TA? " + chNum);
             CB_RDS2_EON_TA.Text = retValStr.Replace("\r", "").Replace("\n", "");
