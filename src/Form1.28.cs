@@ -523,22 +523,20 @@ namespace DORDARIO
             this.CB_RDS1_RT_TAG0_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS1_RT_TAG0_TYP, query);
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + tx_ch.ToString() + " 0");
             NUM_RDS1_RT_TAG0_STR.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG0_STR);
-            // The RT tag start and length are also copied into the eRT tag fields. Because this
-            // runs after the eRT tag reads, those fields end up holding the RT values.
-            this.RDS1_eRT_TAG0_STR_t = (int)NUM_RDS1_RT_TAG0_STR.Value;
+            this.RDS1_RT_TAG0_STR_t = (int)NUM_RDS1_RT_TAG0_STR.Value;
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + tx_ch.ToString() + " 0");
             NUM_RDS1_RT_TAG0_LEN.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG0_LEN);
-            this.RDS1_eRT_TAG0_LEN_t = (int)NUM_RDS1_RT_TAG0_LEN.Value;
+            this.RDS1_RT_TAG0_LEN_t = (int)NUM_RDS1_RT_TAG0_LEN.Value;
             //tag1
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_TYPE? " + tx_ch.ToString() + " 1");
             this.CB_RDS1_RT_TAG1_TYP.Text = query.Replace("\r", "").Replace("\n", "");
             this.CB_RDS1_RT_TAG1_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS1_RT_TAG1_TYP, query);
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + tx_ch.ToString() + " 1");
             NUM_RDS1_RT_TAG1_STR.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG1_STR);
-            this.RDS1_eRT_TAG1_STR_t = (int)NUM_RDS1_RT_TAG1_STR.Value;
+            this.RDS1_RT_TAG1_STR_t = (int)NUM_RDS1_RT_TAG1_STR.Value;
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + tx_ch.ToString() + " 1");
             NUM_RDS1_RT_TAG1_LEN.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG1_LEN);
-            this.RDS1_eRT_TAG1_LEN_t = (int)NUM_RDS1_RT_TAG1_LEN.Value;
+            this.RDS1_RT_TAG1_LEN_t = (int)NUM_RDS1_RT_TAG1_LEN.Value;
 
             //tag2
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_TYPE? " + tx_ch.ToString() + " 2");
@@ -546,10 +544,10 @@ namespace DORDARIO
             this.CB_RDS1_RT_TAG2_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS1_RT_TAG2_TYP, query);
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + tx_ch.ToString() + " 2");
             NUM_RDS1_RT_TAG2_STR.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG2_STR);
-            this.RDS1_eRT_TAG2_STR_t = (int)NUM_RDS1_RT_TAG2_STR.Value;
+            this.RDS1_RT_TAG2_STR_t = (int)NUM_RDS1_RT_TAG2_STR.Value;
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + tx_ch.ToString() + " 2");
             NUM_RDS1_RT_TAG2_LEN.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG2_LEN);
-            this.RDS1_eRT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
+            this.RDS1_RT_TAG2_LEN_t = (int)NUM_RDS1_RT_TAG2_LEN.Value;
 
             //tag3
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_TYPE? " + tx_ch.ToString() + " 3");
@@ -557,10 +555,10 @@ namespace DORDARIO
             this.CB_RDS1_RT_TAG3_TYP.SelectedIndex = find_selected_index_inCB(CB_RDS1_RT_TAG3_TYP, query);
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_START? " + tx_ch.ToString() + " 3");
             NUM_RDS1_RT_TAG3_STR.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG3_STR);
-            this.RDS1_eRT_TAG3_STR_t = (int)NUM_RDS1_RT_TAG3_STR.Value;
+            this.RDS1_RT_TAG3_STR_t = (int)NUM_RDS1_RT_TAG3_STR.Value;
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_TAG_LENGTH? " + tx_ch.ToString() + " 3");
             NUM_RDS1_RT_TAG3_LEN.Value = set_str_to_num_val(query, NUM_RDS1_RT_TAG3_LEN);
-            this.RDS1_eRT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
+            this.RDS1_RT_TAG3_LEN_t = (int)NUM_RDS1_RT_TAG3_LEN.Value;
 
             //READ: FM_TX: RT_CH
             query = this.rmt.query_remote_cmd("READ:FM_TX:RT_CH? " + tx_ch.ToString());
