@@ -583,8 +583,10 @@ namespace DORDARIO
 
             //READ: FM_TX: RDS_FILE
             if (CB_RDS1_SEL.Text.Contains("FILE"))
+            {
                 query = this.rmt.query_remote_cmd("READ:FM_TX:RDS_FILE? " + tx_ch.ToString());
-            this.CB_TX_RDS1_FNAME.Text = query.Replace("\r", "").Replace("\n", "");
+                this.CB_TX_RDS1_FNAME.Text = query.Replace("\r", "").Replace("\n", "");
+            }
 
             //READ: FM_TX: EON_PID
             query = this.rmt.query_remote_cmd("READ:FM_TX:EON_PID? " + tx_ch.ToString());

@@ -506,11 +506,12 @@ namespace DORDARIO
                 RB_RDS2_CONFIG.Checked = true;
             else if (CB_RDS2_SEL.Text.Contains("OFF"))
                 RB_RDS2_NONE.Checked = true;
-            // The RDS file name is queried only in FILE mode. Otherwise the file box receives the
-            // previous RDS mode reply with its line breaks removed.
+            // The RDS file name is queried and shown only in FILE mode.
             if (CB_RDS2_SEL.Text.Contains("FILE"))
+            {
                 retValStr = rmt.query_remote_cmd("READ:FM_TX:RDS_FILE? " + chNum);
-            CB_TX_RDS2_FNAME.Text = retValStr.Replace("\r", "").Replace("\n", "");
+                CB_TX_RDS2_FNAME.Text = retValStr.Replace("\r", "").Replace("\n", "");
+            }
             retValStr = "";
             retValStr = rmt.query_remote_cmd("READ:FM_TX:EON_PID? " + chNum);
             DialogHelper.Dlg_SetNumVal(NUM_RDS2_EON_PID, set_str_to_num_val(retValStr, NUM_RDS2_EON_PID));
