@@ -133,11 +133,11 @@ namespace Instrument
             return int.TryParse(ch, NumberStyles.Integer, Inv, out i) && i >= 1 && i <= d.Length ? d[i - 1] : null;
         }
 
-        // Programme type tokens in code order 0..30 (spellings as the program sends them).
+        // Programme type tokens in code order 0..31 (spellings as the program sends them).
         static readonly string[] PtyTokens =
         {
             "NO_TYPE", "NEWS", "CURRENT_AFFAIRS", "INFORMATION", "SPORTS", "EDUCATION", "DRAMA", "CULTURE",
-            "SCIENCE", "VARIED", "POP_MUSIC", "ROCK_MUSIC", "EASY_MUSICLIGHT_CALSSIC", "SERIOUS_CLASSIC",
+            "SCIENCE", "VARIED", "POP_MUSIC", "ROCK_MUSIC", "EASY_MUSIC", "LIGHT_CALSSIC", "SERIOUS_CLASSIC",
             "OTHER_MUSIC", "WEATHER", "FINANCE", "CHILDREN", "SOCIAL_AFFAIRS", "RELIGION", "PHONE_IN", "TRAVEL",
             "LEISURE", "JAXX_MUSIC", "COUNTRY_MUSIC", "NATIONAL_MUSIC", "OLDIES_MUSIC", "FOLK_MUSIC",
             "DOCUMENTARY", "ALARM_TEST", "ALARM",
