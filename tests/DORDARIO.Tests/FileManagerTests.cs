@@ -297,7 +297,8 @@ namespace DORDARIO.Tests
         }
 
         // J33: "Set to ALRAVEL" keeps the current parameters on the instrument under the workspace
-        // name; "Read from ALRAVEL" brings them back to the screen after they were changed.
+        // name; "Read from ALRAVEL" brings them back to the screen after they were changed, and the
+        // radiotext read back is what a workspace saved next holds as each channel's RT text.
         [Fact]
         public void StandAloneSetAndRead()
         {
@@ -322,6 +323,14 @@ namespace DORDARIO.Tests
 
                 Assert.Equal(98.5m, app.Ui(() => app.Get<NumericUpDown>("NUM_FM1_FREQ").Value));
                 Assert.Equal("98.5", app.Device.Get("FM_TX:FREQ", "1"));
+
+                string ws = Path.Combine(Path.GetTempPath(), "read_" + Guid.NewGuid().ToString("N") + ".ws");
+                app.Call("save_ini_ws", ws);
+                IniFile ini = new IniFile();
+                ini.INIFile(ws);
+                foreach (string ch in new[] { "1", "2", "3" })
+                    Assert.Equal(app.Device.Get("FM_TX:RT", ch), ini.IniReadValue("FM_" + ch + "_PARAMS", "RDS_RT_TEXT"));
+                File.Delete(ws);
             }
         }
 

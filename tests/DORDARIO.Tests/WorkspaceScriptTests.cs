@@ -10,7 +10,7 @@ namespace DORDARIO.Tests
     public class WorkspaceScriptTests
     {
         // The next file dialog the program opens is answered with path, as a user types the name
-        // and presses Open/Save (Mono's file dialog is a managed form).
+        // and presses Open/Save, or with no path by Cancel (Mono's file dialog is a managed form).
         private static void AnswerFileDialog(App app, string path)
         {
             app.Ui(() =>
@@ -24,6 +24,11 @@ namespace DORDARIO.Tests
                         t.Stop();
                         object dlg = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                         Type ft = typeof(FileDialog);
+                        if (path == null)
+                        {
+                            ((Button)ft.GetField("cancelButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
+                            return;
+                        }
                         ((ComboBox)ft.GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = path;
                         ((Button)ft.GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
                         return;
@@ -106,7 +111,8 @@ namespace DORDARIO.Tests
 
         // J34 (issue): a workspace saved through WORKSPACE > Save As and opened again through
         // WORKSPACE > Open gives back the values it held (transmitter, RDS, audio analyzer), and
-        // they reach the instrument.
+        // they reach the instrument. Changes left unsaved by a cancelled Save As are still
+        // offered for saving.
         [Fact]
         public void SavedWorkspaceOpensWithItsValues()
         {
@@ -132,8 +138,11 @@ namespace DORDARIO.Tests
                     app.Get<ComboBox>("CB_ADO_WINDOW").SelectedIndex = 1;
                     app.Get<RadioButton>("RB_LEFT_ADO").Checked = true;
                 });
+                AnswerFileDialog(app, null);
+                Menu(app, "saveAsToolStripMenuItem");
                 AnswerFileDialog(app, ws);
                 Menu(app, "openWorkspaceToolStripMenuItem");
+                Assert.True(app.Shown("Changed parameters are not saved yet"));
 
                 Assert.Equal(95.5m, Num(app, "NUM_FM1_FREQ"));
                 Assert.Equal("BENCH", app.Text("TB_RDS1_PS_NAME"));
@@ -145,7 +154,8 @@ namespace DORDARIO.Tests
             File.Delete(ws);
         }
 
-        // J34: Open reads the RT+ toggle and running bits under the keys Save writes them.
+        // J34: Open reads the RT+ toggle and running bits under the keys Save writes them; a file
+        // holding a value that does not parse fails its own open, not the opens after it.
         [Fact]
         public void OpenReadsTheKeysSaveWrites()
         {
@@ -160,6 +170,14 @@ namespace DORDARIO.Tests
                 Assert.Equal("0", ini.IniReadValue("FM_2_PARAMS", "RDS_RT_TAG_TGL"));
                 ini.IniWriteValue("FM_2_PARAMS", "RDS_RT_TAG_TGL", 1);
                 ini.IniWriteValue("FM_2_PARAMS", "RDS_RT_TAG_RUN", 1);
+
+                string bad = TempFile(".ws");
+                File.Copy(ws, bad);
+                ini.INIFile(bad);
+                ini.IniWriteValue("FM_1_PARAMS", "PRE_EMP", "x");
+                AnswerFileDialog(app, bad);
+                Assert.ThrowsAny<Exception>(() => Menu(app, "openWorkspaceToolStripMenuItem"));
+                File.Delete(bad);
 
                 AnswerFileDialog(app, ws);
                 Menu(app, "openWorkspaceToolStripMenuItem");
