@@ -13,7 +13,7 @@ namespace DORDARIO.Tests
 {
     public class ConnectionTests
     {
-        // J1: nothing answering at the address, or something that is not an ALRAVEL, is refused
+        // Nothing answering at the address, or something that is not an ALRAVEL, is refused
         // with "There is NO ALRAVEL"; the button stays CONNECT and the workspace menus stay off.
         [Fact]
         public void ConnectRefusesSilentOrForeignInstrument()
@@ -35,7 +35,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J1/J2: an instrument held by another controller is taken over only if the user agrees;
+        // An instrument held by another controller is taken over only if the user agrees;
         // TOOL > Release Previous Connection frees it, and the next connect goes through unasked.
         [Fact]
         public void OccupiedInstrumentAsksFirstAndReleaseFreesIt()
@@ -57,7 +57,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J2: DISCONNECT ends the session: caption, workspace menus, poll thread, the connect box
+        // DISCONNECT ends the session: caption, workspace menus, poll thread, the connect box
         // and the instrument's connection state.
         [Fact]
         public void DisconnectEndsTheSession()
@@ -75,7 +75,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J2: when the instrument stops answering, the keep-alive notices it within seconds, the
+        // When the instrument stops answering, the keep-alive notices it within seconds, the
         // program disconnects by itself as the DISCONNECT button would and warns until the warning
         // is closed.
         [Fact]
@@ -99,7 +99,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J3: with no option granted the connect reports "No Options", the licence menu lists only
+        // With no option granted the connect reports "No Options", the licence menu lists only
         // the serial number, and TX, RX and analyzer starts are all refused.
         [Fact]
         public void WithoutOptionsEveryStartIsRefused()
@@ -124,7 +124,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J3: the option reply decides each licence: H_MOT grants the transmitter only; after a
+        // The option reply decides each licence: H_MOT grants the transmitter only; after a
         // new grant a reconnect rebuilds the licence menu from scratch.
         [Fact]
         public void OptionsFollowTheReplyAcrossReconnects()
@@ -148,7 +148,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J5: the main-menu buttons switch the view and carry the shared panels along; the combined
+        // The main-menu buttons switch the view and carry the shared panels along; the combined
         // view shows the chosen TX channel with the receiver or the analyzer; the size-return
         // button restores 1366x768 and the three TX panels share the width.
         [Fact]
@@ -189,7 +189,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J5: the scripter view stops what is running, but only after asking; "No" leaves the
+        // The scripter view stops what is running, but only after asking; "No" leaves the
         // transmitter on and the view unchanged.
         [Fact]
         public void ScripterAsksBeforeStoppingRunningTransmitter()
@@ -215,7 +215,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J44: the constructor's joins are live: each TMC grid holds its default message, turning a
+        // The constructor's joins are live: each TMC grid holds its default message, turning a
         // channel OFF resets its level meters, and a receiver RSSI reading picks its bar image.
         [Fact]
         public void ConstructorJoinsWork()
@@ -243,7 +243,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J45: closing is refused while connected; once disconnected the program closes cleanly and
+        // Closing is refused while connected; once disconnected the program closes cleanly and
         // has told the instrument it is free.
         [Fact]
         public void CloseRefusedWhileConnectedThenCloses()

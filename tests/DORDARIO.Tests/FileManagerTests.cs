@@ -76,7 +76,7 @@ namespace DORDARIO.Tests
             Assert.True(app.Ui(() => app.Get<Panel>("PN_FILE_MAN").Visible));
         }
 
-        // J27: the file manager lists the instrument's files with their sizes, fills the channel
+        // The file manager lists the instrument's files with their sizes, fills the channel
         // file choices by type and shows free and total space.
         [Fact]
         public void FileManagerListsFilesAndFreeSpace()
@@ -99,7 +99,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J28: wav, rds and mp3 files picked in the upload dialog are stored on the instrument and
+        // Wav, rds and mp3 files picked in the upload dialog are stored on the instrument and
         // listed; an mp3 is stored as the wav it decodes to.
         [Fact]
         public void UploadsPickedFilesToTheInstrument()
@@ -140,7 +140,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J29: the files selected in the list are deleted on the instrument and the list refreshes.
+        // The files selected in the list are deleted on the instrument and the list refreshes.
         [Fact]
         public void DeletesSelectedFilesOnTheInstrument()
         {
@@ -164,7 +164,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J30: after confirming, the instrument's disk is formatted and the list and space refresh.
+        // After confirming, the instrument's disk is formatted and the list and space refresh.
         [Fact]
         public void FormatsTheInstrumentStorage()
         {
@@ -186,7 +186,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J31: ABORT stops an upload: the file in transfer and the files after it are not stored,
+        // ABORT stops an upload: the file in transfer and the files after it are not stored,
         // and the button is ready for the next transfer once the list is read again.
         [Fact]
         public void AbortStopsAnUpload()
@@ -213,7 +213,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J32: a parameter file in the PC folder goes into a device slot (named after the file), and
+        // A parameter file in the PC folder goes into a device slot (named after the file), and
         // the slot comes back into the PC folder.
         [Fact]
         public void SaveRecallManagerMovesParameterFilesBothWays()
@@ -257,7 +257,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J32: a device slot and a PC parameter file are renamed from the manager.
+        // A device slot and a PC parameter file are renamed from the manager.
         [Fact]
         public void SaveRecallManagerRenamesSlotsAndPcFiles()
         {
@@ -296,7 +296,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J33: "Set to ALRAVEL" keeps the current parameters on the instrument under the workspace
+        // "Set to ALRAVEL" keeps the current parameters on the instrument under the workspace
         // name; "Read from ALRAVEL" brings them back to the screen after they were changed, and the
         // radiotext read back is what a workspace saved next holds as each channel's RT text.
         [Fact]
@@ -334,7 +334,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J4: an instrument with older firmware is offered an upgrade at connect; accepting sends
+        // An instrument with older firmware is offered an upgrade at connect; accepting sends
         // ALRAVEL.bin from the working directory and leaves the program ready to connect again.
         [Fact]
         public void UpgradesOlderFirmwareAtConnect()
@@ -364,7 +364,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J4: newer firmware is offered a downgrade; without ALRAVEL.bin the user is told so and
+        // Newer firmware is offered a downgrade; without ALRAVEL.bin the user is told so and
         // nothing is sent.
         [Fact]
         public void DowngradeWithoutBinFileIsReported()
@@ -383,7 +383,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J27: a running transmitter is stopped (after asking) while the file manager is open, and
+        // A running transmitter is stopped (after asking) while the file manager is open, and
         // restarted when it closes.
         [Fact]
         public void FileManagerStopsAndRestoresTransmission()
@@ -406,7 +406,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J28: a name that is not ASCII or a type that is not wav/mp3/rds cancels the whole batch;
+        // A name that is not ASCII or a type that is not wav/mp3/rds cancels the whole batch;
         // a file already on the instrument is only replaced when the user agrees.
         [Fact]
         public void UploadRefusesBadNamesAndTypesAndAsksBeforeOverwriting()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DORDARIO.Tests
 {
-    // J12-J18: the RDS encoder pages of the three FM channels, driven as a user does and checked
+    // The RDS encoder pages of the three FM channels, driven as a user does and checked
     // at the instrument stand-in.
     public class RdsTests
     {
@@ -35,7 +35,7 @@ namespace DORDARIO.Tests
             app.Ui(() => app.Get<RadioButton>(name).PerformClick());
         }
 
-        // J12: channel 1 switched to FILE plays a content file of the instrument's disk, any of
+        // Channel 1 switched to FILE plays a content file of the instrument's disk, any of
         // the listed ones; back on CONFIG the editor fields are sent again.
         [Fact]
         public void SourceModeFileThenConfig()
@@ -59,7 +59,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J13: PI, PS, ECC and programme type of channel 1 reach the instrument; with RDS sync on,
+        // PI, PS, ECC and programme type of channel 1 reach the instrument; with RDS sync on,
         // the channel-1 page buttons lead the other channels' pages.
         [Fact]
         public void BasicFieldsAndPageSync()
@@ -82,7 +82,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J14 (issue): on channel 2 with AF on and method B, a new AF_VAR count sends the count
+        // On channel 2 with AF on and method B, a new AF_VAR count sends the count
         // and the variant list of grid B.
         [Fact]
         public void AfVariantCountReachesInstrument()
@@ -106,7 +106,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J14: channel 1's AF editor (laid out by the designer part) turns AF on and sends the
+        // Channel 1's AF editor (laid out by the designer part) turns AF on and sends the
         // method, the count and the variant list.
         [Fact]
         public void Channel1AfEditorIsWired()
@@ -127,7 +127,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J14: an edited AF entry stays in its channel and survives a count change; an entry
+        // An edited AF entry stays in its channel and survives a count change; an entry
         // equal to the carrier is flagged.
         [Fact]
         public void AfEditsStayPerChannelAndCarrierIsFlagged()
@@ -150,7 +150,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J15: channel 1 radiotext is sent at once and again by a full resend; in eRT mode the
+        // Channel 1 radiotext is sent at once and again by a full resend; in eRT mode the
         // text direction is sent.
         [Fact]
         public void RadioTextSentAndResent()
@@ -174,7 +174,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J15: the RT+ tags and texts of channels 2 and 3 reach their own channel and tag.
+        // The RT+ tags and texts of channels 2 and 3 reach their own channel and tag.
         [Fact]
         public void Channel2And3RadioTextTags()
         {
@@ -196,7 +196,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J16: TMC on channel 1 turns on with its location table, channel 2's LTN reaches channel 2,
+        // TMC on channel 1 turns on with its location table, channel 2's LTN reaches channel 2,
         // and with TX on the message grid streams to the instrument.
         [Fact]
         public void TmcOnAndMessagesStream()
@@ -217,7 +217,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J17: EON on channel 1 (the only channel whose EON page is shown) names channel 2 and
+        // EON on channel 1 (the only channel whose EON page is shown) names channel 2 and
         // marks it as the traffic programme; the switch raises channel 2's TA, shown on channel 1.
         [Fact]
         public void EonOnAndSwitch()
@@ -239,7 +239,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J18: the clock of channel 1 turns on with the PC's date; with keep-PC-time and TX on, a
+        // The clock of channel 1 turns on with the PC's date; with keep-PC-time and TX on, a
         // date edited away is put back to the PC's.
         [Fact]
         public void ClockTimeOnAndKeepPcTime()

@@ -35,7 +35,7 @@ namespace DORDARIO.Tests
             Assert.Equal("ON", app.Text("LB_RX_ON"));
         }
 
-        // J19: the receiver starts, tunes, sets its volume and shows the RSSI of the station it hears.
+        // The receiver starts, tunes, sets its volume and shows the RSSI of the station it hears.
         [Fact]
         public void ReceiverStartsTunesAndShowsRssi()
         {
@@ -60,7 +60,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J19/J23/J21: without the receiver and analyzer options their start buttons do nothing,
+        // Without the receiver and analyzer options their start buttons do nothing,
         // and an RDS recording needs the receiver on.
         [Fact]
         public void ReceiverAndAnalyzerStayOffWithoutTheirOptions()
@@ -81,7 +81,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J20: tuned to channel 1, the receiver decodes its RDS: PI, PS, PTY name and radio text
+        // Tuned to channel 1, the receiver decodes its RDS: PI, PS, PTY name and radio text
         // appear in the RX panel, and the raw groups in the monitor.
         [Fact]
         public void ReceiverShowsDecodedRds()
@@ -110,7 +110,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J20: HOLD freezes the decoded display while reception goes on; CLEAR empties the display
+        // HOLD freezes the decoded display while reception goes on; CLEAR empties the display
         // and the group counts.
         [Fact]
         public void RdsHoldFreezesAndClearEmptiesDisplay()
@@ -142,7 +142,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J21: a recording writes the received RDS groups to the .rds file as hex blocks, one group
+        // A recording writes the received RDS groups to the .rds file as hex blocks, one group
         // a line, until it is stopped.
         [Fact]
         public void RdsDumpRecordsGroupsToFile()
@@ -173,7 +173,7 @@ namespace DORDARIO.Tests
             File.Delete(path);
         }
 
-        // J22: a band scan lists the station that transmits in the range with its RSSI, and a
+        // A band scan lists the station that transmits in the range with its RSSI, and a
         // double click on it tunes the receiver there.
         [Fact]
         public void BandScanListsStationAndTunesToIt()
@@ -220,7 +220,7 @@ namespace DORDARIO.Tests
 
         static double Num(string s) { return double.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }
 
-        // J23 (with J24): the analyzer starts, the instrument's measurements of the left-only tone
+        // The analyzer starts, the instrument's measurements of the left-only tone
         // fill the L and R boxes, a frame of its audio is drawn as waveform and spectrum with the
         // peak found and held, and the analyzer stops.
         [Fact]
@@ -257,7 +257,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J24: a tone of a known frequency put through the program's FFT shows its peak at its bin.
+        // A tone of a known frequency put through the program's FFT shows its peak at its bin.
         [Fact]
         public void FftFindsTonePeakAtItsBin()
         {
@@ -285,7 +285,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J25: the analyzer settings go to the instrument as they are changed.
+        // The analyzer settings go to the instrument as they are changed.
         [Fact]
         public void AnalyzerSettingsReachInstrument()
         {
@@ -334,7 +334,7 @@ namespace DORDARIO.Tests
             });
         }
 
-        // J26: the two save buttons write the waveform and the spectrum chart as pictures, in the
+        // The two save buttons write the waveform and the spectrum chart as pictures, in the
         // format the chosen name's extension asks for.
         [Fact]
         public void SaveButtonsWriteChartPictures()

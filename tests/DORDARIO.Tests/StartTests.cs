@@ -10,7 +10,7 @@ namespace DORDARIO.Tests
 {
     public class StartTests
     {
-        // J44/J1: the program starts on the FM TX tab, connects to the instrument, shows its
+        // The program starts on the FM TX tab, connects to the instrument, shows its
         // identity in the title and pushes its values to it.
         [Fact]
         public void StartsOnFmTxTabAndConnects()
@@ -31,7 +31,7 @@ namespace DORDARIO.Tests
         [DllImport("libX11.so.6")] static extern int XFree(IntPtr data);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
 
-        // J1: the connect box and the workspace controls lie where a user clicks them: the form's
+        // The connect box and the workspace controls lie where a user clicks them: the form's
         // windows stack in the designer's order, under Mono's X11 driver too (a zero-sized label
         // once let the menu strip, the tabs and the status bar cover them).
         [Fact]
@@ -58,7 +58,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J4 (c): ABOUT > Upgrade notice shows this program's version and the one that the maker's
+        // ABOUT > Upgrade notice shows this program's version and the one that the maker's
         // version server (its stand-in, reached through vendor.example) announces; X closes it.
         [Fact]
         public void UpgradeNoticeShowsYourAndLatestVersion()

@@ -75,7 +75,7 @@ namespace DORDARIO.Tests
             app.Ui(() => app.Get<RadioButton>(radio).Checked = true);
         }
 
-        // J8 (issue): a channel-2 FM power change reaches the instrument, and the dBm/dBuV unit
+        // A channel-2 FM power change reaches the instrument, and the dBm/dBuV unit
         // toggle converts the value and sends it in the new unit.
         [Fact]
         public void Fm2PowerChangeAndUnitToggle()
@@ -99,7 +99,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J6: START pushes the enabled channels' RF on; STOP switches all three off.
+        // START pushes the enabled channels' RF on; STOP switches all three off.
         [Fact]
         public void TxStartAndStop()
         {
@@ -118,7 +118,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J7: a channel switched to AM selects AM on the instrument and shows the AM panel; OFF
+        // A channel switched to AM selects AM on the instrument and shows the AM panel; OFF
         // while running stops its RF, and FM again restarts it.
         [Fact]
         public void ChannelModeAmAndOff()
@@ -140,7 +140,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J9: choosing a sweep on channel 2 sends the source, and its sweep edits follow.
+        // Choosing a sweep on channel 2 sends the source, and its sweep edits follow.
         [Fact]
         public void FmAudioSourceSweep()
         {
@@ -154,7 +154,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J10: AM frequency, tone source and power unit of channel 1.
+        // AM frequency, tone source and power unit of channel 1.
         [Fact]
         public void AmChannelParameters()
         {
@@ -173,7 +173,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J11: when the instrument's settings changed behind the program (sync flag 0), START
+        // When the instrument's settings changed behind the program (sync flag 0), START
         // pushes every screen value back before switching on.
         [Fact]
         public void TxStartSyncsChangedInstrument()
@@ -192,7 +192,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J6 monitoring: while a channel plays a file, the instrument's status datagrams move the
+        // Monitoring: while a channel plays a file, the instrument's status datagrams move the
         // channel's progress bar.
         [Fact]
         public void TxProgressBarFollowsStatusDatagrams()
@@ -209,7 +209,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J6/J11 licence gate: without the FM-AM TX option START leaves the transmitter off.
+        // Licence gate: without the FM-AM TX option START leaves the transmitter off.
         [Fact]
         public void TxStartNeedsTheTxOption()
         {
@@ -223,7 +223,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J8 rules: the FM and AM path-loss boxes of a channel are one setting; the pilot unit
+        // Rules: the FM and AM path-loss boxes of a channel are one setting; the pilot unit
         // toggle converts % to kHz of the deviation and sends it in kHz.
         [Fact]
         public void PathlossMirrorsAndPilotUnitConverts()

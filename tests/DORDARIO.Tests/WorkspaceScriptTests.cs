@@ -109,7 +109,7 @@ namespace DORDARIO.Tests
             Assert.True(app.WaitFor(() => app.Text("BT_RUN_SCRIPT") == "RUN", 20000), "script did not end");
         }
 
-        // J34 (issue): a workspace saved through WORKSPACE > Save As and opened again through
+        // A workspace saved through WORKSPACE > Save As and opened again through
         // WORKSPACE > Open gives back the values it held (transmitter, RDS, audio analyzer), and
         // they reach the instrument. Changes left unsaved by a cancelled Save As are still
         // offered for saving.
@@ -154,7 +154,7 @@ namespace DORDARIO.Tests
             File.Delete(ws);
         }
 
-        // J34: Open reads the RT+ toggle and running bits under the keys Save writes them; a file
+        // Open reads the RT+ toggle and running bits under the keys Save writes them; a file
         // holding a value that does not parse fails its own open, not the opens after it.
         [Fact]
         public void OpenReadsTheKeysSaveWrites()
@@ -187,7 +187,7 @@ namespace DORDARIO.Tests
             File.Delete(ws);
         }
 
-        // J34: New writes the file and lists it under Recent; Close drops the name; the Recent
+        // New writes the file and lists it under Recent; Close drops the name; the Recent
         // item opens it again; Save writes the current values back and clears the " *" marker.
         [Fact]
         public void NewCloseRecentAndSave()
@@ -226,7 +226,7 @@ namespace DORDARIO.Tests
             File.Delete(ws);
         }
 
-        // J34 gate: the workspace menus work only while connected - disabled before connecting
+        // Gate: the workspace menus work only while connected - disabled before connecting
         // and after disconnecting; a workspace is never written without an instrument.
         [Fact]
         public void WorkspaceMenusNeedAConnection()
@@ -251,7 +251,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J35: WORKSPACE > Load Default (confirmed) puts the factory values back on screen and on
+        // WORKSPACE > Load Default (confirmed) puts the factory values back on screen and on
         // the instrument.
         [Fact]
         public void LoadDefaultRestoresFactoryValues()
@@ -274,7 +274,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J36: the application settings (util INI) saved when the program closes are read back
+        // The application settings (util INI) saved when the program closes are read back
         // when it starts again.
         [Fact]
         public void SettingsSurviveARestart()
@@ -297,7 +297,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J37: a script is built from the catalogue, with a loop around a command and a WAIT;
+        // A script is built from the catalogue, with a loop around a command and a WAIT;
         // the loop count shows in its box.
         [Fact]
         public void BuildsAScriptFromTheCatalogue()
@@ -320,7 +320,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J37: the templates fill the script with the CONF commands of their transmitter, and a
+        // The templates fill the script with the CONF commands of their transmitter, and a
         // line dragged onto another takes its place.
         [Fact]
         public void TemplatesAndDragAndDrop()
@@ -350,7 +350,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J38: a script runs on the instrument: the CONF reaches it, the READ inside a 3-fold
+        // A script runs on the instrument: the CONF reaches it, the READ inside a 3-fold
         // loop is sent three times, and every reply is logged.
         [Fact]
         public void RunsAScriptWithALoop()
@@ -373,7 +373,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J38: RUN needs a connection; STOP ends a running script at once, before its later
+        // RUN needs a connection; STOP ends a running script at once, before its later
         // commands are sent.
         [Fact]
         public void ScriptRunNeedsAConnectionAndStops()
@@ -397,7 +397,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J39: a script saved to a .scr file opens again as the same lines.
+        // A script saved to a .scr file opens again as the same lines.
         [Fact]
         public void SavesAndOpensAScriptFile()
         {
@@ -423,7 +423,7 @@ namespace DORDARIO.Tests
             File.Delete(scr);
         }
 
-        // J39: an empty script is not saved; a file without commands is refused; answering NO
+        // An empty script is not saved; a file without commands is refused; answering NO
         // appends the opened lines to the script.
         [Fact]
         public void ScriptFileErrorsAndAppend()
@@ -454,7 +454,7 @@ namespace DORDARIO.Tests
             File.Delete(bad);
         }
 
-        // J40: the hidden single-command button (">") is wired to the add handler: it puts the
+        // The hidden single-command button (">") is wired to the add handler: it puts the
         // ticked command into the script, where a run sends it to the instrument.
         [Fact]
         public void SendsASingleCommand()
@@ -470,7 +470,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J41: TOOL > DebugMsg opens the spy window; with SHOW TX ticked, layout messages are
+        // TOOL > DebugMsg opens the spy window; with SHOW TX ticked, layout messages are
         // logged; a double-click clears the log and the close button hides the window.
         [Fact]
         public void DebugMonitorShowsAndClears()
@@ -491,7 +491,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J42: after the status listener was closed, the hidden EN button starts it again and the
+        // After the status listener was closed, the hidden EN button starts it again and the
         // instrument's status datagrams are received once more.
         [Fact]
         public void ListenerRestarts()
@@ -513,7 +513,7 @@ namespace DORDARIO.Tests
             }
         }
 
-        // J43: App Information shows the program version; a release note that is not installed
+        // App Information shows the program version; a release note that is not installed
         // is reported (nothing is launched).
         [Fact]
         public void HelpMenus()
