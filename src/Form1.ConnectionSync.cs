@@ -1044,14 +1044,14 @@ namespace DORDARIO
         {
 
             String result = "";
-            var chkre = 0;
+            var ver_ok = 0;
             result = "";
 
 
 
             if (BT_CONNECT.Text.Equals("CONNECT"))
             {
-                gcopnnecting_2100f = 1;
+                gconnecting_2100f = 1;
                 show_wait_win();
 
                 try
@@ -1111,20 +1111,20 @@ namespace DORDARIO
                     double tmp_hw_ver = 0.0f;
 
 
-                    chkre = 0;
+                    ver_ok = 0;
                     tmp_txt = rmt.query_idn("READ:SYSTEM:SW_VERSION?");
 
                     try
                     {
                         double.Parse(tmp_txt);
-                        chkre = 1;
+                        ver_ok = 1;
                     }
                     catch
                     {
-                        chkre = 0;
+                        ver_ok = 0;
                     }
 
-                    if (chkre == 0)
+                    if (ver_ok == 0)
                     {
                         BT_CONNECT.Text = "CONNECT";
                         MessageBox.Show("Need to upgrade the ALRAVEL equipment");
@@ -1132,7 +1132,7 @@ namespace DORDARIO
                         return;
                     }
 
-                    if (chkre == 1)
+                    if (ver_ok == 1)
                     {
                         tmp_hw_ver = Double.Parse(tmp_txt);
 
@@ -1247,7 +1247,7 @@ namespace DORDARIO
 
                     listen_udp_thread_start();
                     rmt.query_idn("CONF:SYSTEM:CONN_STAT YES");
-                    gcopnnecting_2100f = 0;
+                    gconnecting_2100f = 0;
                 }
                 else
                 {

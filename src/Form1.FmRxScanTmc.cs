@@ -317,18 +317,18 @@ namespace DORDARIO
         double parse_str_2_dbl(string str)
         {
             double retval = 0;
-            int errval = 0;
+            int parsed_ok = 0;
             try
             {
                 double dbl = double.Parse(str);
-                errval = 1;
+                parsed_ok = 1;
             }
             catch
             {
-                errval = 0;
+                parsed_ok = 0;
             }
 
-            if (errval == 1)
+            if (parsed_ok == 1)
             {
                 retval = double.Parse(str);
             }

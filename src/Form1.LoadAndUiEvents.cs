@@ -458,7 +458,7 @@ namespace DORDARIO
         private void pop_file_manager()
         {
             // The file manager must not open while connecting or during a stand-alone read.
-            if (gcopnnecting_2100f == 1) return;
+            if (gconnecting_2100f == 1) return;
 
             if (gReadingStandAloneFlag == 1) return;
 

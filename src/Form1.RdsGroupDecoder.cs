@@ -44,11 +44,11 @@ namespace DORDARIO
             fmRdsRx.gRdsDecoding_Flag = 1;
 
             int rds_dbg_print = 1;
-            int fmRdsRx_gRdsDecoding_Flag_offset = 2;
+            int rds_reply_hdr_len = 2;
             // Group count. Example: gRds_dat_leng 34 gives (34 - 2) / 8 = 4 groups. Trailing bytes
             // that do not fill a whole group are ignored. A length of 9 or less gives 0 or fewer
             // groups and is rejected below.
-            int grp_cnt = (fmRdsRx.gRds_dat_leng - fmRdsRx_gRdsDecoding_Flag_offset) / 8;
+            int grp_cnt = (fmRdsRx.gRds_dat_leng - rds_reply_hdr_len) / 8;
 
 
 
@@ -70,7 +70,7 @@ namespace DORDARIO
 
             // The running total counts only payload bytes, without the 2-byte header. Example:
             // gRds_dat_leng 34 adds 32.
-            gRxRdsTotal += (fmRdsRx.gRds_dat_leng - fmRdsRx_gRdsDecoding_Flag_offset);
+            gRxRdsTotal += (fmRdsRx.gRds_dat_leng - rds_reply_hdr_len);
             if (LB_RXRDS_TOTAL.Visible == true) LB_RXRDS_TOTAL.Text = gRxRdsTotal.ToString();
 
             if ((CK_SHOW_RX_DBG.Checked == true)
@@ -88,7 +88,7 @@ namespace DORDARIO
             {
                 for (j = 0; j < grp_cnt; j = j + 1)
                 {
-                    int idx = 8 * j + fmRdsRx_gRdsDecoding_Flag_offset;
+                    int idx = 8 * j + rds_reply_hdr_len;
                     // Only the start of the group is checked against the buffer length. The eight
                     // reads below can still run past the end, and that case is handled by the
                     // catch that ends decoding.
@@ -267,16 +267,16 @@ namespace DORDARIO
                                 if (gn_af_num_rx >= gn_af_num)
                                 {
                                     int k = 1;
-                                    int xyz = 0;
+                                    int af_method_b = 0;
                                     // If a later entry repeats the first one, the list is treated
-                                    // as method B, and xyz becomes 1. With method B the first
+                                    // as method B, and af_method_b becomes 1. With method B the first
                                     // frequency recurs as part of pairs. Only indexes below the
                                     // announced count are checked.
                                     while (k < gn_af_num)
                                     {
                                         if ((k < gn_af_freq.Length - 1) && (gn_af_freq[0] == gn_af_freq[k]))
                                         {
-                                            xyz = 1;
+                                            af_method_b = 1;
                                         }
                                         k++;
                                     }
@@ -285,7 +285,7 @@ namespace DORDARIO
                                     // out, so AF_FREQ keeps only the other frequencies, in the
                                     // order they arrived. AF_NUM ends up as the number kept, which
                                     // can be less than announced.
-                                    if (xyz != 0) // A/B Method
+                                    if (af_method_b != 0) // A/B Method
                                     {
                                         k = 1;
                                         rx_rds_info.AF_NUM = 0;
@@ -320,7 +320,7 @@ namespace DORDARIO
                                     // code starts a fresh count. AF_METHOD is 0 for method A and 1
                                     // for method B.
                                     gn_af_num_rx = 0;
-                                    rx_rds_info.AF_METHOD = (byte)xyz;
+                                    rx_rds_info.AF_METHOD = (byte)af_method_b;
                                 }
                             }
                             catch (Exception errMsg)

@@ -239,7 +239,7 @@ namespace DORDARIO
 
             // The transfer mode is set before the worker starts so that rmt can tell PC-to-device
             // from device-to-PC.
-            rmt.gFdownMode = rmt.FDOWN_MODE_SAVE_2_PC;
+            rmt.gFdownMode = rmt.FDOWN_MODE_PC_2_DORRIBEX;
             hide_win(PN_DIAGNOSE);
             if (MessageBox.Show(this, "DORRIBEX:" + LIST_SAVED_DORRIBEX.SelectedItem.ToString() + "\n" + "will be over-written by" + "\n" + "PC:" + LIST_SAVED_PC.SelectedItem.ToString(), "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {

@@ -23,28 +23,28 @@ namespace DORDARIO
             // Default AF lists: 24 A entries starting at 87.7 MHz and 12 B entries starting at
             // 97.7 MHz, in 0.2 MHz steps, so A ends at 87.7 + 23 * 0.2 = 92.3 and B ends at 97.7 +
             // 11 * 0.2 = 99.9. All three channels get the same lists.
-            double[] lpvp1 = new double[24], lpvp2 = new double[12];
-            DataTable lpdt;
+            double[] def_af_a = new double[24], def_af_b = new double[12];
+            DataTable af_table;
 
             for (int i = 0; i < 24; i++)
             {
-                lpvp1[i] = 87.7 + (i + 0) * 0.2;
-                rds1_af_a_freq_back[i] = lpvp1[i];
-                rds2_af_a_freq_back[i] = lpvp1[i];
-                rds3_af_a_freq_back[i] = lpvp1[i];
+                def_af_a[i] = 87.7 + (i + 0) * 0.2;
+                rds1_af_a_freq_back[i] = def_af_a[i];
+                rds2_af_a_freq_back[i] = def_af_a[i];
+                rds3_af_a_freq_back[i] = def_af_a[i];
             }
 
             for (int i = 0; i < 12; i++)
             {
-                lpvp2[i] = 97.7 + (i + 0) * 0.2;
-                rds1_af_b_freq_back[i] = lpvp2[i];
-                rds2_af_b_freq_back[i] = lpvp2[i];
-                rds3_af_b_freq_back[i] = lpvp2[i];
+                def_af_b[i] = 97.7 + (i + 0) * 0.2;
+                rds1_af_b_freq_back[i] = def_af_b[i];
+                rds2_af_b_freq_back[i] = def_af_b[i];
+                rds3_af_b_freq_back[i] = def_af_b[i];
             }
 
-            lpdt = new DataTable();
-            lpdt.Columns.Add("AF INDEX", typeof(string));
-            lpdt.Columns.Add("FREQ", typeof(double));
+            af_table = new DataTable();
+            af_table.Columns.Add("AF INDEX", typeof(string));
+            af_table.Columns.Add("FREQ", typeof(double));
             try
             {
                 if (DGRID_RDS1_AF_A.Rows.Count > 0)
@@ -65,9 +65,9 @@ namespace DORDARIO
             // the index goes out of range.
             for (int i = 0; i < (int)NUM_RDS1_AF_NUM.Value; i++)
             {
-                lpdt.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), rds1_af_a_freq_back[i].ToString() });
+                af_table.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), rds1_af_a_freq_back[i].ToString() });
             }
-            DGRID_RDS1_AF_A.DataSource = lpdt;
+            DGRID_RDS1_AF_A.DataSource = af_table;
             DGRID_RDS1_AF_A.Columns[0].Width = 80;
             DGRID_RDS1_AF_A.Columns[0].ReadOnly = true;
             DGRID_RDS1_AF_A.Columns[1].Width = 40;
@@ -81,7 +81,7 @@ namespace DORDARIO
             DGRID_RDS1_AF_A.Refresh();
 
             // Each grid gets its own copy of the table, so an edit in one channel stays there.
-            DGRID_RDS2_AF_A.DataSource = lpdt.Copy();
+            DGRID_RDS2_AF_A.DataSource = af_table.Copy();
             DGRID_RDS2_AF_A.Columns[0].Width = 80;
             DGRID_RDS2_AF_A.Columns[0].ReadOnly = true;
             DGRID_RDS2_AF_A.Columns[1].Width = 40;
@@ -94,7 +94,7 @@ namespace DORDARIO
             DGRID_RDS2_AF_A.Invalidate();
             DGRID_RDS2_AF_A.Refresh();
 
-            DGRID_RDS3_AF_A.DataSource = lpdt.Copy();
+            DGRID_RDS3_AF_A.DataSource = af_table.Copy();
             DGRID_RDS3_AF_A.Columns[0].Width = 80;
             DGRID_RDS3_AF_A.Columns[0].ReadOnly = true;
             DGRID_RDS3_AF_A.Columns[1].Width = 40;
@@ -108,12 +108,12 @@ namespace DORDARIO
             DGRID_RDS3_AF_A.Refresh();
 
             // The B grids get an empty table of the same columns for the B entries.
-            lpdt = lpdt.Clone();
+            af_table = af_table.Clone();
             for (int i = 0; i < (int)NUM_RDS1_AF_VAR_NUM.Value; i++)
             {
-                lpdt.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), rds1_af_b_freq_back[i].ToString() });
+                af_table.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), rds1_af_b_freq_back[i].ToString() });
             }
-            DGRID_RDS1_AF_B.DataSource = lpdt;
+            DGRID_RDS1_AF_B.DataSource = af_table;
             DGRID_RDS1_AF_B.Columns[0].Width = 80;
             DGRID_RDS1_AF_B.Columns[0].ReadOnly = true;
             DGRID_RDS1_AF_B.Columns[1].Width = 40;
@@ -126,7 +126,7 @@ namespace DORDARIO
             DGRID_RDS1_AF_B.Invalidate();
             DGRID_RDS1_AF_B.Refresh();
 
-            DGRID_RDS2_AF_B.DataSource = lpdt.Copy();
+            DGRID_RDS2_AF_B.DataSource = af_table.Copy();
             DGRID_RDS2_AF_B.Columns[0].Width = 80;
             DGRID_RDS2_AF_B.Columns[0].ReadOnly = true;
             DGRID_RDS2_AF_B.Columns[1].Width = 40;
@@ -139,7 +139,7 @@ namespace DORDARIO
             DGRID_RDS2_AF_B.Invalidate();
             DGRID_RDS2_AF_B.Refresh();
 
-            DGRID_RDS3_AF_B.DataSource = lpdt.Copy();
+            DGRID_RDS3_AF_B.DataSource = af_table.Copy();
             DGRID_RDS3_AF_B.Columns[0].Width = 80;
             DGRID_RDS3_AF_B.Columns[0].ReadOnly = true;
             DGRID_RDS3_AF_B.Columns[1].Width = 40;
@@ -158,10 +158,10 @@ namespace DORDARIO
         /// </summary>
         private void set_dgrid_rds_af(DataGridView myDgrid, int nums, double[] freq)
         {
-            DataTable lpdt = new DataTable();
+            DataTable af_table = new DataTable();
 
-            lpdt.Columns.Add("AF INDEX", typeof(string));
-            lpdt.Columns.Add("FREQ", typeof(double));
+            af_table.Columns.Add("AF INDEX", typeof(string));
+            af_table.Columns.Add("FREQ", typeof(double));
             try
             {
                 if (myDgrid.Rows.Count > 0)
@@ -174,9 +174,9 @@ namespace DORDARIO
             catch { }
             for (int i = 0; i < nums; i++)
             {
-                lpdt.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), freq[i].ToString() });
+                af_table.Rows.Add(new object[] { "AF " + (i + 1).ToString("00"), freq[i].ToString() });
             }
-            myDgrid.DataSource = lpdt;
+            myDgrid.DataSource = af_table;
             myDgrid.Columns[0].Width = 80;
             myDgrid.Columns[0].ReadOnly = true;
             myDgrid.Columns[1].Width = 45;
@@ -343,9 +343,9 @@ namespace DORDARIO
                 try
                 {
                     TreeNode selectedNode = myTREE.SelectedNode;
-                    TreeNode lpttn = selectedNode.Parent;
+                    TreeNode parent_node = selectedNode.Parent;
                     TreeView treeView = selectedNode.TreeView;
-                    if (lpttn != null)
+                    if (parent_node != null)
                     {
                         myTREE.SelectedNode.TreeView.Focus();
                         return;
@@ -740,7 +740,7 @@ namespace DORDARIO
             int lpi = 0;
             int j = 0;
             int iret = 0;
-            int ldb_flag = 0;
+            int ends_before_last_start = 0;
             int lsum_for;
 
             for (j = 0; j < 3; j++)
@@ -786,7 +786,7 @@ namespace DORDARIO
                     // minus loops closed so far, plus the END_FOR count seen when the latest
                     // START_FOR was read. Example: START, START, END gives 2 - 1 + 0 = 1, the
                     // inner loop; a following END gives 2 - 2 + 0 = 0, the outer loop.
-                    gend_id[gend_cnt - 1] = gfor_cnt - gend_cnt + ldb_flag;
+                    gend_id[gend_cnt - 1] = gfor_cnt - gend_cnt + ends_before_last_start;
                     // Once both of the first two END_FORs close an inner loop, the third is taken
                     // to close the outermost one, and gSpec_flag records this layout.
                     if ((gend_id[0] != 0) & (gend_id[1] != 0))
@@ -813,7 +813,7 @@ namespace DORDARIO
                     gfor_lidx[gfor_cnt] = j;
                     // Records how many loops had closed before this one opened; it is the
                     // correction term the next END_FOR's depth uses.
-                    ldb_flag = gend_cnt;
+                    ends_before_last_start = gend_cnt;
                     gfor_cnt++;
                     lpi = 0;
 

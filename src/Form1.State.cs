@@ -92,7 +92,7 @@ namespace DORDARIO
         private int gModified_flag;
         private int gOpeningWs_flag;
         private int gReadingStandAloneFlag;
-        private int gcopnnecting_2100f;
+        private int gconnecting_2100f;
         private bool gDisconnecting_Dorribex;
         private uint gRunTimeCnt;
         private int gDisp_flag;

@@ -34,8 +34,8 @@ namespace DORDARIO.Modul_Rmt
     /// </summary>
     public class dorribexRmt
     {
-        // gFdownMode values. Despite its name SAVE_2_PC marks the PC-to-device saved-params upload.
-        public int FDOWN_MODE_SAVE_2_PC = 1;
+        // gFdownMode values: the PC-to-device saved-params upload and the device-to-PC download.
+        public int FDOWN_MODE_PC_2_DORRIBEX = 1;
         public int FDOWN_MODE_DORRIBEX_2_PC = 2;
         public volatile int gFdownMode = 0;
 
