@@ -158,8 +158,8 @@ namespace DORDARIO
                 // loader reads.
                 myini.IniWriteValue(gTmcStr[ch_idx], "NUM", myTmcTable[ch_idx].Rows.Count - 1);
                 myDebug_msg("save_tmc_message() " + ch_idx + " " + gTmcStr[ch_idx] + " " + myTmcTable[ch_idx].Rows.Count);
-                String t_str = "", t_dir_str = "", q_str = "", e_str = "", l_str = "", d_str = "";
-                int q_val = 0, net_val = 0, t_val = 0;
+                String t_str = "", skip_str = "", q_str = "", e_str = "", l_str = "", d_str = "";
+                int div_val = 0, dir_val = 0, ext_val = 0;
                 try
                 {
                     if (myTmcTable[ch_idx].Rows.Count > 0)
@@ -171,15 +171,15 @@ namespace DORDARIO
                         {
                             // Skip is stored inverted: an unchecked Skip is written as "1". The
                             // loader treats "1" as not skipped.
-                            t_dir_str = (bool)myTmcTable[ch_idx].Rows[i].Cells[1].Value == false ? "1" : "0";
-                            q_val = (bool)myTmcTable[ch_idx].Rows[i].Cells[3].Value == true ? 1 : 0;
-                            net_val = (bool)myTmcTable[ch_idx].Rows[i].Cells[2].Value == true ? 1 : 0;
+                            skip_str = (bool)myTmcTable[ch_idx].Rows[i].Cells[1].Value == false ? "1" : "0";
+                            div_val = (bool)myTmcTable[ch_idx].Rows[i].Cells[3].Value == true ? 1 : 0;
+                            dir_val = (bool)myTmcTable[ch_idx].Rows[i].Cells[2].Value == true ? 1 : 0;
                             try
                             {
-                                // If Ext is empty or not a number, t_val keeps the value from the
+                                // If Ext is empty or not a number, ext_val keeps the value from the
                                 // previous row (0 for the first row), so the packed field still
                                 // gets written.
-                                t_val = int.Parse(myTmcTable[ch_idx].Rows[i].Cells[7].Value.ToString());
+                                ext_val = int.Parse(myTmcTable[ch_idx].Rows[i].Cells[7].Value.ToString());
                             }
                             catch
                             {
@@ -188,7 +188,7 @@ namespace DORDARIO
                             // three bits come from Ext. For example, Div on, Dir off and Ext 5
                             // gives 16 | 0 | 5 = 21. The loader unpacks it with the same shifts
                             // and masks.
-                            q_str = (((q_val << 4) | (net_val << 3)) | (7 & t_val)).ToString();
+                            q_str = (((div_val << 4) | (dir_val << 3)) | (7 & ext_val)).ToString();
                             e_str = myTmcTable[ch_idx].Rows[i].Cells[4].Value.ToString();
                             l_str = myTmcTable[ch_idx].Rows[i].Cells[5].Value.ToString();
                             d_str = myTmcTable[ch_idx].Rows[i].Cells[6].Value.ToString();
@@ -196,7 +196,7 @@ namespace DORDARIO
                             // packed flags, column 4, column 5, then the inverted Skip flag. The
                             // loader splits on single spaces and reads them back by position, so
                             // this order and separator must match it.
-                            t_str = d_str + " " + q_str + " " + e_str + " " + l_str + " " + t_dir_str;
+                            t_str = d_str + " " + q_str + " " + e_str + " " + l_str + " " + skip_str;
                             myini.IniWriteValue(gTmcStr[ch_idx], i.ToString(), t_str);
                         }
                     }
@@ -242,10 +242,10 @@ namespace DORDARIO
             bool skip = false, dir = false, div = false;
 
 
-            string evt = "0", loc = "0", dur = "115", ext = "3084";
+            string evt = "115", loc = "3084", dur = "0", ext = "0";
             // Values fill the DataTable columns by position. The null in the first slot lets
             // AutoIncrement number the row, starting at 1.
-            df.Rows.Add(new object[] { null, skip, dir, div, dur, ext, evt, loc });
+            df.Rows.Add(new object[] { null, skip, dir, div, evt, loc, dur, ext });
 
             try
             {
@@ -316,7 +316,7 @@ namespace DORDARIO
 
             // With no settings file named, each channel gets a different default row count. TMC_1
             // gets 2 rows, TMC_2 gets 3, TMC_3 gets 4 and any other channel gets 5. The rows use
-            // Loc 100+i and Evt 3000+i.
+            // Evt 100+i and Loc 3000+i.
             if ((TB_WS_FNAME.Text.Equals("NONE") == true)
                 || (TB_WS_FNAME.Text.Equals("NO NAME") == true)
                 || (TB_WS_FNAME.Text.Length == 0))
@@ -331,9 +331,9 @@ namespace DORDARIO
                     dur = "1";
                     ext = "1";
 
-                    loc = (((100 + i) % 2048)).ToString();
-                    evt = (((3000 + i) % 65536)).ToString();
-                    df.Rows.Add(new object[] { null, skip, dir, div, loc, evt, dur, ext });
+                    evt = (((100 + i) % 2048)).ToString();
+                    loc = (((3000 + i) % 65536)).ToString();
+                    df.Rows.Add(new object[] { null, skip, dir, div, evt, loc, dur, ext });
                 }
             }
             else
@@ -346,19 +346,19 @@ namespace DORDARIO
                         String[] strlist = myini.IniReadValue(gTmcStr[myIdx], i.ToString(), "1 1 1 1 1").Split(" ".ToCharArray());
                         if (strlist.Length >= 5)
                         {
-                            // Each field is wrapped into its range with % or a mask: Dur 0..7, Loc
-                            // 0..2047, Evt 0..65535. A non-numeric field throws and stops loading
+                            // Each field is wrapped into its range with % or a mask: Dur 0..7, Evt
+                            // 0..2047, Loc 0..65535. A non-numeric field throws and stops loading
                             // the remaining rows. A line with fewer than five fields is skipped. A
                             // missing key falls back to "1 1 1 1 1".
                             var dur_val = (int.Parse(strlist[0]) % 8);
-                            int q_val = ((1 & (int.Parse(strlist[1]) >> 4)));
-                            int net_val = ((1 & (int.Parse(strlist[1]) >> 3)));
+                            int div_val = ((1 & (int.Parse(strlist[1]) >> 4)));
+                            int dir_val = ((1 & (int.Parse(strlist[1]) >> 3)));
                             var ext_val = (7 & int.Parse(strlist[1]));
-                            var loc_val = (int.Parse(strlist[2]) % 2048);
-                            var evt_val = (int.Parse(strlist[3]) % 65536);
+                            var evt_val = (int.Parse(strlist[2]) % 2048);
+                            var loc_val = (int.Parse(strlist[3]) % 65536);
                             skip = ((int.Parse(strlist[4]) == 1) ? false : true);
-                            div = (q_val == 1);
-                            dir = (net_val == 1);
+                            div = (div_val == 1);
+                            dir = (dir_val == 1);
 
                             dur = dur_val.ToString();
                             ext = ext_val.ToString();
@@ -366,7 +366,7 @@ namespace DORDARIO
                             evt = evt_val.ToString();
                             // Values go into the grid by column position, in the same order that
                             // save_tmc_message writes them back out.
-                            df.Rows.Add(new object[] { null, skip, dir, div, loc, evt, dur, ext });
+                            df.Rows.Add(new object[] { null, skip, dir, div, evt, loc, dur, ext });
                         }
                     }
                 }
