@@ -372,7 +372,7 @@ namespace DORDARIO
 			// The minimum is always derived from the maximum, never set on its own. Example: with
 			// max 0, g_num_sptr_ydiv 10 and 10 per division, min becomes -100. Setting
 			// NUM_SPT_MIN.Value raises its own ValueChanged event, if one is wired.
-			NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_sptr_ydiv * (decimal)NUM_SPT_DIVY.Value;
+			NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_sptr_ydiv * NUM_SPT_DIVY.Value;
 
 			myChart_spectrum_Yaxis((double)NUM_SPT_MIN.Value, (double)NUM_SPT_MAX.Value, g_num_sptr_ydiv);
 
@@ -384,7 +384,7 @@ namespace DORDARIO
 			try{
 				// Throws when the computed minimum falls outside NUM_SPT_MIN's Minimum..Maximum
 				// range. The catch then leaves both the control and the axis unchanged.
-				NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_sptr_ydiv * (decimal)NUM_SPT_DIVY.Value;
+				NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_sptr_ydiv * NUM_SPT_DIVY.Value;
 				myChart_spectrum_Yaxis((double)NUM_SPT_MIN.Value, (double)NUM_SPT_MAX.Value, g_num_sptr_ydiv);
 			}catch{
 

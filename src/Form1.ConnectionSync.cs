@@ -408,8 +408,7 @@ namespace DORDARIO
                         // The pointer advances to one past the last row used, so the next call
                         // continues from there instead of repeating the same rows.
                         myTmcPtr[tmc_ch] = tmc_ptr % len;
-                        return_value = return_value_single;
-                        return return_value;
+                        return return_value_single;
                     }
                 }
                 catch (Exception es)

@@ -364,7 +364,7 @@ namespace DORDARIO
             int ScanningPrg = 0;
             // Step count including both ends. Example: 87.5 to 108.0 in 0.1 steps gives 205 + 1 =
             // 206.
-            int max_scan_cnt = (int)((((double)(SCAN_END - SCAN_START)) / (double)SCAN_STEP)) + 1;
+            int max_scan_cnt = (int)((SCAN_END - SCAN_START) / SCAN_STEP) + 1;
             int SCAN_TIMES = 3;
             int read_err = 0;
             try

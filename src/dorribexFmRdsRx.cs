@@ -31,8 +31,6 @@ namespace DORDARIO
 
         public void init(Panel pn_rssi_img, Image Rssi0, Image Rssi1, Image Rssi2, Image Rssi3)
         {
-            Pn_Rssi_img = new Panel();
-            // The stored panel is the caller's panel, not the new one created above.
             Pn_Rssi_img = pn_rssi_img;
             Rssi_0 = Rssi0;
             Rssi_1 = Rssi1;
