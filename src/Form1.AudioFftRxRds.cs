@@ -145,7 +145,6 @@ namespace DORDARIO
 		/// </summary>
 		private double[] myWindowing(double[] data)
 		{
-			double PI = 3.1415926535897932384626433832795; // for windowing
 			if (CB_ADO_WINDOW.Text.Equals("FLATTOP"))
 			{
 				double a0 = 0.21557895;
@@ -160,10 +159,10 @@ namespace DORDARIO
 					// suited to the FFT, so the last sample is never scaled to the end value.
 					double m_d = (double)iter_idx / ((double)audioAnalyzer.gAaDataSize);
 					data[iter_idx] = data[iter_idx] * (a0
-														- a1 * Math.Cos(2 * PI * m_d)
-														+ a2 * Math.Cos(4 * PI * m_d)
-														- a3 * Math.Cos(6 * PI * m_d)
-														+ a4 * Math.Cos(8 * PI * m_d));
+														- a1 * Math.Cos(2 * Math.PI * m_d)
+														+ a2 * Math.Cos(4 * Math.PI * m_d)
+														- a3 * Math.Cos(6 * Math.PI * m_d)
+														+ a4 * Math.Cos(8 * Math.PI * m_d));
 				}
 			}
 			if (CB_ADO_WINDOW.Text.Equals("NUTTALL"))
@@ -177,9 +176,9 @@ namespace DORDARIO
 				{
 					double m_d = (double)iter_idx / ((double)audioAnalyzer.gAaDataSize);
 					data[iter_idx] = data[iter_idx] * (a0
-														- a1 * Math.Cos(2 * PI * m_d)
-														+ a2 * Math.Cos(4 * PI * m_d)
-														- a3 * Math.Cos(6 * PI * m_d));
+														- a1 * Math.Cos(2 * Math.PI * m_d)
+														+ a2 * Math.Cos(4 * Math.PI * m_d)
+														- a3 * Math.Cos(6 * Math.PI * m_d));
 				}
 			}
 
@@ -193,9 +192,9 @@ namespace DORDARIO
 				{
 					double m_d = (double)iter_idx / ((double)audioAnalyzer.gAaDataSize);
 					data[iter_idx] = data[iter_idx] * (a0
-														- a1 * Math.Cos(2 * PI * m_d)
-														+ a2 * Math.Cos(4 * PI * m_d)
-														- a3 * Math.Cos(6 * PI * m_d));
+														- a1 * Math.Cos(2 * Math.PI * m_d)
+														+ a2 * Math.Cos(4 * Math.PI * m_d)
+														- a3 * Math.Cos(6 * Math.PI * m_d));
 				}
 			}
 			if (CB_ADO_WINDOW.Text.Equals("BLACKMAN-HARRIS"))
@@ -209,9 +208,9 @@ namespace DORDARIO
 				{
 					double m_d = (double)iter_idx / ((double)audioAnalyzer.gAaDataSize);
 					data[iter_idx] = data[iter_idx] * (a0
-														- a1 * Math.Cos(2 * PI * m_d)
-														+ a2 * Math.Cos(4 * PI * m_d)
-														- a3 * Math.Cos(6 * PI * m_d));
+														- a1 * Math.Cos(2 * Math.PI * m_d)
+														+ a2 * Math.Cos(4 * Math.PI * m_d)
+														- a3 * Math.Cos(6 * Math.PI * m_d));
 				}
 			}
 			if (CB_ADO_WINDOW.Text.Equals("HANN"))
@@ -221,15 +220,14 @@ namespace DORDARIO
 					double m_d = (double)iter_idx / ((double)audioAnalyzer.gAaDataSize);
 					// At the centre, m_d = 0.5 gives a gain of 1. At the start, m_d = 0 gives a
 					// gain of 0.
-					data[iter_idx] = data[iter_idx] * 0.5 * (1 - Math.Cos(2 * PI * m_d));
+					data[iter_idx] = data[iter_idx] * 0.5 * (1 - Math.Cos(2 * Math.PI * m_d));
 				}
 			}
 			return data;
 		}
 		double ImaginaryNumberMagnitude(double x, double y)
 		{
-			double m = Math.Sqrt(x * x + y * y);
-			return m;
+			return Math.Sqrt(x * x + y * y);
 		}
 		private void do_exo_fft()
 		{

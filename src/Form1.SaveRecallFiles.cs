@@ -74,7 +74,7 @@ namespace DORDARIO
             // --- RDS 1 Handling ---
             if (myDgrid == DGRID_RDS1_AF_A)
             {
-                string pch = "1 ";
+                string pch = CH_1_STR;
                 // Command shape is prefix + channel + two-digit 1-based row + value from column 1,
                 // e.g. row index 4 on RDS 1 gives "...1 05 <value>". Column 1 is always sent,
                 // whichever column was edited.
@@ -84,7 +84,7 @@ namespace DORDARIO
             }
             else if (myDgrid == DGRID_RDS1_AF_B)
             {
-                string pch = "1 ";
+                string pch = CH_1_STR;
                 rmt.query_remote_cmd(CMD_RDS_CONF_AF_VAR + pch + ((rowIndex + 1).ToString("00")) + " " + myDgrid.Rows[rowIndex].Cells[1].Value.ToString());
                 check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B,
                 (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
@@ -92,7 +92,7 @@ namespace DORDARIO
             // --- RDS 2 Handling ---
             if (myDgrid == DGRID_RDS2_AF_A)
             {
-                string pch = "2 ";
+                string pch = CH_2_STR;
                 rmt.query_remote_cmd(CMD_RDS_CONF_AF_FREQ + pch + ((rowIndex + 1).ToString("00")) + " " + myDgrid.Rows[rowIndex].Cells[1].Value.ToString());
                 check_rds_af_freq_valid(CB_RDS2_AF_METHOD.Text, DGRID_RDS2_AF_A, DGRID_RDS2_AF_B,
                 (int)NUM_RDS2_AF_NUM.Value, (int)NUM_RDS2_AF_VAR_NUM.Value, (double)NUM_FM2_FREQ.Value);
@@ -102,7 +102,7 @@ namespace DORDARIO
             }
             else if (myDgrid == DGRID_RDS2_AF_B)
             {
-                string pch = "2 ";
+                string pch = CH_2_STR;
                 rmt.query_remote_cmd(CMD_RDS_CONF_AF_VAR + pch + ((rowIndex + 1).ToString("00")) + " " + myDgrid.Rows[rowIndex].Cells[1].Value.ToString());
                 check_rds_af_freq_valid(CB_RDS2_AF_METHOD.Text, DGRID_RDS2_AF_A, DGRID_RDS2_AF_B,
                 (int)NUM_RDS2_AF_NUM.Value, (int)NUM_RDS2_AF_VAR_NUM.Value, (double)NUM_FM2_FREQ.Value);
@@ -112,14 +112,14 @@ namespace DORDARIO
             // --- RDS 3 Handling ---
             if (myDgrid == DGRID_RDS3_AF_A)
             {
-                string pch = "3 ";
+                string pch = CH_3_STR;
                 rmt.query_remote_cmd(CMD_RDS_CONF_AF_FREQ + pch + ((rowIndex + 1).ToString("00")) + " " + myDgrid.Rows[rowIndex].Cells[1].Value.ToString());
                 check_rds_af_freq_valid(CB_RDS3_AF_METHOD.Text, DGRID_RDS3_AF_A, DGRID_RDS3_AF_B,
                 (int)NUM_RDS3_AF_NUM.Value, (int)NUM_RDS3_AF_VAR_NUM.Value, (double)NUM_FM3_FREQ.Value);
             }
             else if (myDgrid == DGRID_RDS3_AF_B)
             {
-                string pch = "3 ";
+                string pch = CH_3_STR;
                 rmt.query_remote_cmd(CMD_RDS_CONF_AF_VAR + pch + ((rowIndex + 1).ToString("00")) + " " + myDgrid.Rows[rowIndex].Cells[1].Value.ToString());
                 check_rds_af_freq_valid(CB_RDS3_AF_METHOD.Text, DGRID_RDS3_AF_A, DGRID_RDS3_AF_B,
                 (int)NUM_RDS3_AF_NUM.Value, (int)NUM_RDS3_AF_VAR_NUM.Value, (double)NUM_FM3_FREQ.Value);

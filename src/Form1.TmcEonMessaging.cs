@@ -446,7 +446,7 @@ namespace DORDARIO
                             cmd_str = get_tmc_messages(ch, gTmcMsgReqNum[ch]);
                             tmp_size = gTmcMsgReqNum[ch];
                             str_size = cmd_str.ToCharArray().Length;
-                            cmd_size = str_size + 5;
+                            cmd_size = str_size + CMD_HD_SIZE;
                             if(ch==0) myDebug_msg("do_tmc_messaging(1) ch="+ ch.ToString() + " TMC msg= " +cmd_str);
                         }
                         else
@@ -454,7 +454,7 @@ namespace DORDARIO
                             tmp_size = gTmcMsgReqNum[ch];
                             cmd_str = "";
                             str_size = 0;
-                            cmd_size = 5;
+                            cmd_size = CMD_HD_SIZE;
                         }
 
                         tmc_tx_buff[0] = (byte)((UDP_CMD_HID >> 0) & 0xff);
@@ -467,7 +467,7 @@ namespace DORDARIO
                         tmc_tx_buff[4] = (byte)((cmdid >> 0) & 0xff);
                         if (tmp_size > 0)
                         {
-                            Buffer.BlockCopy(Encoding.ASCII.GetBytes(cmd_str), 0, tmc_tx_buff, 5, str_size);
+                            Buffer.BlockCopy(Encoding.ASCII.GetBytes(cmd_str), 0, tmc_tx_buff, CMD_HD_SIZE, str_size);
                         }
 
                         rmt.myCmdSock.SendTo(tmc_tx_buff, cmd_size, SocketFlags.None, rmt.RemoteIpEndPoint);
@@ -684,8 +684,8 @@ namespace DORDARIO
                                                 {
                                                     audioAnalyzer.gWav_max_value_l = (audioAnalyzer.wav_buff_l[i]) > audioAnalyzer.gWav_max_value_l ? (audioAnalyzer.wav_buff_l[i]) : audioAnalyzer.gWav_max_value_l;//MAX VALUE FOR DESPLAYING
                                                     audioAnalyzer.gWav_max_value_r = (audioAnalyzer.wav_buff_r[i]) > audioAnalyzer.gWav_max_value_r ? (audioAnalyzer.wav_buff_r[i]) : audioAnalyzer.gWav_max_value_r;//MAX VALUE FOR DESPLAYING
-                                                    lda[i] = (double)(audioAnalyzer.wav_buff_l[i]);
-                                                    ldr[i] = (double)(audioAnalyzer.wav_buff_r[i]);
+                                                    lda[i] = audioAnalyzer.wav_buff_l[i];
+                                                    ldr[i] = audioAnalyzer.wav_buff_r[i];
                                                 }
                                                 this.SetChartDelegate(audioAnalyzer.AA_LEFT_DATA, lda);
                                                 this.SetChartDelegate(audioAnalyzer.AA_RIGHT_DATA, ldr);
