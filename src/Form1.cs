@@ -41,9 +41,9 @@ namespace DORDARIO
         /// <summary>
         /// アプリスレッドから画面を描画させるための移譲メソッド
         /// </summary>
-        private void SetChartDelegate(int XValue, double[] Y1Value, bool ck_find_peak = false, int pk_x = 0 )
+        private void SetChartDelegate(int data_id, double[] samples, bool ck_find_peak = false, int pk_x = 0 )
         {
-            // BeginInvoke returns at once, and the lambda runs later on the UI thread. Y1Value is
+            // BeginInvoke returns at once, and the lambda runs later on the UI thread. samples is
             // read when the lambda runs, not when it is queued.
             BeginInvoke((Action)(() =>
             {
@@ -51,22 +51,22 @@ namespace DORDARIO
                 // rest of that update is skipped.
                 try
                 {
-                    if (XValue == audioAnalyzer.AA_LEFT_DATA)
+                    if (data_id == audioAnalyzer.AA_LEFT_DATA)
                     {
                         // オーディオ左データ
-                        CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(Y1Value);
+                        CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(samples);
                     }
-                    else if (XValue == audioAnalyzer.AA_RIGHT_DATA)
+                    else if (data_id == audioAnalyzer.AA_RIGHT_DATA)
                     {
                         // オーディオ右データ
-                        CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(Y1Value);
+                        CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(samples);
                     }
-                    else if (XValue == audioAnalyzer.AA_SPEC_DATA)
+                    else if (data_id == audioAnalyzer.AA_SPEC_DATA)
                     {
                         // オーディオスペクトラムデータ
                         double min = 0;
                         double max = 20000;
-                        double[] x = new double[Y1Value.Length];
+                        double[] x = new double[samples.Length];
 
                         if (CK_LOG_AUDIO.Checked)
                         {
@@ -75,15 +75,15 @@ namespace DORDARIO
                             min = 1;  // ここの値を変更した場合の影響範囲は広いので注意。できればこのままで。
                         }
 
-                        for (int i = 0; i < Y1Value.Length; ++i)
+                        for (int i = 0; i < samples.Length; ++i)
                         {
                             // With one point the divisor is 0, giving NaN positions. For 1025
                             // points the step is 20000/1024 ≈ 19.53 Hz, and i = 512 lands on 10000
                             // Hz.
-                            double a = (double)i / (double)(Y1Value.Length - 1);
+                            double a = (double)i / (double)(samples.Length - 1);
                             x[i] = min + a * (max - min);
                         }
-                        CHR_AUDIO_SPEC.Series[0].Points.DataBindXY(x, Y1Value);
+                        CHR_AUDIO_SPEC.Series[0].Points.DataBindXY(x, samples);
                         // Max hold表示を消す場合の処理
                         if (!CK_SA_MAX_HOLD.Checked && CHR_AUDIO_SPEC.Series[1].Points.Count > 0)
                         {
@@ -100,7 +100,7 @@ namespace DORDARIO
                             {
                                 CHR_AUDIO_SPEC.Series[0].MarkerStyle = MarkerStyle.Diamond;
                                 // pk_x indexes the points just bound, so it must be below
-                                // Y1Value.Length.
+                                // samples.Length.
                                 CHR_AUDIO_SPEC.Series[0].Points[pk_x].MarkerSize = 10;
                                 CHR_AUDIO_SPEC.Series[0].Points[pk_x].MarkerColor = Color.LightBlue;
                             }
@@ -112,29 +112,29 @@ namespace DORDARIO
                             CHR_AUDIO_SPEC.Series[0].MarkerStyle = MarkerStyle.None;
                         }
                     }
-                    else if ((XValue == audioAnalyzer.AA_SPEC_MAX) && CK_SA_MAX_HOLD.Checked)
+                    else if ((data_id == audioAnalyzer.AA_SPEC_MAX) && CK_SA_MAX_HOLD.Checked)
                     {
                         // オーディオスペクトラムデータ
                         double min = 0;
                         double max = 20000;
-                        double[] x = new double[Y1Value.Length];
+                        double[] x = new double[samples.Length];
 
                         if (CK_LOG_AUDIO.Checked)
                         {
                             min = 1;  // ここの値を変更した場合の影響範囲は広いので注意。できればこのままで。
                         }
 
-                        for (int i = 0; i < Y1Value.Length; ++i)
+                        for (int i = 0; i < samples.Length; ++i)
                         {
-                            double a = (double)i / (double)(Y1Value.Length - 1);
+                            double a = (double)i / (double)(samples.Length - 1);
                             x[i] = min + a * (max - min);
                             if (CK_FIND_SPTR_PEAK.Checked)
                             {
                                 // Only a larger value replaces the stored peak. The peak therefore
                                 // persists across calls until peak search is turned off.
-                                if (audioAnalyzer.sptr_max_peak_y < Y1Value[i])
+                                if (audioAnalyzer.sptr_max_peak_y < samples[i])
                                 {
-                                    audioAnalyzer.sptr_max_peak_y = Y1Value[i];
+                                    audioAnalyzer.sptr_max_peak_y = samples[i];
                                     // The point index, which marks the held peak below.
                                     audioAnalyzer.sptr_max_peak_x = i;
                                 }
@@ -150,7 +150,7 @@ namespace DORDARIO
                         
                         // Binding happens after the loop, so x is fully filled before the chart
                         // reads it.
-                        CHR_AUDIO_SPEC.Series[1].Points.DataBindXY(x, Y1Value);
+                        CHR_AUDIO_SPEC.Series[1].Points.DataBindXY(x, samples);
                         if (ck_find_peak)
                         {
                             if (pk_x >= 0)
@@ -179,7 +179,7 @@ namespace DORDARIO
         /// <summary>
         /// アプリスレッドから画面を描画させるための移譲メソッド
         /// </summary>
-        private void SetChartDelegate(int XValue, double[] Y1Value)
+        private void SetChartDelegate(int data_id, double[] samples)
         {
             // Same dispatch as the other overload, but the spectrum is bound by index only and no
             // peak markers are drawn.
@@ -191,20 +191,20 @@ namespace DORDARIO
                     // than deferred.
                     if (!hold_update_chart)
                     {
-                        if (XValue == audioAnalyzer.AA_LEFT_DATA)
+                        if (data_id == audioAnalyzer.AA_LEFT_DATA)
                         {
                             // オーディオ左データ
-                            CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(Y1Value);
+                            CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(samples);
                         }
-                        else if (XValue == audioAnalyzer.AA_RIGHT_DATA)
+                        else if (data_id == audioAnalyzer.AA_RIGHT_DATA)
                         {
                             // オーディオ右データ
-                            CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(Y1Value);
+                            CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(samples);
                         }
-                        else if (XValue == audioAnalyzer.AA_SPEC_DATA)
+                        else if (data_id == audioAnalyzer.AA_SPEC_DATA)
                         {
                             // オーディオスペクトラムデータ
-                            CHR_AUDIO_SPEC.Series[0].Points.DataBindY(Y1Value);
+                            CHR_AUDIO_SPEC.Series[0].Points.DataBindY(samples);
 
                             // Max hold表示を消す場合の処理
                             if (!CK_SA_MAX_HOLD.Checked && CHR_AUDIO_SPEC.Series[1].Points.Count > 0)
@@ -213,10 +213,10 @@ namespace DORDARIO
                                 CHR_AUDIO_SPEC.Series[1].Points.Clear();
                             }
                         }
-                        else if ((XValue == audioAnalyzer.AA_SPEC_MAX) && CK_SA_MAX_HOLD.Checked)
+                        else if ((data_id == audioAnalyzer.AA_SPEC_MAX) && CK_SA_MAX_HOLD.Checked)
                         {
                             // オーディオスペクトラムデータ
-                            CHR_AUDIO_SPEC.Series[1].Points.DataBindY(Y1Value);
+                            CHR_AUDIO_SPEC.Series[1].Points.DataBindY(samples);
                         }
                     }
                 }

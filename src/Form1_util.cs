@@ -583,12 +583,12 @@ namespace DORDARIO
             rmt.query_remote_cmd(CMD_RDS_CONF_PS_NAME + REAL_CH + TB_RDS1_PS_NAME.Text);
             // Language and ECC are sent in uppercase hex with no padding; for example 10 becomes
             // "0xA".
-            int PROG_TYPE_HIDX = (int)NUM_RDS1_LANG.Value;
-            string PROG_TYPE_HIDX_HEX = PROG_TYPE_HIDX.ToString("X");
-            rmt.query_remote_cmd(CMD_RDS_CONF_LANG + REAL_CH + "0x" + PROG_TYPE_HIDX_HEX);
-            PROG_TYPE_HIDX = (int)NUM_RDS1_ECC.Value;
-            PROG_TYPE_HIDX_HEX = PROG_TYPE_HIDX.ToString("X");
-            rmt.query_remote_cmd(CMD_RDS_CONF_ECC + REAL_CH + "0x" + PROG_TYPE_HIDX_HEX);
+            int code_val = (int)NUM_RDS1_LANG.Value;
+            string code_hex = code_val.ToString("X");
+            rmt.query_remote_cmd(CMD_RDS_CONF_LANG + REAL_CH + "0x" + code_hex);
+            code_val = (int)NUM_RDS1_ECC.Value;
+            code_hex = code_val.ToString("X");
+            rmt.query_remote_cmd(CMD_RDS_CONF_ECC + REAL_CH + "0x" + code_hex);
             // With RT off only the mode is sent. Otherwise the text and highlight hex strings go
             // out with their spaces removed. If neither RT nor RT+ is checked, no mode command is
             // sent but the text still is.

@@ -384,16 +384,16 @@ namespace DORDARIO
 
             // Snapshot taken before this call updates the lengths, so a headline update checks the
             // body using the earlier headline length.
-            int PS_LIMIT = gLabel_HL_Length;
-            int BD_LIMIT = gLabel_BD_Length;
+            int hl_len = gLabel_HL_Length;
+            int bd_len = gLabel_BD_Length;
 
             if (enc_format.Contains("UTF_8"))
             {
                 if (type == TEXT_BODY)
                 {
                     rt_lth = rt_utf8ByteArr.Length;
-                    BD_LIMIT = rt_lth;
-                    gLabel_BD_Length = BD_LIMIT;
+                    bd_len = rt_lth;
+                    gLabel_BD_Length = bd_len;
                 }
                 else if (type == HEADLINE)
                 {
@@ -405,8 +405,8 @@ namespace DORDARIO
                 if (type == TEXT_BODY)
                 {
                     rt_lth = rt_uniByteArr.Length;
-                    BD_LIMIT = rt_lth;
-                    gLabel_BD_Length = BD_LIMIT;
+                    bd_len = rt_lth;
+                    gLabel_BD_Length = bd_len;
                 }
                 else if (type == HEADLINE)
                 {
@@ -418,8 +418,8 @@ namespace DORDARIO
                 if (type == TEXT_BODY)
                 {
                     rt_lth = rt_ebuByteArr.Length / 2;
-                    BD_LIMIT = rt_lth;
-                    gLabel_BD_Length = BD_LIMIT;
+                    bd_len = rt_lth;
+                    gLabel_BD_Length = bd_len;
 
 
                 }
@@ -428,15 +428,15 @@ namespace DORDARIO
                     gLabel_HL_Length = rt_ebuByteArr.Length / 2;
                 }
             }
-            if (PS_LIMIT >= gLabel_HL_MaxLimit)
+            if (hl_len >= gLabel_HL_MaxLimit)
             {
-                PS_LIMIT = gLabel_HL_MaxLimit;
+                hl_len = gLabel_HL_MaxLimit;
             }
 
             // Body space is what remains after the headline, with the headline capped at its own
             // maximum. Example: EBU with a 40-character headline gives 64 - 32 = 32 body
             // characters.
-            gBodyTextAvail = gLabel_Text_MaxLimit - PS_LIMIT;
+            gBodyTextAvail = gLabel_Text_MaxLimit - hl_len;
             if (gLabel_BD_Length > gBodyTextAvail)
             {
 
@@ -463,10 +463,10 @@ namespace DORDARIO
             {
                 if (type == TEXT_BODY)
                 {
-                    // BD_LIMIT was set to the full length above, so this never shortens the body;
+                    // bd_len was set to the full length above, so this never shortens the body;
                     // rt_lth is not used afterwards.
-                    if (BD_LIMIT < rt_utf8ByteArr.Length)
-                        rt_lth = BD_LIMIT;
+                    if (bd_len < rt_utf8ByteArr.Length)
+                        rt_lth = bd_len;
                     else
                         rt_lth = rt_utf8ByteArr.Length;
                 }
@@ -519,8 +519,8 @@ namespace DORDARIO
             {
                 if (type == TEXT_BODY)
                 {
-                    if (BD_LIMIT < rt_uniByteArr.Length)
-                        rt_lth = BD_LIMIT;
+                    if (bd_len < rt_uniByteArr.Length)
+                        rt_lth = bd_len;
                     else
                         rt_lth = rt_uniByteArr.Length;
                     // The whole text is emitted; the length limits above only set the error flags
@@ -553,10 +553,10 @@ namespace DORDARIO
                 int ebu_lth = rt_ebuByteArr.Length / 2;
                 if (type == TEXT_BODY)
                 {
-                    // The array is sized to the smaller of the length and BD_LIMIT, while the loop
-                    // runs to ebu_lth. The two are equal because BD_LIMIT was set from this same
+                    // The array is sized to the smaller of the length and bd_len, while the loop
+                    // runs to ebu_lth. The two are equal because bd_len was set from this same
                     // length.
-                    byte[] rt_ebu = new byte[(BD_LIMIT >= ebu_lth) ? ebu_lth : BD_LIMIT];
+                    byte[] rt_ebu = new byte[(bd_len >= ebu_lth) ? ebu_lth : bd_len];
                     for (i = 0; i < ebu_lth; i++)
                     {
                         rt_ebu[i] = get_uni16_to_ebu(rt_ebuByteArr, i * 2);
