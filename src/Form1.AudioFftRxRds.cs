@@ -824,18 +824,18 @@ namespace DORDARIO
 		{
 			try
 			{
-				string SetGstr = "";
+				string grp_cnt_text = "";
 				try
 				{
-					SetGstr = rx_rds_info.GROUP_NUM[idx] == 0 ? "" : rx_rds_info.GROUP_NUM[idx].ToString();
+					grp_cnt_text = rx_rds_info.GROUP_NUM[idx] == 0 ? "" : rx_rds_info.GROUP_NUM[idx].ToString();
 				}
 				catch (Exception)
 				{
 				}
 				// Groups alternate A/B by index. Even indexes go to the A grid and odd indexes to
 				// the B grid, both in column idx/2, and 0 is shown blank.
-				if (idx % 2 == 0) DGRID_RX_RDS_GRA.Rows[0].Cells[idx / 2].Value = SetGstr;
-				else DGRID_RX_RDS_GRB.Rows[0].Cells[idx / 2].Value = SetGstr;
+				if (idx % 2 == 0) DGRID_RX_RDS_GRA.Rows[0].Cells[idx / 2].Value = grp_cnt_text;
+				else DGRID_RX_RDS_GRB.Rows[0].Cells[idx / 2].Value = grp_cnt_text;
 			}
 			catch (Exception)
 			{

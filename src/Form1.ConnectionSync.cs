@@ -220,14 +220,14 @@ namespace DORDARIO
                                             // 16-byte payload. A 1-byte reply would make the
                                             // length negative, and new byte[-1] throws, which the
                                             // catch below turns into "not buffered".
-                                            var ret2fina = fmRdsRx.gRds_dat_leng - 2;
-                                            rcvdB = new byte[ret2fina];
-                                            Buffer.BlockCopy(rds_raw_buff, 2, rcvdB, 0, ret2fina);
+                                            var payload_len = fmRdsRx.gRds_dat_leng - 2;
+                                            rcvdB = new byte[payload_len];
+                                            Buffer.BlockCopy(rds_raw_buff, 2, rcvdB, 0, payload_len);
                                             if (!CK_RX_RDS_HOLD.Checked && CK_RX_RDS_SHOW_RAW.Checked)
                                             {
                                                 if (fmRdsRx.gRds_dat_leng > 2)
                                                 {
-                                                    Invoke((Action<byte[], int>)AppendRDStoRTB, rcvdB, ret2fina);
+                                                    Invoke((Action<byte[], int>)AppendRDStoRTB, rcvdB, payload_len);
                                                 }
                                             }
                                             if (fmRdsRx.gRdsDumpFlag == 1)
@@ -238,8 +238,8 @@ namespace DORDARIO
                                                     // payload, so 16 payload bytes add 20. This is an
                                                     // estimate of what AppendRdsBytes writes to disk,
                                                     // not a byte-exact count.
-                                                    fmRdsRx.gRdsDumpSize += (int)(ret2fina * 1.25f);
-                                                    AppendRdsBytes(gRdsDumpingFname, rcvdB, ret2fina);
+                                                    fmRdsRx.gRdsDumpSize += (int)(payload_len * 1.25f);
+                                                    AppendRdsBytes(gRdsDumpingFname, rcvdB, payload_len);
 
                                                 }
                                             }
@@ -1107,7 +1107,7 @@ namespace DORDARIO
                     BT_CONNECT.Text = "DISCONNECT";
 
                     // force to upgrade/dnowngrade
-                    double tmp_hw_ver = 0.0f;
+                    double fw_ver = 0.0f;
 
 
                     ver_ok = 0;
@@ -1133,16 +1133,16 @@ namespace DORDARIO
 
                     if (ver_ok == 1)
                     {
-                        tmp_hw_ver = Double.Parse(tmp_txt);
+                        fw_ver = Double.Parse(tmp_txt);
 
                         // The firmware version must equal the app version truncated to 3 decimals.
                         // For example, app 1.2349 matches FW 1.234. Any other value offers an
                         // upgrade or downgrade and does not connect.
-                        if (tmp_hw_ver != myTruncate(gSw_version, 3))
+                        if (fw_ver != myTruncate(gSw_version, 3))
                         {
                             string tmpStr = "";
                             string tmp_proc = "";
-                            if (gSw_version < tmp_hw_ver)
+                            if (gSw_version < fw_ver)
                             {
                                 tmpStr = "Your application version is lower than FW\n";
                                 tmp_proc = "downgrade";
@@ -1157,7 +1157,7 @@ namespace DORDARIO
                                 "\n" +
                                 "Do you want to " + tmp_proc + " FW now?" +
                                  "\n\n\tSW VERSION : " + gSw_version.ToString("F3") +
-                                "\n" + "\tFW VERSION : " + tmp_hw_ver.ToString("F3"), "Upgrade", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
+                                "\n" + "\tFW VERSION : " + fw_ver.ToString("F3"), "Upgrade", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                 DialogResult.Yes)
                             {
                                 rmt.fxDnProg = 0;

@@ -426,7 +426,7 @@ namespace DORDARIO
             else cmdid = 0x05;
 
             //get msg string
-            int tmp_size = 0; int str_size = 0;
+            int msg_count = 0; int str_size = 0;
             // No message is built while gDgrid_del_flag is nonzero.
             if (gDgrid_del_flag != 0) return 0;
 
@@ -444,14 +444,14 @@ namespace DORDARIO
                         if (gTmcMsgReqNum[ch] > 0)
                         {
                             cmd_str = get_tmc_messages(ch, gTmcMsgReqNum[ch]);
-                            tmp_size = gTmcMsgReqNum[ch];
+                            msg_count = gTmcMsgReqNum[ch];
                             str_size = cmd_str.ToCharArray().Length;
                             cmd_size = str_size + CMD_HD_SIZE;
                             if(ch==0) myDebug_msg("do_tmc_messaging(1) ch="+ ch.ToString() + " TMC msg= " +cmd_str);
                         }
                         else
                         {
-                            tmp_size = gTmcMsgReqNum[ch];
+                            msg_count = gTmcMsgReqNum[ch];
                             cmd_str = "";
                             str_size = 0;
                             cmd_size = CMD_HD_SIZE;
@@ -462,10 +462,10 @@ namespace DORDARIO
                         // Bytes 2-3 carry the requested message count, not the byte length of the
                         // text. The datagram length is taken from cmd_size, which is the text
                         // length plus 5.
-                        tmc_tx_buff[2] = (byte)((tmp_size >> 0) & 0xff);
-                        tmc_tx_buff[3] = (byte)((tmp_size >> 8) & 0xff);
+                        tmc_tx_buff[2] = (byte)((msg_count >> 0) & 0xff);
+                        tmc_tx_buff[3] = (byte)((msg_count >> 8) & 0xff);
                         tmc_tx_buff[4] = (byte)((cmdid >> 0) & 0xff);
-                        if (tmp_size > 0)
+                        if (msg_count > 0)
                         {
                             Buffer.BlockCopy(Encoding.ASCII.GetBytes(cmd_str), 0, tmc_tx_buff, CMD_HD_SIZE, str_size);
                         }
@@ -511,7 +511,7 @@ namespace DORDARIO
         public void get_aa_data()
         {
             long datasize = 0;// Data size
-            int isCntEn = 0;
+            int frame_done = 0;
             byte[] cmd_send_buffer = new byte[2048];
             byte[] audio_data = new byte[8192];
 
@@ -530,7 +530,7 @@ namespace DORDARIO
                         // the next pass starts a new capture with START.
                         if (audioAnalyzer.gGetWavedata_tout > audioAnalyzer.gGetWavedata_TMAX)
                         {
-                            isCntEn = 0;
+                            frame_done = 0;
                             audioAnalyzer.gAdo_buf_idx = 0;
                         }
 
@@ -629,7 +629,7 @@ namespace DORDARIO
                                     // the waveform as not updated.
                                     if (datasize > 2)
                                     {
-                                        int zz = 0;
+                                        int n_samples = 0;
                                         for (sp = 0; sp < (datasize * 4); sp = sp + 4)//Note : 4 bytes are used to 1 sample!
                                         {
                                             if (sp < datasize * 4)
@@ -637,7 +637,7 @@ namespace DORDARIO
                                                 // Stops filling once the frame holds gAaDataSize
                                                 // samples. Any excess samples in this packet are
                                                 // discarded.
-                                                if ((audioAnalyzer.gAdo_buf_idx + zz) >= audioAnalyzer.gAaDataSize) break;
+                                                if ((audioAnalyzer.gAdo_buf_idx + n_samples) >= audioAnalyzer.gAaDataSize) break;
                                                 double wav_ofs = (double)(NUM_AA_DC_OFS.Value);
                                                 // Each sample holds left (low, high) and then right
                                                 // (low, high) as signed 16-bit little-endian values.
@@ -647,48 +647,48 @@ namespace DORDARIO
                                                 // applied.
                                                 tmpdat = (byte)(audio_data[sp + 1 + 2] & 0x80);
                                                 if (tmpdat == 0x80) tmpdat = 0xff; else tmpdat = 0;
-                                                audioAnalyzer.wav_buff_l[audioAnalyzer.gAdo_buf_idx + zz] = (double)((audio_data[sp + 0 + 2] | (audio_data[sp + 1 + 2] << 8)) | (((tmpdat) << 16) | ((tmpdat) << 24))) + wav_ofs;
+                                                audioAnalyzer.wav_buff_l[audioAnalyzer.gAdo_buf_idx + n_samples] = (double)((audio_data[sp + 0 + 2] | (audio_data[sp + 1 + 2] << 8)) | (((tmpdat) << 16) | ((tmpdat) << 24))) + wav_ofs;
                                                 tmpdat = (byte)(audio_data[sp + 3 + 2] & 0x80);
                                                 if (tmpdat == 0x80) tmpdat = 0xff; else tmpdat = 0;
-                                                audioAnalyzer.wav_buff_r[audioAnalyzer.gAdo_buf_idx + zz] = (double)((audio_data[sp + 2 + 2] | (audio_data[sp + 3 + 2] << 8)) | (((tmpdat) << 16) | ((tmpdat) << 24))) + wav_ofs;
+                                                audioAnalyzer.wav_buff_r[audioAnalyzer.gAdo_buf_idx + n_samples] = (double)((audio_data[sp + 2 + 2] | (audio_data[sp + 3 + 2] << 8)) | (((tmpdat) << 16) | ((tmpdat) << 24))) + wav_ofs;
 
                                                 // Both channels are divided by the same fixed factor
                                                 // after the DC offset has been added, so the offset
                                                 // is scaled too.
-                                                audioAnalyzer.wav_buff_l[audioAnalyzer.gAdo_buf_idx + zz] /= 4322.54976;
-                                                audioAnalyzer.wav_buff_r[audioAnalyzer.gAdo_buf_idx + zz] /= 4322.54976;
+                                                audioAnalyzer.wav_buff_l[audioAnalyzer.gAdo_buf_idx + n_samples] /= 4322.54976;
+                                                audioAnalyzer.wav_buff_r[audioAnalyzer.gAdo_buf_idx + n_samples] /= 4322.54976;
                                             }
-                                            zz++;
+                                            n_samples++;
                                         }
-                                        // zz counts the samples consumed from this packet, so the
+                                        // n_samples counts the samples consumed from this packet, so the
                                         // write index advances by that amount.
-                                        audioAnalyzer.gAdo_buf_idx += zz;
+                                        audioAnalyzer.gAdo_buf_idx += n_samples;
 
                                         // A full frame resets the index to 0 and flags it for
                                         // drawing. The next request will therefore use command id
                                         // 2 and begin a new frame.
-                                        if (audioAnalyzer.gAdo_buf_idx >= audioAnalyzer.gAaDataSize) { isCntEn = 1; audioAnalyzer.gAdo_buf_idx = 0; }//redraw the chart!
+                                        if (audioAnalyzer.gAdo_buf_idx >= audioAnalyzer.gAaDataSize) { frame_done = 1; audioAnalyzer.gAdo_buf_idx = 0; }//redraw the chart!
                                         try
                                         {
-                                            if (isCntEn == 1)
+                                            if (frame_done == 1)
                                             {
                                                 // The chart gets fresh arrays, so it never shares
                                                 // the buffers that the next frame overwrites. The
                                                 // peaks start at -1000000 so that any real sample
                                                 // replaces them.
-                                                double[] lda = new double[audioAnalyzer.gAaDataSize];
-                                                double[] ldr = new double[audioAnalyzer.gAaDataSize];
+                                                double[] left_data = new double[audioAnalyzer.gAaDataSize];
+                                                double[] right_data = new double[audioAnalyzer.gAaDataSize];
                                                 audioAnalyzer.gWav_max_value_l = -1000000.0;
                                                 audioAnalyzer.gWav_max_value_r = -1000000.0;
                                                 for (int i = 0; i < audioAnalyzer.gAaDataSize; i++)
                                                 {
                                                     audioAnalyzer.gWav_max_value_l = (audioAnalyzer.wav_buff_l[i]) > audioAnalyzer.gWav_max_value_l ? (audioAnalyzer.wav_buff_l[i]) : audioAnalyzer.gWav_max_value_l;//MAX VALUE FOR DESPLAYING
                                                     audioAnalyzer.gWav_max_value_r = (audioAnalyzer.wav_buff_r[i]) > audioAnalyzer.gWav_max_value_r ? (audioAnalyzer.wav_buff_r[i]) : audioAnalyzer.gWav_max_value_r;//MAX VALUE FOR DESPLAYING
-                                                    lda[i] = audioAnalyzer.wav_buff_l[i];
-                                                    ldr[i] = audioAnalyzer.wav_buff_r[i];
+                                                    left_data[i] = audioAnalyzer.wav_buff_l[i];
+                                                    right_data[i] = audioAnalyzer.wav_buff_r[i];
                                                 }
-                                                this.SetChartDelegate(audioAnalyzer.AA_LEFT_DATA, lda);
-                                                this.SetChartDelegate(audioAnalyzer.AA_RIGHT_DATA, ldr);
+                                                this.SetChartDelegate(audioAnalyzer.AA_LEFT_DATA, left_data);
+                                                this.SetChartDelegate(audioAnalyzer.AA_RIGHT_DATA, right_data);
 
                                                 // The FFT runs only on complete frames, after the
                                                 // charts have been fed.
@@ -698,7 +698,7 @@ namespace DORDARIO
                                                 // Any failure while drawing or in the FFT is
                                                 // swallowed. The index is then reset to 0 only by
                                                 // the resets above.
-                                                isCntEn = 0;
+                                                frame_done = 0;
                                                 audioAnalyzer.gAdo_buf_idx = 0;
                                             }
                                         }

@@ -289,7 +289,7 @@ namespace DORDARIO
             byte[] utf8ByteArr = System.Text.Encoding.UTF8.GetBytes(myText);
             // This is UTF-16 on purpose; the EBU branch halves its length to get one byte per
             // UTF-16 code unit.
-            byte[] ebuByteArr = System.Text.Encoding.Unicode.GetBytes(myText);
+            byte[] utf16_bytes = System.Text.Encoding.Unicode.GetBytes(myText);
 
             if (enc_format.Contains("UTF_8"))
             {
@@ -309,7 +309,7 @@ namespace DORDARIO
             {
                 // Example: "Hi" is 4 UTF-16 bytes, so 2 single-byte characters are counted against
                 // avail_size.
-                if ((ebuByteArr.Length / 2) > avail_size)
+                if ((utf16_bytes.Length / 2) > avail_size)
                     err_ck = 1;
                 else
                     err_ck = 0;
@@ -336,17 +336,17 @@ namespace DORDARIO
                 int ps_lth = ps_uniByteArr.Length / 2;
                 // Fixed at 8 bytes, so the loop below cannot overrun after the trim to 8
                 // characters. Shorter names leave trailing 0x00 bytes.
-                byte[] ps_name2 = new byte[8];
+                byte[] ps_ebu = new byte[8];
 
                
                 for (int i = 0; i < ps_lth; i++)
                 {
-                    ps_name2[i] = get_uni16_to_ebu(ps_uniByteArr, i * 2);
+                    ps_ebu[i] = get_uni16_to_ebu(ps_uniByteArr, i * 2);
                 }
                 // BitConverter gives "41-42-00-00"; removing "00 " strings has no effect on that
                 // dash form, and then the dashes are dropped, so padding zeros stay in the result
                 // as "0000".
-                PS_NAME_HEX = BitConverter.ToString(ps_name2).Replace("00 ", "").Replace("-", "");
+                PS_NAME_HEX = BitConverter.ToString(ps_ebu).Replace("00 ", "").Replace("-", "");
             }
             catch(Exception e)
             {
@@ -380,7 +380,7 @@ namespace DORDARIO
             int rt_lth = 0;
             byte[] rt_uniByteArr = System.Text.Encoding.Unicode.GetBytes(myText);
             byte[] rt_utf8ByteArr = System.Text.Encoding.UTF8.GetBytes(myText);
-            byte[] rt_ebuByteArr = System.Text.Encoding.Unicode.GetBytes(myText);
+            byte[] rt_utf16_bytes = System.Text.Encoding.Unicode.GetBytes(myText);
 
             // Snapshot taken before this call updates the lengths, so a headline update checks the
             // body using the earlier headline length.
@@ -417,7 +417,7 @@ namespace DORDARIO
             {
                 if (type == TEXT_BODY)
                 {
-                    rt_lth = rt_ebuByteArr.Length / 2;
+                    rt_lth = rt_utf16_bytes.Length / 2;
                     bd_len = rt_lth;
                     gLabel_BD_Length = bd_len;
 
@@ -425,7 +425,7 @@ namespace DORDARIO
                 }
                 else if (type == HEADLINE)
                 {
-                    gLabel_HL_Length = rt_ebuByteArr.Length / 2;
+                    gLabel_HL_Length = rt_utf16_bytes.Length / 2;
                 }
             }
             if (hl_len >= gLabel_HL_MaxLimit)
@@ -550,7 +550,7 @@ namespace DORDARIO
             }
             else if (enc_format.Contains("EBU_LATIN") || enc_format.Contains("RDS_CODE"))
             {
-                int ebu_lth = rt_ebuByteArr.Length / 2;
+                int ebu_lth = rt_utf16_bytes.Length / 2;
                 if (type == TEXT_BODY)
                 {
                     // The array is sized to the smaller of the length and bd_len, while the loop
@@ -559,7 +559,7 @@ namespace DORDARIO
                     byte[] rt_ebu = new byte[(bd_len >= ebu_lth) ? ebu_lth : bd_len];
                     for (i = 0; i < ebu_lth; i++)
                     {
-                        rt_ebu[i] = get_uni16_to_ebu(rt_ebuByteArr, i * 2);
+                        rt_ebu[i] = get_uni16_to_ebu(rt_utf16_bytes, i * 2);
                     }
                     RT_TEXT_HEX = BitConverter.ToString(rt_ebu);
                     // Drops the 0x00 bytes from unmapped characters, but it matches any "00" in
@@ -584,7 +584,7 @@ namespace DORDARIO
                     byte[] hl_ebu = new byte[ebu_lth];
                     for (i = 0; i < ebu_lth; i++)
                     {
-                        hl_ebu[i] = get_uni16_to_ebu(rt_ebuByteArr, i * 2);
+                        hl_ebu[i] = get_uni16_to_ebu(rt_utf16_bytes, i * 2);
                     }
                     RT_HEAD_HEX = BitConverter.ToString(hl_ebu);
                     RT_HEAD_HEX = RT_HEAD_HEX.Replace("00", "");

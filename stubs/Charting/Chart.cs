@@ -70,8 +70,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     foreach (Series s in area.SeriesHere())
                         foreach (DataPoint p in s.Points.items)
                         {
-                            double dx = area.AxisX.ToPixel(area.AxisX.T(p.XValue)) - x;
-                            double dy = area.AxisY.ToPixel(area.AxisY.T(p.YValues[0])) - y;
+                            double dx = area.AxisX.ToPixel(area.AxisX.ToScaled(p.XValue)) - x;
+                            double dy = area.AxisY.ToPixel(area.AxisY.ToScaled(p.YValues[0])) - y;
                             double d = Math.Sqrt(dx * dx + dy * dy);
                             if (d <= best)
                             {
@@ -290,8 +290,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     // A value that cannot be placed (e.g. -Infinity dB, or x <= 0 on a log axis) breaks the line.
                     foreach (DataPoint p in s.Points.items)
                     {
-                        float x = (float)AxisX.ToPixel(AxisX.T(p.XValue));
-                        float y = (float)AxisY.ToPixel(AxisY.T(p.YValues[0]));
+                        float x = (float)AxisX.ToPixel(AxisX.ToScaled(p.XValue));
+                        float y = (float)AxisY.ToPixel(AxisY.ToScaled(p.YValues[0]));
                         if (float.IsNaN(x) || float.IsInfinity(x) || float.IsNaN(y) || float.IsInfinity(y))
                             DrawRun(g, pen, run);
                         else
@@ -355,7 +355,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 if (!double.IsNaN(minimum)) return minimum;
                 Scale();
-                return U(lo);
+                return FromScaled(lo);
             }
             set { minimum = value; area.Changed(); }
         }
@@ -366,7 +366,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 if (!double.IsNaN(maximum)) return maximum;
                 Scale();
-                return U(hi);
+                return FromScaled(hi);
             }
             set { maximum = value; area.Changed(); }
         }
@@ -391,7 +391,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public double ValueToPixelPosition(double axisValue)
         {
             area.Arrange();
-            return ToPixel(T(axisValue));
+            return ToPixel(ToScaled(axisValue));
         }
 
         public double PixelPositionToValue(double position)
@@ -400,8 +400,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return FromPixel(position);
         }
 
-        internal double T(double value) => isLogarithmic ? Math.Log10(value) : value;
-        internal double U(double scaled) => isLogarithmic ? Math.Pow(10, scaled) : scaled;
+        internal double ToScaled(double value) => isLogarithmic ? Math.Log10(value) : value;
+        internal double FromScaled(double scaled) => isLogarithmic ? Math.Pow(10, scaled) : scaled;
 
         internal double ToPixel(double scaled)
         {
@@ -412,7 +412,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal double FromPixel(double position)
         {
             double f = vertical ? (area.plot.Bottom - position) / area.plot.Height : (position - area.plot.Left) / area.plot.Width;
-            return U(viewLo + f * (viewHi - viewLo));
+            return FromScaled(viewLo + f * (viewHi - viewLo));
         }
 
         // Range: the explicit ends, else the data of the series in this area widened to whole steps. Then the
@@ -423,7 +423,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             foreach (Series s in area.SeriesHere())
                 foreach (DataPoint p in s.Points.items)
                 {
-                    double v = T(vertical ? p.YValues[0] : p.XValue);
+                    double v = ToScaled(vertical ? p.YValues[0] : p.XValue);
                     if (double.IsNaN(v) || double.IsInfinity(v)) continue;
                     dataLo = Math.Min(dataLo, v);
                     dataHi = Math.Max(dataHi, v);
@@ -433,9 +433,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 dataLo = 0;
                 dataHi = 1;
             }
-            bool autoLo = !AxisMath.IsFinite(T(minimum)), autoHi = !AxisMath.IsFinite(T(maximum));
-            lo = autoLo ? dataLo : T(minimum);
-            hi = autoHi ? dataHi : T(maximum);
+            bool autoLo = !AxisMath.IsFinite(ToScaled(minimum)), autoHi = !AxisMath.IsFinite(ToScaled(maximum));
+            lo = autoLo ? dataLo : ToScaled(minimum);
+            hi = autoHi ? dataHi : ToScaled(maximum);
             if (!(hi > lo))
             {
                 if (autoHi) hi = lo + 1;
@@ -449,8 +449,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             viewHi = hi;
             if (ScaleView.zoomed)
             {
-                viewLo = Math.Max(lo, T(ScaleView.start));
-                viewHi = Math.Min(hi, T(ScaleView.end));
+                viewLo = Math.Max(lo, ToScaled(ScaleView.start));
+                viewHi = Math.Min(hi, ToScaled(ScaleView.end));
                 if (!(viewHi > viewLo))
                 {
                     viewLo = lo;
@@ -464,14 +464,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 foreach (CustomLabel c in CustomLabels)
                 {
-                    double at = T((c.fromPosition + c.toPosition) / 2);
+                    double at = ToScaled((c.fromPosition + c.toPosition) / 2);
                     if (at >= viewLo && at <= viewHi) labels.Add(new KeyValuePair<double, string>(at, c.text));
                 }
             }
             else
             {
                 foreach (double at in AxisMath.Steps(viewLo, viewHi, step))
-                    labels.Add(new KeyValuePair<double, string>(at, U(at).ToString(LabelStyle.Format)));
+                    labels.Add(new KeyValuePair<double, string>(at, FromScaled(at).ToString(LabelStyle.Format)));
             }
         }
 
@@ -590,12 +590,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public double ViewMinimum
         {
-            get { axis.Scale(); return axis.U(axis.viewLo); }
+            get { axis.Scale(); return axis.FromScaled(axis.viewLo); }
         }
 
         public double ViewMaximum
         {
-            get { axis.Scale(); return axis.U(axis.viewHi); }
+            get { axis.Scale(); return axis.FromScaled(axis.viewHi); }
         }
 
         public void Zoom(double viewStart, double viewEnd)
@@ -682,7 +682,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (lineDashStyle == ChartDashStyle.NotSet || double.IsNaN(position)) return;
             RectangleF plot = axis.area.plot;
-            float p = (float)axis.ToPixel(axis.T(position));
+            float p = (float)axis.ToPixel(axis.ToScaled(position));
             if (axis.vertical ? p < plot.Top || p > plot.Bottom : p < plot.Left || p > plot.Right) return;
             if (axis.vertical) g.DrawLine(Pens.Red, plot.Left, p, plot.Right, p);
             else g.DrawLine(Pens.Red, p, plot.Top, p, plot.Bottom);

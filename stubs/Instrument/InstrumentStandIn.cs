@@ -157,15 +157,15 @@ namespace Instrument
             return int.TryParse(s.Trim(), NumberStyles.Integer, Inv, out v) ? v.ToString(Inv) : s.Trim();
         }
 
-        static string K(string key, string ch, string idx = "") { return key + "|" + ch + "|" + idx; }
+        static string StateKey(string key, string ch, string idx = "") { return key + "|" + ch + "|" + idx; }
 
-        void Put(string key, string ch, string idx, string value) { store[K(key, ch, idx)] = value; }
+        void Put(string key, string ch, string idx, string value) { store[StateKey(key, ch, idx)] = value; }
 
         /// <summary>Stored value, else the default of the designer, else null.</summary>
         string Lookup(string key, string ch, string idx = "")
         {
             string v;
-            if (store.TryGetValue(K(key, ch, idx), out v)) return v;
+            if (store.TryGetValue(StateKey(key, ch, idx), out v)) return v;
             if (key.EndsWith("_HEX") && Array.IndexOf(HexTextKeys, key.Substring(0, key.Length - 4)) >= 0)
             {
                 string text = Lookup(key.Substring(0, key.Length - 4), ch, idx);
