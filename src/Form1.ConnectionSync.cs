@@ -374,16 +374,16 @@ namespace DORDARIO
                                                       ((bool)myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[3].Value ? "1" : "0") +
                                                       seps;
                                 return_value_single = return_value_single +
-                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[4].Value
+                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[gTMC_EVT_POS].Value
                                                           .ToString() + seps;
                                 return_value_single = return_value_single +
-                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[5]
+                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[gTMC_LOC_POS]
                                                           .Value.ToString() + seps;
                                 return_value_single = return_value_single +
-                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[6].Value
+                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[gTMC_DUR_POS].Value
                                                           .ToString() + seps;
                                 return_value_single = return_value_single +
-                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[7].Value
+                                                      myTmcTable[tmc_ch].Rows[tmc_ptr].Cells[gTMC_EXT_POS].Value
                                                           .ToString();
 
                                 if (j < (tmc_msg_nums - 1))

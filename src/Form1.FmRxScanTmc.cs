@@ -837,17 +837,17 @@ namespace DORDARIO
                 if (((DataGridView)sender).Rows[e.RowIndex].Cells[3].Value.ToString().Length == 0)
                     ((DataGridView)sender).Rows[e.RowIndex].Cells[3].Value = "false";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[4].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[4].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EVT_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EVT_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[5].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[5].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_LOC_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_LOC_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[6].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[6].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_DUR_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_DUR_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[7].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[7].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EXT_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EXT_POS].Value = "0";
 
 
             }
@@ -866,17 +866,17 @@ namespace DORDARIO
 
             if (e.RowIndex == ((DataGridView)sender).Rows.Count - 2)
             {
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[4].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[4].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EVT_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EVT_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[5].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[5].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_LOC_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_LOC_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[6].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[6].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_DUR_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_DUR_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[7].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[7].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EXT_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EXT_POS].Value = "0";
             }
         }
 
@@ -892,17 +892,17 @@ namespace DORDARIO
 
             if (e.RowIndex == ((DataGridView)sender).Rows.Count - 2)
             {
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[4].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[4].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EVT_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EVT_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[5].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[5].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_LOC_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_LOC_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[6].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[6].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_DUR_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_DUR_POS].Value = "0";
 
-                if (((DataGridView)sender).Rows[e.RowIndex].Cells[7].Value.ToString().Length == 0)
-                    ((DataGridView)sender).Rows[e.RowIndex].Cells[7].Value = "0";
+                if (((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EXT_POS].Value.ToString().Length == 0)
+                    ((DataGridView)sender).Rows[e.RowIndex].Cells[gTMC_EXT_POS].Value = "0";
             }
         }
 

@@ -179,7 +179,7 @@ namespace DORDARIO
                                 // If Ext is empty or not a number, ext_val keeps the value from the
                                 // previous row (0 for the first row), so the packed field still
                                 // gets written.
-                                ext_val = int.Parse(myTmcTable[ch_idx].Rows[i].Cells[7].Value.ToString());
+                                ext_val = int.Parse(myTmcTable[ch_idx].Rows[i].Cells[gTMC_EXT_POS].Value.ToString());
                             }
                             catch
                             {
@@ -189,9 +189,9 @@ namespace DORDARIO
                             // gives 16 | 0 | 5 = 21. The loader unpacks it with the same shifts
                             // and masks.
                             q_str = (((div_val << 4) | (dir_val << 3)) | (7 & ext_val)).ToString();
-                            e_str = myTmcTable[ch_idx].Rows[i].Cells[4].Value.ToString();
-                            l_str = myTmcTable[ch_idx].Rows[i].Cells[5].Value.ToString();
-                            d_str = myTmcTable[ch_idx].Rows[i].Cells[6].Value.ToString();
+                            e_str = myTmcTable[ch_idx].Rows[i].Cells[gTMC_EVT_POS].Value.ToString();
+                            l_str = myTmcTable[ch_idx].Rows[i].Cells[gTMC_LOC_POS].Value.ToString();
+                            d_str = myTmcTable[ch_idx].Rows[i].Cells[gTMC_DUR_POS].Value.ToString();
                             // The saved line is five space-separated fields in a fixed order: Dur,
                             // packed flags, column 4, column 5, then the inverted Skip flag. The
                             // loader splits on single spaces and reads them back by position, so
