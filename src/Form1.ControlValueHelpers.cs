@@ -115,15 +115,8 @@ namespace DORDARIO
                         break;
                     }
                 }
-                // No match at all returns 0.
-                if (myIdx < myCB.Items.Count)
-                {
-                    return myIdx;
-                }
-                else
-                {
-                    return 0;
-                }
+                // No match at all leaves myIdx at 0.
+                return myIdx;
             }
             // no items
             return 0;
