@@ -111,18 +111,17 @@ namespace DORDARIO
 
 			for (int sample = 0; sample < pcmLength / 2; sample++)
 			{
-				// Bin spacing is sampleRate*2/pcmLength here, twice the usual sampleRate/N. With
-				// 4096 samples at 44100 Hz, bin 100 reads as about 2153 Hz, so the cutoff takes
-				// effect at half the nominal frequency.
-				double frequency = (sample * sampleRate * 2) / pcmLength;
+				// Bin spacing is sampleRate/N. With 4096 samples at 44100 Hz, bin 100 reads as
+				// about 1077 Hz.
+				double frequency = (sample * sampleRate) / pcmLength;
 				if (sample == (pcmLength / 2) - 1) Console.WriteLine(frequency);
 				if (frequency >= cutOffFrequency)
 				{
 					rawData[sample] = new Complex32(0, 0);
 					// Each zeroed bin has its mirror cleared too, so the spectrum stays
-					// conjugate-symmetric and the inverse transform stays close to real. Index
-					// N-sample-1 is used as the partner of sample.
-					rawData[pcmLength - sample - 1] = new Complex32(0, 0);
+					// conjugate-symmetric and the inverse transform stays real. Index N-sample is
+					// the partner of sample; bin 0 is its own.
+					rawData[(pcmLength - sample) % pcmLength] = new Complex32(0, 0);
 				}
 			}
 
