@@ -598,13 +598,15 @@ namespace DORDARIO
                     int delcnt = 0;
                     if (System.Windows.Forms.MessageBox.Show("If you click Yes, all selected lines will be deleted\nWill you continue?\n" + (myTMC.SelectedRows.Count).ToString() + " messages", "Confirm", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        // Each removal shrinks SelectedRows, so the count is re-read every pass;
-                        // the delcnt check returns once it equals the remaining selection.
-                        for (int num = 0; num < myTMC.SelectedRows.Count; num++)
+                        // A removal changes the selection and the indices after it, so the selected
+                        // indices are taken first and removed from the highest down; the check
+                        // returns once all of them are removed.
+                        int[] selIdx = myTMC.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderByDescending(i => i).ToArray();
+                        for (int num = 0; num < selIdx.Length; num++)
                         {
-                            myTMC.Rows.RemoveAt(myTMC.SelectedRows[num].Index);
+                            myTMC.Rows.RemoveAt(selIdx[num]);
                             delcnt++;
-                            if (delcnt == myTMC.SelectedRows.Count)
+                            if (delcnt == selIdx.Length)
                             {
                                 myTMC.ClearSelection();
                                 gDgrid_del_flag = 0;
@@ -613,8 +615,8 @@ namespace DORDARIO
                         }
                     }
 
-                    // The grid's message pointer is reset to 0 after a delete. When all rows are
-                    // removed the early return above skips this reset.
+                    // The grid's message pointer is reset to 0 here. After a delete the early
+                    // return above skips this reset; the pointer wraps over the shorter grid.
                     if (myTMC == DGRID_TMC_1)
                         myTmcPtr[0] = 0;
                     else if (myTMC == DGRID_TMC_2)
