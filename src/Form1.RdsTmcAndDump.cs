@@ -226,9 +226,10 @@ namespace DORDARIO
             DataTable df = new DataTable();
 
             df.Columns.Add("#", typeof(int));
-            df.Columns.Add("Skip", typeof(bool));
-            df.Columns.Add("Dir", typeof(bool));
-            df.Columns.Add("Div", typeof(bool));
+            // A row the user adds gets its flags unticked, as shown; saving and sending cast them to bool.
+            df.Columns.Add("Skip", typeof(bool)).DefaultValue = false;
+            df.Columns.Add("Dir", typeof(bool)).DefaultValue = false;
+            df.Columns.Add("Div", typeof(bool)).DefaultValue = false;
             df.Columns.Add("Evt", typeof(string));
             df.Columns.Add("Loc", typeof(string));
             df.Columns.Add("Dur", typeof(string));
@@ -297,9 +298,10 @@ namespace DORDARIO
             DataTable df = new DataTable();
 
             df.Columns.Add("#", typeof(int));
-            df.Columns.Add("Skip", typeof(bool));
-            df.Columns.Add("Dir", typeof(bool));
-            df.Columns.Add("Div", typeof(bool));
+            // A row the user adds gets its flags unticked, as shown; saving and sending cast them to bool.
+            df.Columns.Add("Skip", typeof(bool)).DefaultValue = false;
+            df.Columns.Add("Dir", typeof(bool)).DefaultValue = false;
+            df.Columns.Add("Div", typeof(bool)).DefaultValue = false;
             df.Columns.Add("Evt", typeof(string));
             df.Columns.Add("Loc", typeof(string));
             df.Columns.Add("Dur", typeof(string));

@@ -197,7 +197,8 @@ namespace DORDARIO.Tests
         }
 
         // TMC on channel 1 turns on with its location table, channel 2's LTN reaches channel 2,
-        // and with TX on the message grid streams to the instrument.
+        // and with TX on the message grid streams to the instrument, a row added to it with its
+        // flags left unset too.
         [Fact]
         public void TmcOnAndMessagesStream()
         {
@@ -212,8 +213,9 @@ namespace DORDARIO.Tests
                 Num(app, "NUM_RDS2_TMC_LTN", 12);
                 Assert.Equal("12", Dev(app, "TMC_LTN", "2"));
 
+                app.Ui(() => ((System.Data.DataTable)app.Get<DataGridView>("DGRID_TMC_1").DataSource).Rows.Add(null, null, null, null, "21", "101", "0", "0"));
                 app.Click("BT_FM_TX_START");
-                Assert.True(app.WaitFor(() => app.Device.GetTmcMessages(1).Count > 0, 15000));
+                Assert.True(app.WaitFor(() => app.Device.GetTmcMessages(1).Contains("0 0 21 101 0 0"), 15000));
             }
         }
 
