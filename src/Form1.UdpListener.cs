@@ -162,13 +162,13 @@ namespace DORDARIO
 
             double dbu_r = -10000, dbu_l = -10000, sep_r = -10000, sep_l = -10000;
 
-            JObject json_obj = JObject.Parse(json_str);
-
-            JToken json = json_obj["alravel_meas"];
-
             string json_msg = "";
             try
             {   
+                JObject json_obj = JObject.Parse(json_str);
+
+                JToken json = json_obj["alravel_meas"];
+
                 foreach (JToken j_data in json)
                 {
                     if (CK_SHOW_LISTENER.Checked)

@@ -237,6 +237,13 @@ namespace DORDARIO.Tests
                 Assert.Equal("YES", app.Device.Get("AUDIO:ENABLE"));
 
                 Assert.True(app.WaitFor(() => app.Text("TB_AA_FREQ_L") == "1.250"), app.Text("TB_AA_FREQ_L"));
+                // A broken measurement datagram is dropped; the next ones are shown again.
+                byte[] broken = System.Text.Encoding.ASCII.GetBytes("{\"type\":\"2100f_meas\",");
+                using (System.Net.Sockets.UdpClient udp = new System.Net.Sockets.UdpClient())
+                    udp.Send(broken, broken.Length, "127.0.0.1", 52100);
+                System.Threading.Thread.Sleep(300);
+                app.Ui(() => app.Get<TextBox>("TB_AA_FREQ_L").Text = "");
+                Assert.True(app.WaitFor(() => app.Text("TB_AA_FREQ_L") == "1.250"), "measurements stopped");
                 double rms = Num(app.Device.Get("AUDIO:VRMS_L"));
                 Assert.InRange(Num(app.Text("TB_AA_AUDIO_VRMS_L")), rms * 0.99, rms * 1.01);
                 Assert.InRange(Num(app.Text("TB_AA_AUDIO_VRMS_R")), 0, rms / 100);
