@@ -383,6 +383,9 @@ namespace DORDARIO
                     MessageBox.Show("Connect ALRAVEL first");
                     return;
                 }
+                // A stopped script that has not ended yet would see the flag raised again and run
+                // on beside the new one; RUN does nothing until it has ended.
+                if (Script_Thr != null && Script_Thr.IsAlive) return;
                 // The flag is raised before the worker starts, since run_script and
                 // send_script_cmd stop as soon as they see 0.
                 gRunScrip_Flag = 1;

@@ -374,7 +374,7 @@ namespace DORDARIO.Tests
         }
 
         // RUN needs a connection; STOP ends a running script at once, before its later
-        // commands are sent.
+        // commands are sent. RUN pressed before the stopped script has ended starts none.
         [Fact]
         public void ScriptRunNeedsAConnectionAndStops()
         {
@@ -391,7 +391,8 @@ namespace DORDARIO.Tests
                 app.Click("BT_RUN_SCRIPT");
                 Assert.Equal("STOP", app.Text("BT_RUN_SCRIPT"));
                 System.Threading.Thread.Sleep(500);
-                app.Click("BT_RUN_SCRIPT");
+                app.Ui(() => { app.Get<Button>("BT_RUN_SCRIPT").PerformClick(); app.Get<Button>("BT_RUN_SCRIPT").PerformClick(); });
+                Assert.Equal("RUN", app.Text("BT_RUN_SCRIPT"));
                 Assert.True(app.WaitFor(() => !app.Get<System.Threading.Thread>("Script_Thr").IsAlive, 2000), "script still running");
                 Assert.Equal("87.7", app.Device.Get("FM_TX:FREQ", "1"));
             }
