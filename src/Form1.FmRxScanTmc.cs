@@ -502,6 +502,9 @@ namespace DORDARIO
 
             if (BT_SCAN_FMRX_CH.Text.Equals("SCAN"))
             {
+                // A stopped scan that has not ended yet would see the flag raised again and scan
+                // on beside the new one; SCAN does nothing until it has ended.
+                if (rxscan_Thr != null && rxscan_Thr.IsAlive) return;
                 DialogResult dr = DialogResult.Yes;
                 // Confirmation is asked only when RX is ON; otherwise dr keeps its Yes default and
                 // the scan starts directly.

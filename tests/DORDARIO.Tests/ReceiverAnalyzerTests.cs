@@ -203,6 +203,11 @@ namespace DORDARIO.Tests
                 app.Call("LST_FM_RX_DoubleClick", null, EventArgs.Empty);
                 Assert.Equal(87.7m, app.Ui(() => app.Get<NumericUpDown>("NUM_RX_FMRDS_FREQ").Value));
                 Assert.Equal(87.7, double.Parse(app.Device.Get("FM_RX:FREQ"), System.Globalization.CultureInfo.InvariantCulture));
+
+                // SCAN pressed right after STOP, before the stopped scan has ended, starts none.
+                app.Click("BT_SCAN_FMRX_CH");
+                app.Ui(() => { app.Get<Button>("BT_SCAN_FMRX_CH").PerformClick(); app.Get<Button>("BT_SCAN_FMRX_CH").PerformClick(); });
+                Assert.Equal("SCAN", app.Text("BT_SCAN_FMRX_CH"));
             }
         }
 
