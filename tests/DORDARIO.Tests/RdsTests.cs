@@ -174,7 +174,8 @@ namespace DORDARIO.Tests
             }
         }
 
-        // The RT+ tags and texts of channels 2 and 3 reach their own channel and tag.
+        // The RT+ tags and texts of channels 2 and 3 (each tag's start and length too) reach their
+        // own channel and tag.
         [Fact]
         public void Channel2And3RadioTextTags()
         {
@@ -191,6 +192,11 @@ namespace DORDARIO.Tests
                 Radio(app, "RB_RDS3_RTP");
                 app.Ui(() => app.Get<ComboBox>("CB_RDS3_RT_TAG3_TYP").SelectedIndex = 2);
                 Assert.Equal(app.Text("CB_RDS3_RT_TAG3_TYP"), Dev(app, "RT_TAG_TYPE", "3", "3"));
+                Num(app, "NUM_RDS3_RT_TAG2_STR", 4);
+                Num(app, "NUM_RDS3_RT_TAG3_STR", 6);
+                Num(app, "NUM_RDS3_RT_TAG2_LEN", 3);
+                Num(app, "NUM_RDS3_RT_TAG3_LEN", 2);
+                Assert.Equal("4 3 6 2", Dev(app, "RT_TAG_START", "3", "2") + " " + Dev(app, "RT_TAG_LENGTH", "3", "2") + " " + Dev(app, "RT_TAG_START", "3", "3") + " " + Dev(app, "RT_TAG_LENGTH", "3", "3"));
                 app.Ui(() => app.Get<RichTextBox>("RTB_RDS3_RT_TEXT").Text = "THIRD");
                 Assert.Equal("THIRD", Dev(app, "RT", "3"));
             }
