@@ -7,7 +7,7 @@ namespace DORDARIO
     /// Entry point class for the control panel; it only starts the Windows Forms message loop with
     /// the main form.
     /// </summary>
-    static class Program
+    static class ProgramNoSingleInstance
     {
         /// <summary>
         /// 해당 애플리케이션의 주 진입점입니다.
